@@ -1,8 +1,6 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
-using ExportERP.DAL;
-using ExportERP.BAL;
 
 /// <summary>
 /// Business layer for general (export) sale invoices. All three methods call the same stored

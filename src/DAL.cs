@@ -15,7 +15,7 @@ public class DAL
     {
         try
         {
-            conn = new SqlConnection("Data Source=.\\SQLEXPRESS;AttachDbFilename=|datadirectory|\\db.mdf;Integrated Security=True;User Instance=True");
+            conn = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["ExportERP"].ConnectionString);
         }
         catch (Exception ep)
         {

@@ -1,9 +1,6 @@
 using System;
 using System.Data;
 using System.Windows.Forms;
-using BAL;
-using DAL;
-using BO;
 using System.Management;
 
 
@@ -11,11 +8,11 @@ namespace ExportERP
 {
     public partial class ECGC_to_bank_given_view : Form
     {
-        DAL.DAL odalcommon = new DAL.DAL();
-        BAL.BAL_Performa_Invoice obalperformainvoice = new BAL.BAL_Performa_Invoice();
-        BO.BO_Performa_Invoice oboperformainvoice = new BO.BO_Performa_Invoice();
-        BAL.BAL_master_country obaladdcountry = new BAL.BAL_master_country();
-        BO.BO_master_country oboaddcountry = new BO.BO_master_country();
+        DAL odalcommon = new DAL();
+        BAL_Performa_Invoice obalperformainvoice = new BAL_Performa_Invoice();
+        BO_Performa_Invoice oboperformainvoice = new BO_Performa_Invoice();
+        BAL_master_country obaladdcountry = new BAL_master_country();
+        BO_master_country oboaddcountry = new BO_master_country();
         public string mode;
         BAL_ECGCLimit_ToBank obalecgclimittobank = new BAL_ECGCLimit_ToBank();
         BO_ECGCLimit_ToBank oboecgclimittobank = new BO_ECGCLimit_ToBank();

@@ -8,10 +8,9 @@ namespace ExportERP
 {
     public partial class exporter : Form
     {
-        private System.ComponentModel.IContainer components = null;
 
-        private ExportERP_BAL.BAL_master_firm obalmasterfirm = new ExportERP_BAL.BAL_master_firm();
-        private ExportERP_BO.BO_master_firm obomasterfirm = new ExportERP_BO.BO_master_firm();
+        private BAL_master_firm obalmasterfirm = new BAL_master_firm();
+        private BO_master_firm obomasterfirm = new BO_master_firm();
         private string temp_firmname_check_update = "";
         private string temp_mfb_bankname_check_update = "";
         private string temp_mf_factoryname_check_update = "";

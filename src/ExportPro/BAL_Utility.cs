@@ -5,14 +5,14 @@ namespace ExportPro
 {
     public class BAL_Utility
     {
-        BAL.BAL_GetPara objPara = new BAL.BAL_GetPara();
+        BAL_GetPara objPara = new BAL_GetPara();
         #region Backup Restore
-        SqlConnection connection = new SqlConnection("Data Source=MY-PC;Initial Catalog=master;Integrated Security=True");
+        SqlConnection connection = new SqlConnection(System.Configuration.ConfigurationManager.ConnectionStrings["master"].ConnectionString);
 
         public void Backup_Database(string fmode, string fpath, string fname)
         {
             SqlParameter[] objPara = new SqlParameter[4];
-            DAL.DAL objDAL = new DAL.DAL();
+            DAL objDAL = new DAL();
             try
             {
                 SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder();
@@ -38,7 +38,7 @@ namespace ExportPro
                     {
                         
                         SqlCommand cmd = GetsqlCommand();
-                        DAL.DAL objDAL = new DAL.DAL();
+                        DAL objDAL = new DAL();
                         SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder();
                         sqlBuilder.ConnectionString = objDAL.conn.ConnectionString;
                         string server_name = sqlBuilder.DataSource;

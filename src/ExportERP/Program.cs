@@ -1,0 +1,76 @@
+using System;
+using System.Windows.Forms;
+
+namespace ExportERP
+{
+    /// <summary>
+    /// The start: sets the session every form reads from Common, then runs the main window whose
+    /// menu opens each screen of the program.
+    /// </summary>
+    static class Program
+    {
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Common.FinancialYear1 = Common.CurrentFinancialYear(DateTime.Now);
+            Application.Run(new MainWindow());
+        }
+    }
+
+    /// <summary>
+    /// The main window: one menu entry for each form, each opening a new instance of it.
+    /// </summary>
+    public class MainWindow : Form
+    {
+        private MenuStrip menu = new MenuStrip();
+
+        public MainWindow()
+        {
+            Text = "ExportERP - " + Common.Userfirmname1 + " - " + Common.FinancialYear1;
+            Size = new System.Drawing.Size(900, 600);
+            ToolStripMenuItem invoices = Group("Invoices");
+            Add(invoices, "Sample Invoice", () => new Sample_Invoice());
+            ToolStripMenuItem lists = Group("Lists");
+            Add(lists, "Custom Invoice List", () => new Custom_InvoiceList());
+            Add(lists, "Commercial Invoice List", () => new Commercial_InvoiceList());
+            Add(lists, "Annexture C1 List", () => new AnnextureC1_List());
+            Add(lists, "Covering Letter - Bank Process", () => new ECCL_with_process_list());
+            Add(lists, "Gatepass List", () => new gatepasslist());
+            ToolStripMenuItem export = Group("Export");
+            Add(export, "Bill of Exchange", () => new Export_BillOfExchangeashishfinal());
+            Add(export, "ECGC Credit Limit To Bank", () => new Export_ECGCLimit_ToBank());
+            Add(export, "ECGC For Bank Given List", () => new ECGC_to_bank_given_view());
+            Add(export, "ECGC To Buyer Given List", () => new ECGC_to_buyer_given_view());
+            Add(export, "Excise Intimation List", () => new Export_Exciseintimation_view());
+            ToolStripMenuItem yard = Group("Market Yard");
+            Add(yard, "Purchase Receipt Onion", () => new Purchase_receipt_onion());
+            Add(yard, "Local Sale Receipt Onion", () => new localsale_receipt_onion());
+            Add(yard, "Jobwork Card Issue", () => new Jobwork_IssueCard());
+            MainMenuStrip = menu;
+            Controls.Add(menu);
+        }
+
+        private ToolStripMenuItem Group(string text)
+        {
+            ToolStripMenuItem group = new ToolStripMenuItem(text);
+            menu.Items.Add(group);
+            return group;
+        }
+
+        private void Add(ToolStripMenuItem group, string text, Func<Form> create)
+        {
+            group.DropDownItems.Add(text, null, (s, e) =>
+            {
+                try
+                {
+                    create().Show();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Message");
+                }
+            });
+        }
+    }
+}
