@@ -448,7 +448,6 @@ namespace ExportERP
             this.gv_commercialinvoce_detail.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle4;
             this.gv_commercialinvoce_detail.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.gv_commercialinvoce_detail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gv_commercialinvoce_detail.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             dataGridViewCellStyle5.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle5.BackColor = System.Drawing.SystemColors.Control;
@@ -462,6 +461,8 @@ namespace ExportERP
             this.gv_commercialinvoce_detail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Delete,
             this.Print});
+            // Set after the columns exist: Mono resizes the columns of the new-row placeholder while adding them.
+            this.gv_commercialinvoce_detail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gv_commercialinvoce_detail.GridColor = System.Drawing.Color.Silver;
             this.gv_commercialinvoce_detail.Location = new System.Drawing.Point(8, 229);
             this.gv_commercialinvoce_detail.Name = "gv_commercialinvoce_detail";

@@ -30,6 +30,7 @@ namespace ExportERP
             Text = "ExportERP - " + Common.Userfirmname1 + " - " + Common.FinancialYear1;
             Size = new System.Drawing.Size(900, 600);
             ToolStripMenuItem invoices = Group("Invoices");
+            Add(invoices, "Quotation", () => new quotation());
             Add(invoices, "Sample Invoice", () => new Sample_Invoice());
             ToolStripMenuItem lists = Group("Lists");
             Add(lists, "Custom Invoice List", () => new Custom_InvoiceList());
@@ -47,6 +48,13 @@ namespace ExportERP
             Add(yard, "Purchase Receipt Onion", () => new Purchase_receipt_onion());
             Add(yard, "Local Sale Receipt Onion", () => new localsale_receipt_onion());
             Add(yard, "Jobwork Card Issue", () => new Jobwork_IssueCard());
+            ToolStripMenuItem masters = Group("Masters");
+            Add(masters, "Firm", () => new exporter());
+            Add(masters, "Other Firm", () => new OtherFirmDetail());
+            Add(masters, "Country", () => new country());
+            Add(masters, "Port", () => new port());
+            Add(masters, "Item", () => new item());
+            Add(masters, "Payment Terms", () => new Master_PaymentTerms());
             MainMenuStrip = menu;
             Controls.Add(menu);
         }

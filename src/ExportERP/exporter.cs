@@ -655,6 +655,29 @@ namespace ExportERP
                 MessageBox.Show(ex.Message, "Message");
             }
         }
+        /// <summary>
+        /// Lists the factories of the named firm, like the bank grid above.
+        /// </summary>
+        private void bindmasterfirm_factorydetail_togrid(string mf_firmname)
+        {
+            try
+            {
+                obomasterfirm.mf_firmname = mf_firmname;
+                dgmasterfirmfactorydetail.DataSource =
+                    obalmasterfirm.select_masterfirmdetail("select_masterfirm_factorydetail_all_bymasterfirmname", obomasterfirm);
+                dgmasterfirmfactorydetail.Columns["firmid"].Visible = false;
+                dgmasterfirmfactorydetail.Columns["mf_FactoryId"].Visible = false;
+                dgmasterfirmfactorydetail.Columns["mf_firmname"].HeaderText = "Company Name";
+                dgmasterfirmfactorydetail.Columns["mf_FactoryName"].HeaderText = "Factory Name";
+                dgmasterfirmfactorydetail.Columns["mf_FactoryAddress"].HeaderText = "Address";
+                dgmasterfirmfactorydetail.Columns["mf_FactoryRegistrationNo"].HeaderText = "Registration No.";
+                dgmasterfirmfactorydetail.Columns["mf_FactoryRegistrationDate"].HeaderText = "Registration Date";
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
 
 
         /// <summary>
@@ -679,6 +702,18 @@ namespace ExportERP
             btnsave_mfb.TabIndex = 50;
             
         }
+        /// <summary>
+        /// Factory fields continue the tab order from 51, after the bank section ends at 50.
+        /// </summary>
+        private void Tab_Index_for_factory()
+        {
+            txt_mf_FactoryName.TabIndex = 51;
+            txt_mf_FactoryAddress.TabIndex = 52;
+            txt_mf_FactoryRegistrationNo.TabIndex = 53;
+            dtp_mf_FactoryRegistrationDate.TabIndex = 54;
+
+            btnsave_mf_factory.TabIndex = 55;
+        }
         private void Clear_Control_masterfirmbanks()
         {
             txt_mfb_bankname.Text = "";
@@ -694,6 +729,12 @@ namespace ExportERP
             txt_mfb_accounttype.Text = "";
             txt_mfb_usdaccountno.Text = "";
             txt_mfb_euroaccountno.Text = "";
+        }
+        private void Clear_Control_masterfirmfactory()
+        {
+            txt_mf_FactoryName.Text = "";
+            txt_mf_FactoryAddress.Text = "";
+            txt_mf_FactoryRegistrationNo.Text = "";
         }
         /// <summary>
         /// Bank name is the only required bank field. Returns false and focuses the bank name box
