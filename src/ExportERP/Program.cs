@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.Windows.Forms;
 
 namespace ExportERP
@@ -7,14 +8,38 @@ namespace ExportERP
     /// The start: sets the session every form reads from Common, then runs the main window whose
     /// menu opens each screen of the program.
     /// </summary>
-    static class Program
+    public static class Program
     {
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
-            Common.FinancialYear1 = Common.CurrentFinancialYear(DateTime.Now);
+            try
+            {
+                SetFirmSession();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
             Application.Run(new MainWindow());
+        }
+
+        /// <summary>
+        /// The firm named in App.config, read from master_firm, and the financial year of today.
+        /// </summary>
+        public static void SetFirmSession()
+        {
+            Common.FinancialYear1 = Common.CurrentFinancialYear(DateTime.Now);
+            BO_master_firm obomasterfirm = new BO_master_firm();
+            obomasterfirm.mf_firmname = System.Configuration.ConfigurationManager.AppSettings["FirmName"];
+            DataTable dt = new BAL_master_firm().select_masterfirmdetail("select_master_firm_detail_firmname_only", obomasterfirm);
+            if (dt.Rows.Count == 0)
+            {
+                throw new InvalidOperationException("Firm " + obomasterfirm.mf_firmname + " is not in master_firm.");
+            }
+            Common.Userfirmid1 = Convert.ToInt32(dt.Rows[0]["firmid"]);
+            Common.Userfirmname1 = dt.Rows[0]["mf_firmname"].ToString();
         }
     }
 

@@ -1,0 +1,1051 @@
+/*
+    ExportERP database for SQL Server (Express): tables, stored procedures and scalar functions.
+
+    Run it once on an empty database; there are no drop guards. Batches are separated by lines
+    that hold only GO. The T-SQL is kept plain (no cursors, temp tables, table variables, dynamic
+    SQL, MERGE, TRY/CATCH, transactions or OUTPUT clauses) so the SQL Server stand-in in
+    stubs/SqlServer can run it too.
+
+    Conventions, which follow how the program calls SQL (shared/db.md section 0):
+    - Every BAL sends its whole parameter list for every mode, so every procedure declares every
+      parameter its BAL sends, each with default NULL, and one IF @mode = '...' block per mode.
+    - The BO defaults are '' and 0, so search modes treat '' (and NULL) as "all rows".
+    - Existence checks return no row when nothing matches.
+    - The BALs stamp the logged-in firm's id (@firmid); rows of tables with a firm column are
+      read and written for that firm only.
+
+    Sections, in order (append further procedure groups at the end, each in its own section):
+      1. Master data: tables
+      2. Master data: seed rows (the one firm the program works for, the units)
+      3. Market-yard scalar functions (dbo.get_marketfee, dbo.Get_deductionperbag,
+         dbo.Get_duedays1per, dbo.Get_duedays2per)
+      4. spmaster_firm          (firm, its banks and factories)
+      5. spmaster_otherfirm     (buyers and sellers)
+      6. spmaster_country
+      7. spmaster_port
+      8. spmaster_item
+      9. spmaster_unit
+     10. spmaster_paymentterms
+*/
+
+
+/* =============================================================================================
+   1. Master data: tables
+   ============================================================================================= */
+
+-- The firm the program works for (one row; the program finds it by mf_firmname at start).
+CREATE TABLE master_firm (
+    firmid                          int IDENTITY(1,1) PRIMARY KEY,
+    mf_firmname                     nvarchar(200) NOT NULL,
+    mf_firmshortname                nvarchar(20) NULL,
+    mf_printingaddress              nvarchar(max) NULL,
+    mf_contactno1                   nvarchar(50) NULL,
+    mf_contactno2                   nvarchar(50) NULL,
+    mf_faxno                        nvarchar(50) NULL,
+    mf_emailid                      nvarchar(100) NULL,
+    mf_website                      nvarchar(100) NULL,
+    mf_impexpcode                   nvarchar(50) NULL,
+    mf_impexpcodedate               datetime NULL,
+    mf_nafedno                      nvarchar(50) NULL,
+    mf_nafednodate                  datetime NULL,
+    mf_binno                        nvarchar(50) NULL,
+    mf_binnodate                    datetime NULL,
+    mf_panno                        nvarchar(50) NULL,
+    mf_pannodate                    datetime NULL,
+    mf_cstno                        nvarchar(50) NULL,
+    mf_cstnodate                    datetime NULL,
+    mf_gstno                        nvarchar(50) NULL,
+    mf_gstnodate                    datetime NULL,
+    mf_tanno                        nvarchar(50) NULL,
+    mf_tannodate                    datetime NULL,
+    mf_ecgcpolicyno                 nvarchar(50) NULL,
+    mf_ecgcpolicymaxliability       decimal(18,2) NULL,
+    mf_ecgcfromdate                 datetime NULL,
+    mf_ecgctodate                   datetime NULL,
+    mf_signpersonname               nvarchar(100) NULL,
+    mf_designation                  nvarchar(100) NULL,
+    mf_signpersonname2              nvarchar(100) NULL,
+    mf_designation2                 nvarchar(100) NULL,
+    mf_signpersonname3              nvarchar(100) NULL,
+    mf_designation3                 nvarchar(100) NULL,
+    mf_signpersonname4              nvarchar(100) NULL,
+    mf_designation4                 nvarchar(100) NULL,
+    mf_nafedcommissionpercentage    decimal(18,4) NULL,
+    mf_nafedcommissionrspermt       decimal(18,2) NULL,
+    mf_latterhead                   varbinary(max) NULL,
+    mf_signature                    varbinary(max) NULL,
+    mf_stamp                        varbinary(max) NULL,
+    mf_isactive                     bit NULL,
+    mf_ispushtotally                bit NULL,
+    username                        nvarchar(100) NULL,
+    password                        nvarchar(100) NULL
+)
+GO
+
+-- The firm's own bank accounts.
+CREATE TABLE master_firm_bank (
+    mfb_bankid                      int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    mfb_bankname                    nvarchar(200) NULL,
+    mfb_branchname                  nvarchar(200) NULL,
+    mfb_branchcode                  nvarchar(50) NULL,
+    mfb_accountno                   nvarchar(50) NULL,
+    mfb_accountname                 nvarchar(200) NULL,
+    mfb_accounttype                 nvarchar(50) NULL,
+    mfb_address                     nvarchar(500) NULL,
+    mfb_phoneno                     nvarchar(50) NULL,
+    mfb_faxno                       nvarchar(50) NULL,
+    mfb_ifscode                     nvarchar(50) NULL,
+    mfb_adcode                      nvarchar(50) NULL,
+    mfb_swiftcode                   nvarchar(50) NULL,
+    mfb_rtgscode                    nvarchar(50) NULL,
+    mfb_balance                     decimal(18,2) NULL,
+    mfb_usdaccountno                nvarchar(50) NULL,
+    mfb_euroaccountno               nvarchar(50) NULL
+)
+GO
+
+-- The firm's factories (the custom invoice picks its factory name from here).
+CREATE TABLE master_firm_factory (
+    mf_FactoryId                    int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    mf_FactoryName                  nvarchar(200) NULL,
+    mf_FactoryAddress               nvarchar(500) NULL,
+    mf_FactoryRegistrationNo        nvarchar(100) NULL,
+    mf_FactoryRegistrationDate      datetime NULL
+)
+GO
+
+-- Other firms: buyers (importers) and sellers. otherfirmtype is 'Importer', 'Seller' or 'Both'.
+-- Inline SQL joins it to Performa_Invoice with unqualified invoicedate, invoicetype, invoiceno,
+-- buyername and isecgc* columns, so none of those names may appear here.
+CREATE TABLE master_otherfirm (
+    otherfirmid                     int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    otherfirmname                   nvarchar(200) NOT NULL,
+    otherfirmalias                  nvarchar(50) NULL,
+    otherfirmtype                   nvarchar(50) NULL,
+    otherfirmaddress                nvarchar(500) NULL,
+    countryname                     nvarchar(100) NULL,
+    statename                       nvarchar(100) NULL,
+    cityname                        nvarchar(100) NULL,
+    zipcode                         nvarchar(20) NULL,
+    contactno1                      nvarchar(50) NULL,
+    contactno2                      nvarchar(50) NULL,
+    faxno                           nvarchar(50) NULL,
+    emailid                         nvarchar(100) NULL,
+    website                         nvarchar(100) NULL,
+    panno                           nvarchar(50) NULL,
+    tinno                           nvarchar(50) NULL,
+    tinnodate                       datetime NULL,
+    cstno                           nvarchar(50) NULL,
+    cstnodate                       datetime NULL,
+    hasecgclimit                    bit NULL,
+    ecgclimitupto                   decimal(18,2) NULL,
+    ecgclimit_fromdate              datetime NULL,
+    ecgclimit_todate                datetime NULL,
+    ecgclimitterm                   nvarchar(200) NULL,
+    of_person_name                  nvarchar(100) NULL,
+    of_person_contactno             nvarchar(50) NULL,
+    of_person_emailid               nvarchar(100) NULL,
+    of_person_designation           nvarchar(100) NULL,
+    addressforsampleinvoice         nvarchar(500) NULL
+)
+GO
+
+-- Countries (not firm-scoped: BAL_master_country sends no firm id).
+CREATE TABLE master_country (
+    countryid                       int IDENTITY(1,1) PRIMARY KEY,
+    countryname                     nvarchar(100) NOT NULL
+)
+GO
+
+-- Ports, by country name (not firm-scoped: BAL_master_port sends no firm id).
+CREATE TABLE master_port (
+    portid                          int IDENTITY(1,1) PRIMARY KEY,
+    portname                        nvarchar(100) NOT NULL,
+    countryname                     nvarchar(100) NULL
+)
+GO
+
+-- Items. itemtype is 'Finished Good' or 'General Item' (packing material) in the forms.
+-- itemjobworkmajuri is the job-work wage per unit of the item.
+CREATE TABLE master_item (
+    itemid                          int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    itemname                        nvarchar(200) NOT NULL,
+    itemcode                        nvarchar(50) NULL,
+    itemtype                        nvarchar(50) NULL,
+    hscode                          nvarchar(50) NULL,
+    packingunit                     int NULL,
+    description                     nvarchar(500) NULL,
+    isactive                        bit NULL,
+    stock                           decimal(18,3) NULL,
+    openingbalance                  decimal(18,3) NULL,
+    itemjobworkmajuri               decimal(18,2) NULL
+)
+GO
+
+-- Units. unitname = convertedunitname = the unit's own name. A basic unit (isbasic = 1) stands
+-- for itself; any other unit equals convertedunitvalue of baseunitname
+-- (Common.getbaseunit_name_value_pair: MT -> 1000 Kg).
+CREATE TABLE master_unit (
+    unitid                          int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    unitname                        nvarchar(50) NOT NULL,
+    convertedunitname               nvarchar(50) NULL,
+    convertedunitid                 int NULL,
+    convertedunitvalue              decimal(18,4) NULL,
+    baseunitid                      int NULL,
+    baseunitname                    nvarchar(50) NULL,
+    baseunitvalue                   decimal(18,4) NULL,
+    isbasic                         bit NOT NULL,
+    unittype                        nvarchar(50) NULL,
+    isactive                        bit NULL
+)
+GO
+
+-- Payment terms offered on quotations and ECGC applications.
+CREATE TABLE master_paymentterms (
+    paymenttermsid                  int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    paymenttermsname                nvarchar(200) NOT NULL
+)
+GO
+
+-- Market-yard purchase/sale master, one row per firm and item ("Market Yard Purchase-Sell
+-- Master"): due days 1 and 2 with their rate increase in percent (value1, value2), market fee
+-- in percent (Marketfee) and in rupees (marketfeers), kg deducted per bag, TDS. The items offered
+-- on the market-yard receipts are the ones that have a row here. Parameters of spmaster_duedays
+-- (BAL_DueDays, not called by any form yet) name the columns.
+CREATE TABLE master_duedays (
+    duedaysid                       int IDENTITY(1,1) PRIMARY KEY,
+    firmid                          int NOT NULL,
+    itemid                          int NULL,
+    itemname                        nvarchar(200) NULL,
+    day1                            int NULL,
+    day2                            int NULL,
+    value1                          decimal(18,4) NULL,
+    value2                          decimal(18,4) NULL,
+    Marketfee                       decimal(18,4) NULL,
+    marketfeers                     decimal(18,2) NULL,
+    master_deductionperbag          decimal(18,3) NULL,
+    master_avg_weight_onionbag      decimal(18,3) NULL,
+    tdslimit                        decimal(18,2) NULL,
+    tdsrate                         decimal(18,4) NULL,
+    paymentid                       int NULL
+)
+GO
+
+
+/* =============================================================================================
+   2. Master data: seed rows
+   ============================================================================================= */
+
+-- The firm the program works for; it gets firmid 1 on the empty database. The firm screen
+-- (exporter) fills in the rest.
+INSERT INTO master_firm (
+    mf_firmname, mf_firmshortname, mf_printingaddress, mf_contactno1, mf_contactno2, mf_faxno,
+    mf_emailid, mf_website, mf_impexpcode, mf_impexpcodedate, mf_nafedno, mf_nafednodate,
+    mf_binno, mf_binnodate, mf_panno, mf_pannodate, mf_cstno, mf_cstnodate, mf_gstno,
+    mf_gstnodate, mf_tanno, mf_tannodate, mf_ecgcpolicyno, mf_ecgcpolicymaxliability,
+    mf_ecgcfromdate, mf_ecgctodate, mf_signpersonname, mf_designation, mf_signpersonname2,
+    mf_designation2, mf_signpersonname3, mf_designation3, mf_signpersonname4, mf_designation4,
+    mf_nafedcommissionpercentage, mf_nafedcommissionrspermt, mf_latterhead, mf_signature,
+    mf_stamp, mf_isactive, mf_ispushtotally, username, password)
+VALUES (
+    'Demo Exports', 'DE', '', '', '', '',
+    '', '', '', GETDATE(), '', GETDATE(),
+    '', GETDATE(), '', GETDATE(), '', GETDATE(), '',
+    GETDATE(), '', GETDATE(), '', 0,
+    GETDATE(), GETDATE(), '', '', '',
+    '', '', '', '', '',
+    0, 0, NULL, NULL,
+    NULL, 1, 0, '', '')
+GO
+
+-- Units the forms use: Kg (weights, the base unit), MT (custom invoice divides Kg by 1000),
+-- '20 Kg' and Bag (rate units of the market-yard receipts).
+INSERT INTO master_unit (firmid, unitname, convertedunitname, convertedunitid, convertedunitvalue, baseunitid, baseunitname, baseunitvalue, isbasic, unittype, isactive)
+VALUES (1, 'Kg', 'Kg', 1, 1, 1, 'Kg', 1, 1, 'Weight', 1)
+GO
+INSERT INTO master_unit (firmid, unitname, convertedunitname, convertedunitid, convertedunitvalue, baseunitid, baseunitname, baseunitvalue, isbasic, unittype, isactive)
+VALUES (1, 'MT', 'MT', 2, 1000, 1, 'Kg', 1, 0, 'Weight', 1)
+GO
+INSERT INTO master_unit (firmid, unitname, convertedunitname, convertedunitid, convertedunitvalue, baseunitid, baseunitname, baseunitvalue, isbasic, unittype, isactive)
+VALUES (1, '20 Kg', '20 Kg', 3, 20, 1, 'Kg', 1, 0, 'Weight', 1)
+GO
+INSERT INTO master_unit (firmid, unitname, convertedunitname, convertedunitid, convertedunitvalue, baseunitid, baseunitname, baseunitvalue, isbasic, unittype, isactive)
+VALUES (1, 'Bag', 'Bag', 4, 1, 4, 'Bag', 1, 1, 'Packing', 1)
+GO
+
+
+/* =============================================================================================
+   3. Market-yard scalar functions
+   Called from the inline receipt queries (Purchase_receipt_onion.cs, localsale_receipt_onion.cs)
+   as dbo.<name>(<firm id as an int literal>, pr_itemname / sr_itemname). Each reads the
+   master_duedays row of that firm and item (matched by itemid through master_item, or by the
+   row's own itemname) and returns 0 when there is none, so the computed columns never go NULL.
+   ============================================================================================= */
+
+-- Market fee in percent of the amount.
+CREATE FUNCTION dbo.get_marketfee (@firmid int, @itemname nvarchar(200))
+RETURNS decimal(18,4)
+AS
+BEGIN
+    DECLARE @value decimal(18,4)
+    SET @value = (SELECT TOP 1 d.Marketfee
+                  FROM master_duedays d
+                  WHERE d.firmid = @firmid
+                    AND (d.itemname = @itemname
+                         OR d.itemid IN (SELECT i.itemid FROM master_item i
+                                         WHERE i.itemname = @itemname AND i.firmid = @firmid))
+                  ORDER BY d.duedaysid)
+    RETURN ISNULL(@value, 0)
+END
+GO
+
+-- Kg deducted from the gross weight for every bag.
+CREATE FUNCTION dbo.Get_deductionperbag (@firmid int, @itemname nvarchar(200))
+RETURNS decimal(18,3)
+AS
+BEGIN
+    DECLARE @value decimal(18,3)
+    SET @value = (SELECT TOP 1 d.master_deductionperbag
+                  FROM master_duedays d
+                  WHERE d.firmid = @firmid
+                    AND (d.itemname = @itemname
+                         OR d.itemid IN (SELECT i.itemid FROM master_item i
+                                         WHERE i.itemname = @itemname AND i.firmid = @firmid))
+                  ORDER BY d.duedaysid)
+    RETURN ISNULL(@value, 0)
+END
+GO
+
+-- Rate increase in percent when paid at due days 1.
+CREATE FUNCTION dbo.Get_duedays1per (@firmid int, @itemname nvarchar(200))
+RETURNS decimal(18,4)
+AS
+BEGIN
+    DECLARE @value decimal(18,4)
+    SET @value = (SELECT TOP 1 d.value1
+                  FROM master_duedays d
+                  WHERE d.firmid = @firmid
+                    AND (d.itemname = @itemname
+                         OR d.itemid IN (SELECT i.itemid FROM master_item i
+                                         WHERE i.itemname = @itemname AND i.firmid = @firmid))
+                  ORDER BY d.duedaysid)
+    RETURN ISNULL(@value, 0)
+END
+GO
+
+-- Rate increase in percent when paid at due days 2.
+CREATE FUNCTION dbo.Get_duedays2per (@firmid int, @itemname nvarchar(200))
+RETURNS decimal(18,4)
+AS
+BEGIN
+    DECLARE @value decimal(18,4)
+    SET @value = (SELECT TOP 1 d.value2
+                  FROM master_duedays d
+                  WHERE d.firmid = @firmid
+                    AND (d.itemname = @itemname
+                         OR d.itemid IN (SELECT i.itemid FROM master_item i
+                                         WHERE i.itemname = @itemname AND i.firmid = @firmid))
+                  ORDER BY d.duedaysid)
+    RETURN ISNULL(@value, 0)
+END
+GO
+
+
+/* =============================================================================================
+   4. spmaster_firm: the firm, its banks and factories (BAL_master_firm, 76 parameters)
+   Callers: Common.Get_FirmShortNameById, exporter (firm screen), the start (firm found by name).
+   Bank and factory rows belong to the firm named @mf_firmname (falling back to @firmid).
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_firm
+    @mode                           nvarchar(100) = NULL,
+    @firmid                         int = NULL,
+    @mf_firmshortname               nvarchar(20) = NULL,
+    @mf_impexpcodedate              datetime = NULL,
+    @mf_pannodate                   datetime = NULL,
+    @mf_binnodate                   datetime = NULL,
+    @mf_cstnodate                   datetime = NULL,
+    @mf_gstnodate                   datetime = NULL,
+    @mf_nafednodate                 datetime = NULL,
+    @mf_gstno                       nvarchar(50) = NULL,
+    @mf_firmname                    nvarchar(200) = NULL,
+    @mf_printingaddress             nvarchar(max) = NULL,
+    @mf_ecgcpolicyno                nvarchar(50) = NULL,
+    @mf_contactno1                  nvarchar(50) = NULL,
+    @mf_contactno2                  nvarchar(50) = NULL,
+    @mf_faxno                       nvarchar(50) = NULL,
+    @mf_emailid                     nvarchar(100) = NULL,
+    @mf_website                     nvarchar(100) = NULL,
+    @mf_signpersonname2             nvarchar(100) = NULL,
+    @mf_signpersonname3             nvarchar(100) = NULL,
+    @mf_signpersonname4             nvarchar(100) = NULL,
+    @mf_signpersonname              nvarchar(100) = NULL,
+    @mf_designation2                nvarchar(100) = NULL,
+    @mf_designation3                nvarchar(100) = NULL,
+    @mf_designation4                nvarchar(100) = NULL,
+    @mf_designation                 nvarchar(100) = NULL,
+    @mf_impexpcode                  nvarchar(50) = NULL,
+    @mf_nafedno                     nvarchar(50) = NULL,
+    @iecno                          nvarchar(50) = NULL,
+    @mf_binno                       nvarchar(50) = NULL,
+    @transferofduty                 nvarchar(50) = NULL,
+    @vatno                          nvarchar(50) = NULL,
+    @tinno                          nvarchar(50) = NULL,
+    @mf_panno                       nvarchar(50) = NULL,
+    @mf_cstno                       nvarchar(50) = NULL,
+    @mf_isactive                    bit = NULL,
+    @firmidatlogin                  int = NULL,
+    @commision                      decimal(18,2) = NULL,
+    @charges                        decimal(18,2) = NULL,
+    @openingbln                     decimal(18,2) = NULL,
+    @username                       nvarchar(100) = NULL,
+    @password                       nvarchar(100) = NULL,
+    @macid                          nvarchar(100) = NULL,
+    @mf_ecgcpolicymaxliability      decimal(18,2) = NULL,
+    @mf_ecgcfromdate                datetime = NULL,
+    @mf_ecgctodate                  datetime = NULL,
+    @mf_tannodate                   datetime = NULL,
+    @mf_tanno                       nvarchar(50) = NULL,
+    @mf_nafedcommissionpercentage   decimal(18,4) = NULL,
+    @mf_nafedcommissionrspermt      decimal(18,2) = NULL,
+    @mfb_bankid                     int = NULL,
+    @mfb_bankname                   nvarchar(200) = NULL,
+    @mfb_branchname                 nvarchar(200) = NULL,
+    @mfb_branchcode                 nvarchar(50) = NULL,
+    @mfb_address                    nvarchar(500) = NULL,
+    @mfb_phoneno                    nvarchar(50) = NULL,
+    @mfb_faxno                      nvarchar(50) = NULL,
+    @mfb_accountno                  nvarchar(50) = NULL,
+    @mfb_accountname                nvarchar(200) = NULL,
+    @mfb_accounttype                nvarchar(50) = NULL,
+    @mfb_ifscode                    nvarchar(50) = NULL,
+    @mfb_adcode                     nvarchar(50) = NULL,
+    @mfb_rtgscode                   nvarchar(50) = NULL,
+    @mfb_balance                    decimal(18,2) = NULL,
+    @mfb_swiftcode                  nvarchar(50) = NULL,
+    @mfb_usdaccountno               nvarchar(50) = NULL,
+    @mfb_euroaccountno              nvarchar(50) = NULL,
+    @mf_factoryid                   int = NULL,
+    @mf_factoryname                 nvarchar(200) = NULL,
+    @mf_factoryaddress              nvarchar(500) = NULL,
+    @mf_factoryregistrationno       nvarchar(100) = NULL,
+    @mf_factoryregistrationdate     datetime = NULL,
+    @mf_latterhead                  varbinary(max) = NULL,
+    @mf_signature                   varbinary(max) = NULL,
+    @mf_stamp                       varbinary(max) = NULL,
+    @mf_ispushtotally               bit = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- The firm that bank and factory rows belong to: the one named @mf_firmname, else @firmid.
+    DECLARE @fid int
+    SET @fid = ISNULL(@firmid, 0)
+    IF ISNULL(@mf_firmname, '') <> ''
+        AND EXISTS (SELECT firmid FROM master_firm WHERE mf_firmname = @mf_firmname)
+    BEGIN
+        SET @fid = (SELECT TOP 1 firmid FROM master_firm WHERE mf_firmname = @mf_firmname ORDER BY firmid)
+    END
+
+    -- The logged-in firm's row (firm grid, images, short name for invoice numbers).
+    IF @mode = 'select_masterfirm_detailby_firmid'
+    BEGIN
+        SELECT firmid, mf_firmname, mf_firmshortname, mf_printingaddress, mf_contactno1,
+               mf_contactno2, mf_faxno, mf_emailid, mf_website, mf_impexpcode, mf_impexpcodedate,
+               mf_nafedno, mf_nafednodate, mf_binno, mf_binnodate, mf_panno, mf_pannodate,
+               mf_cstno, mf_cstnodate, mf_gstno, mf_gstnodate, mf_tanno, mf_tannodate,
+               mf_ecgcpolicyno, mf_ecgcpolicymaxliability, mf_ecgcfromdate, mf_ecgctodate,
+               mf_signpersonname, mf_designation, mf_signpersonname2, mf_designation2,
+               mf_signpersonname3, mf_designation3, mf_signpersonname4, mf_designation4,
+               mf_nafedcommissionpercentage, mf_nafedcommissionrspermt, mf_latterhead,
+               mf_signature, mf_stamp, mf_isactive, mf_ispushtotally, username, password
+        FROM master_firm
+        WHERE firmid = @firmid
+    END
+
+    -- The firm named @mf_firmname, whatever the logged-in firm (duplicate check, edit load, and
+    -- finding the firm at start). No row when no firm has that name.
+    IF @mode = 'select_master_firm_detail_firmname_only'
+    BEGIN
+        SELECT firmid, mf_firmname, mf_firmshortname, mf_printingaddress, mf_contactno1,
+               mf_contactno2, mf_faxno, mf_emailid, mf_website, mf_impexpcode, mf_impexpcodedate,
+               mf_nafedno, mf_nafednodate, mf_binno, mf_binnodate, mf_panno, mf_pannodate,
+               mf_cstno, mf_cstnodate, mf_gstno, mf_gstnodate, mf_tanno, mf_tannodate,
+               mf_ecgcpolicyno, mf_ecgcpolicymaxliability, mf_ecgcfromdate, mf_ecgctodate,
+               mf_signpersonname, mf_designation, mf_signpersonname2, mf_designation2,
+               mf_signpersonname3, mf_designation3, mf_signpersonname4, mf_designation4,
+               mf_nafedcommissionpercentage, mf_nafedcommissionrspermt, mf_latterhead,
+               mf_signature, mf_stamp, mf_isactive, mf_ispushtotally, username, password
+        FROM master_firm
+        WHERE mf_firmname = @mf_firmname
+        ORDER BY firmid
+    END
+
+    -- Saves the firm screen. A parameter left out (NULL) keeps the stored value; so do the images
+    -- (stored only when given), and a blank firm name, user name or password, which the screen
+    -- never edits.
+    IF @mode = 'update_master_firmdetail'
+    BEGIN
+        UPDATE master_firm SET
+            mf_firmname = CASE WHEN ISNULL(@mf_firmname, '') = '' THEN mf_firmname ELSE @mf_firmname END,
+            mf_firmshortname = ISNULL(@mf_firmshortname, mf_firmshortname),
+            mf_printingaddress = ISNULL(@mf_printingaddress, mf_printingaddress),
+            mf_contactno1 = ISNULL(@mf_contactno1, mf_contactno1),
+            mf_contactno2 = ISNULL(@mf_contactno2, mf_contactno2),
+            mf_faxno = ISNULL(@mf_faxno, mf_faxno),
+            mf_emailid = ISNULL(@mf_emailid, mf_emailid),
+            mf_website = ISNULL(@mf_website, mf_website),
+            mf_impexpcode = ISNULL(@mf_impexpcode, mf_impexpcode),
+            mf_impexpcodedate = ISNULL(@mf_impexpcodedate, mf_impexpcodedate),
+            mf_nafedno = ISNULL(@mf_nafedno, mf_nafedno),
+            mf_nafednodate = ISNULL(@mf_nafednodate, mf_nafednodate),
+            mf_binno = ISNULL(@mf_binno, mf_binno),
+            mf_binnodate = ISNULL(@mf_binnodate, mf_binnodate),
+            mf_panno = ISNULL(@mf_panno, mf_panno),
+            mf_pannodate = ISNULL(@mf_pannodate, mf_pannodate),
+            mf_cstno = ISNULL(@mf_cstno, mf_cstno),
+            mf_cstnodate = ISNULL(@mf_cstnodate, mf_cstnodate),
+            mf_gstno = ISNULL(@mf_gstno, mf_gstno),
+            mf_gstnodate = ISNULL(@mf_gstnodate, mf_gstnodate),
+            mf_tanno = ISNULL(@mf_tanno, mf_tanno),
+            mf_tannodate = ISNULL(@mf_tannodate, mf_tannodate),
+            mf_ecgcpolicyno = ISNULL(@mf_ecgcpolicyno, mf_ecgcpolicyno),
+            mf_ecgcpolicymaxliability = ISNULL(@mf_ecgcpolicymaxliability, mf_ecgcpolicymaxliability),
+            mf_ecgcfromdate = ISNULL(@mf_ecgcfromdate, mf_ecgcfromdate),
+            mf_ecgctodate = ISNULL(@mf_ecgctodate, mf_ecgctodate),
+            mf_signpersonname = ISNULL(@mf_signpersonname, mf_signpersonname),
+            mf_designation = ISNULL(@mf_designation, mf_designation),
+            mf_signpersonname2 = ISNULL(@mf_signpersonname2, mf_signpersonname2),
+            mf_designation2 = ISNULL(@mf_designation2, mf_designation2),
+            mf_signpersonname3 = ISNULL(@mf_signpersonname3, mf_signpersonname3),
+            mf_designation3 = ISNULL(@mf_designation3, mf_designation3),
+            mf_signpersonname4 = ISNULL(@mf_signpersonname4, mf_signpersonname4),
+            mf_designation4 = ISNULL(@mf_designation4, mf_designation4),
+            mf_nafedcommissionpercentage = ISNULL(@mf_nafedcommissionpercentage, mf_nafedcommissionpercentage),
+            mf_nafedcommissionrspermt = ISNULL(@mf_nafedcommissionrspermt, mf_nafedcommissionrspermt),
+            mf_latterhead = ISNULL(@mf_latterhead, mf_latterhead),
+            mf_signature = ISNULL(@mf_signature, mf_signature),
+            mf_stamp = ISNULL(@mf_stamp, mf_stamp),
+            mf_isactive = ISNULL(@mf_isactive, mf_isactive),
+            mf_ispushtotally = ISNULL(@mf_ispushtotally, mf_ispushtotally),
+            username = CASE WHEN ISNULL(@username, '') = '' THEN username ELSE @username END,
+            password = CASE WHEN ISNULL(@password, '') = '' THEN password ELSE @password END
+        WHERE firmid = @firmid
+    END
+
+    -- Bank accounts of the firm named @mf_firmname (bank grid of the firm screen).
+    IF @mode = 'select_masterfirm_bankdetail_all_bymasterfirmname'
+    BEGIN
+        SELECT f.firmid, f.mf_firmname, b.mfb_bankid, b.mfb_bankname, b.mfb_branchname,
+               b.mfb_branchcode, b.mfb_accountno, b.mfb_accountname, b.mfb_accounttype,
+               b.mfb_address, b.mfb_phoneno, b.mfb_faxno, b.mfb_ifscode, b.mfb_adcode,
+               b.mfb_swiftcode, b.mfb_rtgscode, b.mfb_balance, b.mfb_usdaccountno,
+               b.mfb_euroaccountno
+        FROM master_firm_bank b
+        INNER JOIN master_firm f ON f.firmid = b.firmid
+        WHERE f.mf_firmname = @mf_firmname
+        ORDER BY b.mfb_bankid
+    END
+
+    -- The bank named @mfb_bankname of the firm named @mf_firmname (duplicate check; no row when
+    -- there is none).
+    IF @mode = 'select_masterfirm_bankdetail_all_bymasterfirm_bankname'
+    BEGIN
+        SELECT f.firmid, f.mf_firmname, b.mfb_bankid, b.mfb_bankname, b.mfb_branchname,
+               b.mfb_branchcode, b.mfb_accountno, b.mfb_accountname, b.mfb_accounttype,
+               b.mfb_address, b.mfb_phoneno, b.mfb_faxno, b.mfb_ifscode, b.mfb_adcode,
+               b.mfb_swiftcode, b.mfb_rtgscode, b.mfb_balance, b.mfb_usdaccountno,
+               b.mfb_euroaccountno
+        FROM master_firm_bank b
+        INNER JOIN master_firm f ON f.firmid = b.firmid
+        WHERE f.mf_firmname = @mf_firmname
+          AND b.mfb_bankname = @mfb_bankname
+        ORDER BY b.mfb_bankid
+    END
+
+    -- Factories of the firm named @mf_firmname (factory grid of the firm screen).
+    IF @mode = 'select_masterfirm_factorydetail_all_bymasterfirmname'
+    BEGIN
+        SELECT f.firmid, f.mf_firmname, x.mf_FactoryId, x.mf_FactoryName, x.mf_FactoryAddress,
+               x.mf_FactoryRegistrationNo, x.mf_FactoryRegistrationDate
+        FROM master_firm_factory x
+        INNER JOIN master_firm f ON f.firmid = x.firmid
+        WHERE f.mf_firmname = @mf_firmname
+        ORDER BY x.mf_FactoryId
+    END
+
+END
+GO
+
+
+/* =============================================================================================
+   5. spmaster_otherfirm: buyers and sellers (BAL_master_otherfirm, 46 parameters)
+   The name lists feed autocomplete boxes; a blank @otherfirmname lists every name.
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_otherfirm
+    @otherfirmname                  nvarchar(200) = NULL,
+    @otherfirmtype                  nvarchar(50) = NULL,
+    @otherfirmaddress               nvarchar(500) = NULL,
+    @countryname                    nvarchar(100) = NULL,
+    @statename                      nvarchar(100) = NULL,
+    @cityname                       nvarchar(100) = NULL,
+    @zipcode                        nvarchar(20) = NULL,
+    @contactno1                     nvarchar(50) = NULL,
+    @contactno2                     nvarchar(50) = NULL,
+    @faxno                          nvarchar(50) = NULL,
+    @emailid                        nvarchar(100) = NULL,
+    @website                        nvarchar(100) = NULL,
+    @ecgclimitupto                  decimal(18,2) = NULL,
+    @ecgclimit_fromdate             datetime = NULL,
+    @ecgclimit_todate               datetime = NULL,
+    @otherfirmid                    int = NULL,
+    @panno                          nvarchar(50) = NULL,
+    @tinno                          nvarchar(50) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @tinnodate                      datetime = NULL,
+    @cstno                          nvarchar(50) = NULL,
+    @cstnodate                      datetime = NULL,
+    @hasecgclimit                   bit = NULL,
+    @ecgclimitterm                  nvarchar(200) = NULL,
+    @otherfirmalias                 nvarchar(50) = NULL,
+    @firmid                         int = NULL,
+    @of_person_name                 nvarchar(100) = NULL,
+    @of_person_contactno            nvarchar(50) = NULL,
+    @of_person_emailid              nvarchar(100) = NULL,
+    @of_person_designation          nvarchar(100) = NULL,
+    @otherfirmbankid                int = NULL,
+    @ofb_bankname                   nvarchar(200) = NULL,
+    @ofb_branchname                 nvarchar(200) = NULL,
+    @ofb_branchcode                 nvarchar(50) = NULL,
+    @ofb_accountno                  nvarchar(50) = NULL,
+    @ofb_address                    nvarchar(500) = NULL,
+    @ofb_phoneno                    nvarchar(50) = NULL,
+    @ofb_faxno                      nvarchar(50) = NULL,
+    @ofb_rtgscode                   nvarchar(50) = NULL,
+    @ofb_ifscode                    nvarchar(50) = NULL,
+    @ofb_adcode                     nvarchar(50) = NULL,
+    @ofb_swiftcode                  nvarchar(50) = NULL,
+    @ofb_balance                    decimal(18,2) = NULL,
+    @ofb_emailid                    nvarchar(100) = NULL,
+    @ofb_website                    nvarchar(100) = NULL,
+    @addressforsampleinvoice        nvarchar(500) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Buyer names (importers, and firms that are both) for the buyer boxes.
+    IF @mode = 'select_otherfirmdetail_byname_importer'
+    BEGIN
+        SELECT otherfirmid, otherfirmname, otherfirmtype, countryname
+        FROM master_otherfirm
+        WHERE firmid = @firmid
+          AND otherfirmtype IN ('Importer', 'Buyer', 'Both')
+          AND (ISNULL(@otherfirmname, '') = '' OR otherfirmname LIKE @otherfirmname + '%')
+        ORDER BY otherfirmname
+    END
+
+    -- Seller names (sellers, and firms that are both) for the C-H form seller box.
+    IF @mode = 'search_otherfirmdetail_byname_both_n_seller'
+    BEGIN
+        SELECT otherfirmid, otherfirmname, otherfirmtype, countryname
+        FROM master_otherfirm
+        WHERE firmid = @firmid
+          AND otherfirmtype IN ('Seller', 'Both')
+          AND (ISNULL(@otherfirmname, '') = '' OR otherfirmname LIKE @otherfirmname + '%')
+        ORDER BY otherfirmname
+    END
+
+    -- Names of every type (party box of the market-yard receipt).
+    IF @mode = 'search_otherfirmdetail_byname'
+    BEGIN
+        SELECT otherfirmid, otherfirmname, otherfirmtype, countryname
+        FROM master_otherfirm
+        WHERE firmid = @firmid
+          AND (ISNULL(@otherfirmname, '') = '' OR otherfirmname LIKE @otherfirmname + '%')
+        ORDER BY otherfirmname
+    END
+
+    -- Every other firm of the firm, whatever name the caller's object still holds.
+    IF @mode = 'select_otherfirmdetail_all'
+    BEGIN
+        SELECT otherfirmid, firmid, otherfirmname, otherfirmalias, otherfirmtype, otherfirmaddress,
+               countryname, statename, cityname, zipcode, contactno1, contactno2, faxno, emailid,
+               website, panno, tinno, tinnodate, cstno, cstnodate, hasecgclimit, ecgclimitupto,
+               ecgclimit_fromdate, ecgclimit_todate, ecgclimitterm, of_person_name,
+               of_person_contactno, of_person_emailid, of_person_designation,
+               addressforsampleinvoice
+        FROM master_otherfirm
+        WHERE firmid = @firmid
+        ORDER BY otherfirmname
+    END
+
+    -- One firm by its exact name (the sample invoice reads its countryname). No row when there is
+    -- none.
+    IF @mode = 'select_otherfirmdetail_byname'
+    BEGIN
+        SELECT otherfirmid, firmid, otherfirmname, otherfirmalias, otherfirmtype, otherfirmaddress,
+               countryname, statename, cityname, zipcode, contactno1, contactno2, faxno, emailid,
+               website, panno, tinno, tinnodate, cstno, cstnodate, hasecgclimit, ecgclimitupto,
+               ecgclimit_fromdate, ecgclimit_todate, ecgclimitterm, of_person_name,
+               of_person_contactno, of_person_emailid, of_person_designation,
+               addressforsampleinvoice
+        FROM master_otherfirm
+        WHERE firmid = @firmid
+          AND otherfirmname = @otherfirmname
+        ORDER BY otherfirmid
+    END
+
+    -- Master screen (OtherFirmDetail): a new other firm of the firm.
+    IF @mode = 'insert_otherfirmdetail'
+    BEGIN
+        INSERT INTO master_otherfirm (firmid, otherfirmname, otherfirmalias, otherfirmtype,
+            otherfirmaddress, countryname, statename, cityname, zipcode, contactno1, contactno2,
+            faxno, emailid, website, panno, tinno, tinnodate, cstno, cstnodate, hasecgclimit,
+            ecgclimitupto, ecgclimit_fromdate, ecgclimit_todate, ecgclimitterm, of_person_name,
+            of_person_contactno, of_person_emailid, of_person_designation, addressforsampleinvoice)
+        VALUES (@firmid, @otherfirmname, @otherfirmalias, @otherfirmtype,
+            @otherfirmaddress, @countryname, @statename, @cityname, @zipcode, @contactno1, @contactno2,
+            @faxno, @emailid, @website, @panno, @tinno, @tinnodate, @cstno, @cstnodate, ISNULL(@hasecgclimit, 0),
+            ISNULL(@ecgclimitupto, 0), @ecgclimit_fromdate, @ecgclimit_todate, @ecgclimitterm, @of_person_name,
+            @of_person_contactno, @of_person_emailid, @of_person_designation, @addressforsampleinvoice)
+    END
+
+    -- Master screen: the name, address, registration and contact-person columns of firm
+    -- @otherfirmid. The ECGC columns and addressforsampleinvoice, which that screen does not
+    -- show, keep their values.
+    IF @mode = 'update_otherfirmdetail_byid'
+    BEGIN
+        UPDATE master_otherfirm SET
+            otherfirmname = @otherfirmname,
+            otherfirmalias = @otherfirmalias,
+            otherfirmtype = @otherfirmtype,
+            otherfirmaddress = @otherfirmaddress,
+            countryname = @countryname,
+            statename = @statename,
+            cityname = @cityname,
+            zipcode = @zipcode,
+            contactno1 = @contactno1,
+            contactno2 = @contactno2,
+            faxno = @faxno,
+            emailid = @emailid,
+            website = @website,
+            panno = @panno,
+            tinno = @tinno,
+            tinnodate = ISNULL(@tinnodate, tinnodate),
+            cstno = @cstno,
+            cstnodate = ISNULL(@cstnodate, cstnodate),
+            of_person_name = @of_person_name,
+            of_person_contactno = @of_person_contactno,
+            of_person_emailid = @of_person_emailid,
+            of_person_designation = @of_person_designation
+        WHERE otherfirmid = @otherfirmid
+          AND firmid = @firmid
+    END
+
+    IF @mode = 'delete_otherfirmdetail_byid'
+    BEGIN
+        DELETE FROM master_otherfirm
+        WHERE otherfirmid = @otherfirmid
+          AND firmid = @firmid
+    END
+END
+GO
+
+
+/* =============================================================================================
+   6. spmaster_country (BAL_master_country, 3 parameters; not firm-scoped)
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_country
+    @countryname                    nvarchar(100) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @countryid                      int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Country names for the search boxes of the list screens; a blank name lists them all.
+    IF @mode = 'search_country_byname'
+    BEGIN
+        SELECT countryid, countryname
+        FROM master_country
+        WHERE ISNULL(@countryname, '') = '' OR countryname LIKE @countryname + '%'
+        ORDER BY countryname
+    END
+
+    -- Every country (destination combo of the quotation).
+    IF @mode = 'select_allcountry'
+    BEGIN
+        SELECT countryid, countryname
+        FROM master_country
+        ORDER BY countryname
+    END
+
+    -- Master screen (country).
+    IF @mode = 'insert_country'
+    BEGIN
+        INSERT INTO master_country (countryname)
+        VALUES (@countryname)
+    END
+
+    -- Renames country @countryid; its ports (kept by country name) follow the new name.
+    IF @mode = 'update_country_byid'
+    BEGIN
+        DECLARE @oldcountryname nvarchar(100)
+        SELECT @oldcountryname = countryname FROM master_country WHERE countryid = @countryid
+        UPDATE master_port SET countryname = @countryname
+        WHERE countryname = @oldcountryname
+        UPDATE master_country SET countryname = @countryname
+        WHERE countryid = @countryid
+    END
+
+    IF @mode = 'delete_country_byid'
+    BEGIN
+        DELETE FROM master_country
+        WHERE countryid = @countryid
+    END
+END
+GO
+
+
+/* =============================================================================================
+   7. spmaster_port (BAL_master_port, 4 parameters; not firm-scoped)
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_port
+    @portname                       nvarchar(100) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @countryname                    nvarchar(100) = NULL,
+    @portid                         int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Ports of @countryname (loading ports for INDIA, discharge ports for the destination).
+    IF @mode = 'select_portname_by_countryname'
+    BEGIN
+        SELECT portid, portname
+        FROM master_port
+        WHERE ISNULL(@countryname, '') = '' OR countryname = @countryname
+        ORDER BY portname
+    END
+
+    -- Every port with its country (grid of the port master screen).
+    IF @mode = 'select_allport'
+    BEGIN
+        SELECT portid, countryname, portname
+        FROM master_port
+        ORDER BY countryname, portname
+    END
+
+    -- Master screen (port).
+    IF @mode = 'insert_port'
+    BEGIN
+        INSERT INTO master_port (portname, countryname)
+        VALUES (@portname, @countryname)
+    END
+
+    IF @mode = 'update_port_byid'
+    BEGIN
+        UPDATE master_port SET
+            portname = @portname,
+            countryname = @countryname
+        WHERE portid = @portid
+    END
+
+    IF @mode = 'delete_port_byid'
+    BEGIN
+        DELETE FROM master_port
+        WHERE portid = @portid
+    END
+END
+GO
+
+
+/* =============================================================================================
+   8. spmaster_item (BAL_master_item, 7 parameters; firm-scoped)
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_item
+    @itemname                       nvarchar(200) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @itemid                         int = NULL,
+    @itemtype                       nvarchar(50) = NULL,
+    @hscode                         nvarchar(50) = NULL,
+    @firmid                         int = NULL,
+    @itemjobworkmajuri              decimal(18,2) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Items of @itemtype ('General Item' = packing material on the custom invoice).
+    IF @mode = 'select_allitem_by_itemtype'
+    BEGIN
+        SELECT itemid, itemname, itemtype
+        FROM master_item
+        WHERE firmid = @firmid
+          AND (ISNULL(@itemtype, '') = '' OR itemtype = @itemtype)
+        ORDER BY itemname
+    END
+
+    -- Item names for autocomplete, optionally of @itemtype and starting with @itemname.
+    IF @mode = 'getitemallsearch'
+    BEGIN
+        SELECT itemid, itemname, itemtype
+        FROM master_item
+        WHERE firmid = @firmid
+          AND (ISNULL(@itemtype, '') = '' OR itemtype = @itemtype)
+          AND (ISNULL(@itemname, '') = '' OR itemname LIKE @itemname + '%')
+        ORDER BY itemname
+    END
+
+    -- Every item of the firm (job-work issue card).
+    IF @mode = 'select_all_item'
+    BEGIN
+        SELECT itemid, itemname, itemtype
+        FROM master_item
+        WHERE firmid = @firmid
+        ORDER BY itemname
+    END
+
+    -- Market-yard items: those that have a master_duedays row for the firm; starting with
+    -- @itemname when one is given.
+    IF @mode = 'getitemallsearch_for_marketyard'
+    BEGIN
+        SELECT i.itemid, i.itemname, i.itemtype
+        FROM master_item i
+        WHERE i.firmid = @firmid
+          AND (ISNULL(@itemname, '') = '' OR i.itemname LIKE @itemname + '%')
+          AND EXISTS (SELECT d.duedaysid FROM master_duedays d
+                      WHERE d.firmid = i.firmid
+                        AND (d.itemid = i.itemid OR d.itemname = i.itemname))
+        ORDER BY i.itemname
+    END
+
+    -- Every item of the firm with the columns the item master screen edits (its grid).
+    IF @mode = 'select_itemdetail_all'
+    BEGIN
+        SELECT itemid, itemname, itemtype, hscode, itemjobworkmajuri
+        FROM master_item
+        WHERE firmid = @firmid
+        ORDER BY itemname
+    END
+
+    -- Master screen (item): a new active item of the firm with no stock.
+    IF @mode = 'insert_item'
+    BEGIN
+        INSERT INTO master_item (firmid, itemname, itemtype, hscode, isactive, stock,
+            openingbalance, itemjobworkmajuri)
+        VALUES (@firmid, @itemname, @itemtype, @hscode, 1, 0,
+            0, ISNULL(@itemjobworkmajuri, 0))
+    END
+
+    IF @mode = 'update_item_byid'
+    BEGIN
+        UPDATE master_item SET
+            itemname = @itemname,
+            itemtype = @itemtype,
+            hscode = @hscode,
+            itemjobworkmajuri = ISNULL(@itemjobworkmajuri, 0)
+        WHERE itemid = @itemid
+          AND firmid = @firmid
+    END
+
+    IF @mode = 'delete_item_byid'
+    BEGIN
+        DELETE FROM master_item
+        WHERE itemid = @itemid
+          AND firmid = @firmid
+    END
+END
+GO
+
+
+/* =============================================================================================
+   9. spmaster_unit (BAL_master_unit, 13 parameters; firm-scoped)
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_unit
+    @mode                           nvarchar(100) = NULL,
+    @baseunitid1                    int = NULL,
+    @unitid                         int = NULL,
+    @baseunitvalue                  decimal(18,4) = NULL,
+    @convertedunitname              nvarchar(50) = NULL,
+    @convertedunitvalue             decimal(18,4) = NULL,
+    @firmid                         int = NULL,
+    @isactive                       bit = NULL,
+    @baseunitid                     int = NULL,
+    @convertedunitid                int = NULL,
+    @isbasic                        bit = NULL,
+    @unittype                       nvarchar(50) = NULL,
+    @baseunitname                   nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Active units of the firm for the unit combos (DisplayMember convertedunitname, ValueMember
+    -- unitid), base unit first.
+    IF @mode = 'getallunit_detail'
+    BEGIN
+        SELECT unitid, convertedunitname, unitname, isbasic, baseunitname, convertedunitvalue
+        FROM master_unit
+        WHERE firmid = @firmid
+          AND ISNULL(isactive, 1) = 1
+        ORDER BY unitid
+    END
+END
+GO
+
+
+/* =============================================================================================
+   10. spmaster_paymentterms (BAL_master_paymentterms, 4 parameters; firm-scoped)
+   ============================================================================================= */
+
+CREATE PROCEDURE spmaster_paymentterms
+    @mode                           nvarchar(100) = NULL,
+    @paymenttermsid                 int = NULL,
+    @firmid                         int = NULL,
+    @paymenttermsname               nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Payment terms of the firm (combos of the quotation and the ECGC-to-bank screen).
+    IF @mode = 'select_allpaymentterms'
+    BEGIN
+        SELECT paymenttermsid, paymenttermsname
+        FROM master_paymentterms
+        WHERE firmid = @firmid
+        ORDER BY paymenttermsname
+    END
+
+    -- Master screen (Master_PaymentTerms).
+    IF @mode = 'insert_paymentterms'
+    BEGIN
+        INSERT INTO master_paymentterms (firmid, paymenttermsname)
+        VALUES (@firmid, @paymenttermsname)
+    END
+
+    IF @mode = 'update_paymentterms_byid'
+    BEGIN
+        UPDATE master_paymentterms SET
+            paymenttermsname = @paymenttermsname
+        WHERE paymenttermsid = @paymenttermsid
+          AND firmid = @firmid
+    END
+
+    IF @mode = 'delete_paymentterms_byid'
+    BEGIN
+        DELETE FROM master_paymentterms
+        WHERE paymenttermsid = @paymenttermsid
+          AND firmid = @firmid
+    END
+END
+GO
