@@ -36,7 +36,7 @@ public class Session
     public readonly Db Db;
     readonly Sink Out;
     public readonly int Spid = Interlocked.Increment(ref nextSpid);
-    public string Database = "master";
+    public string Database = "master", LoginDatabase = "master";
     public bool NoCount;
     public object Identity;
     public long RowCount;
@@ -88,7 +88,7 @@ public class Session
         lock (Db.Lock) { EndTran(false); CommitIfIdle(); }
     }
 
-    public void Reset() { Close(); NoCount = false; Identity = null; RowCount = 0; LastError = 0; }
+    public void Reset() { Close(); Database = LoginDatabase; NoCount = false; Identity = null; RowCount = 0; LastError = 0; }
 
     byte DoneTok => Depth > 0 || inRpc ? Sink.DONEINPROC : Sink.DONE;
 
@@ -115,8 +115,7 @@ public class Session
     {
         var parser = new TSql160Parser(true);
         var script = parser.Parse(new StringReader(sql), out var errors) as TSqlScript;
-        if (errors.Count > 0)
-            throw new SqlError(102, errors[0].Message + (errors[0].Line > 0 ? $" (line {errors[0].Line})" : ""), 15);
+        if (errors.Count > 0) throw new SqlError(102, errors[0].Message, 15) { Line = errors[0].Line };
         return script.Batches.SelectMany(b => b.Statements).ToList();
     }
 
@@ -138,7 +137,7 @@ public class Session
                 var e = Wrap(ex);
                 ok = false;
                 LastError = e.Number;
-                Out.Error(e, curProc, curLine);
+                Out.Error(e, curProc, e.Line > 0 ? e.Line : curLine);
                 Out.Done(Sink.DONE, Sink.ERR, 0, 0);
             }
         });
@@ -176,7 +175,7 @@ public class Session
             {
                 var e = Wrap(ex);
                 LastError = e.Number;
-                Out.Error(e, curProc, curLine);
+                Out.Error(e, curProc, e.Line > 0 ? e.Line : curLine);
                 Out.Done(Sink.DONEPROC, Sink.ERR, 0, 0);
             }
             finally { inRpc = false; Depth = 0; }

@@ -168,7 +168,7 @@ public class TdsConnection : Sink
         string Str(int at) { int o = BitConverter.ToUInt16(m, at), n = BitConverter.ToUInt16(m, at + 2); return Encoding.Unicode.GetString(m, o, n * 2); }
         string db = Str(68);
         if (ps >= 512 && ps <= 32767) packetSize = ps;
-        session.Database = db == "" ? "master" : db;
+        session.Database = session.LoginDatabase = db == "" ? "master" : db;
         EnvChangeStr(1, session.Database, "master");
         Info2(5701, 2, 0, $"Changed database context to '{session.Database}'.");
         EnvChangeStr(2, "us_english", "");
@@ -246,6 +246,7 @@ public class TdsConnection : Sink
     public override void ResultSet(List<OutCol> cols, List<object[]> rows)
     {
         var plp = new bool[cols.Count];
+        cols = cols.Select((c, i) => new OutCol(c.Name, Fit(c.Type, rows, i))).ToList();
         for (int i = 0; i < cols.Count; i++)
         {
             var t = cols[i].Type;
@@ -266,6 +267,22 @@ public class TdsConnection : Sink
             B(0xD1);
             for (int i = 0; i < cols.Count; i++) Value(cols[i].Type, plp[i], row[i]);
         }
+    }
+
+    /// <summary>Widens a column type whose values do not fit it (a safety net for type inference).</summary>
+    static SqlType Fit(SqlType t, List<object[]> rows, int i)
+    {
+        if (t.K is TK.Int or TK.SmallInt or TK.TinyInt && rows.Any(r => r[i] is long l && (l > int.MaxValue || l < int.MinValue)))
+            return SqlType.BigInt;
+        if (t.K == TK.Decimal)
+        {
+            int ip = 1;
+            foreach (var r in rows)
+                if (r[i] is decimal d)
+                    ip = Math.Max(ip, Math.Truncate(Math.Abs(d)).ToString(System.Globalization.CultureInfo.InvariantCulture).Length);
+            if (ip + t.S > t.P) return new SqlType(TK.Decimal, 0, (byte)Math.Min(38, ip + t.S), t.S);
+        }
+        return t;
     }
 
     void TypeInfo(SqlType t, bool plp)

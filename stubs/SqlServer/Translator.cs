@@ -96,7 +96,6 @@ public class Translator
             case NumericLiteral n:
                 {
                     v = decimal.Parse(n.Value, NumberStyles.Float, Inv);
-                    string digits = n.Value.TrimStart('0');
                     int dot = n.Value.IndexOf('.');
                     int sc = dot < 0 ? 0 : n.Value.Length - dot - 1;
                     int p = Math.Max(n.Value.Replace(".", "").TrimStart('0').Length, sc);

@@ -13,7 +13,7 @@ public enum TK { Null, Bit, TinyInt, SmallInt, Int, BigInt, Decimal, Money, Floa
 /// <summary>An error that reaches the client as an ERROR token (SqlException).</summary>
 public class SqlError : Exception
 {
-    public int Number; public byte Class;
+    public int Number, Line; public byte Class;
     public SqlError(int number, string message, byte cls = 16) : base(message) { Number = number; Class = cls; Session.Pending(this); }
 }
 
