@@ -192,7 +192,7 @@ public class Session
         if (ex is SqlError se) return se;
         if (ex is SqliteException sq)
         {
-            if (pending != null) { var p = pending; pending = null; return p; }
+            if (pending != null && sq.Message.Contains(pending.Message)) { var p = pending; pending = null; return p; }
             string msg = sq.Message.Replace("SQLite Error " + sq.SqliteErrorCode + ": ", "").Trim('\'', ' ', '.');
             if (msg.StartsWith("no such table: ")) return new SqlError(208, $"Invalid object name '{msg[15..]}'.");
             if (msg.StartsWith("no such column: ")) return new SqlError(207, $"Invalid column name '{msg[16..]}'.");
@@ -206,8 +206,6 @@ public class Session
                 var tc = msg[28..].Split('.');
                 return new SqlError(515, $"Cannot insert the value NULL into column '{tc.Last()}', table '{Database}.dbo.{tc[0]}'; column does not allow nulls. INSERT fails.");
             }
-            foreach (var kv in errorsByMessage)
-                if (msg.Contains(kv.Key)) return kv.Value;
             return new SqlError(50000, msg);
         }
         Console.Error.WriteLine("internal error: " + ex);
@@ -216,7 +214,6 @@ public class Session
 
     // Errors raised by the interpreter while SQLite runs a callback (user function, conversion) come back as SqliteException.
     [ThreadStatic] static SqlError pending;
-    static readonly Dictionary<string, SqlError> errorsByMessage = new();
     public static void Pending(SqlError e) { pending = e; }
 
     // ---------- procedures and functions ----------
@@ -355,14 +352,14 @@ public class Session
     {
         pending = null;
         try { return tr.Rows(q); }
-        catch (SqliteException) when (pending != null) { var p = pending; pending = null; throw p; }
+        catch (SqliteException e) when (pending != null && e.Message.Contains(pending.Message)) { var p = pending; pending = null; throw p; }
     }
 
     int RunNonQuery(Translator tr, string sql)
     {
         pending = null;
         try { return tr.NonQuery(sql); }
-        catch (SqliteException) when (pending != null) { var p = pending; pending = null; throw p; }
+        catch (SqliteException e) when (pending != null && e.Message.Contains(pending.Message)) { var p = pending; pending = null; throw p; }
     }
 
     void Assign(Var v, object value, SqlType from) => v.V = Conv.Convert(value, from, v.T);

@@ -585,11 +585,21 @@ public class Translator
                     return "CASE WHEN " + Pred(ii.Predicate, sc) + " THEN " + a + " ELSE " + b + " END";
                 }
             case ParameterlessCall pc:
-                if (pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp) { t = SqlType.DateTime; return "t_now(0)"; }
+                if (pc.ParameterlessCallType == ParameterlessCallType.CurrentTimestamp) { t = SqlType.DateTime; return Now(false); }
                 t = SqlType.Parse("nvarchar(128)");
                 return "'dbo'";
         }
         throw Unsupported(e);
+    }
+
+    bool inDefault;
+    DateTime? now;
+    /// <summary>GETDATE() has one value for the whole statement, as in SQL Server; in a column DEFAULT it is evaluated per row.</summary>
+    string Now(bool utc)
+    {
+        if (inDefault) return utc ? "t_now(1)" : "t_now(0)";
+        now ??= DateTime.Now;
+        return Bind(Conv.ToStore(utc ? now.Value.ToUniversalTime() : now.Value, SqlType.DateTime));
     }
 
     static SqlType StrType(SqlType t) => t.IsString ? t : new SqlType(TK.VarChar, 8000);
@@ -779,8 +789,8 @@ public class Translator
         SqlType t0, t1;
         switch (name)
         {
-            case "getdate": case "sysdatetime": case "current_timestamp": t = SqlType.DateTime; return "t_now(0)";
-            case "getutcdate": case "sysutcdatetime": t = SqlType.DateTime; return "t_now(1)";
+            case "getdate": case "sysdatetime": case "current_timestamp": t = SqlType.DateTime; return Now(false);
+            case "getutcdate": case "sysutcdatetime": t = SqlType.DateTime; return Now(true);
             case "isnull":
                 a0 = Arg(ps, 0, sc, out t0); a1 = Arg(ps, 1, sc, out t1);
                 t = t0.K == TK.Null ? t1 : t0;
@@ -1103,7 +1113,9 @@ public class Translator
     public string DefaultSql(ScalarExpression e, SqlType t)
     {
         if (ConstValue(e, out var v, out var vt)) return "(" + Lit(Conv.ToStore(Conv.Convert(v, vt, t), t)) + ")";
+        inDefault = true;
         string sql = Expr(e, null, out var et);
+        inDefault = false;
         if (Params.Count > 0) throw new SqlError(128, "Variables are not allowed in this context. Only constant expressions are allowed here.");
         return "(" + Coerce(sql, et, t) + ")";
     }
