@@ -586,9 +586,7 @@ namespace ExportERP
             // 
             // dtp_mf_impexpcodedate
             // 
-            // Date and time as DateTime.ToString() writes them: the firm grid sets this text and the update reads it back.
-            this.dtp_mf_impexpcodedate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_impexpcodedate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_impexpcodedate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_impexpcodedate.Location = new System.Drawing.Point(738, 38);
             this.dtp_mf_impexpcodedate.Name = "dtp_mf_impexpcodedate";
             this.dtp_mf_impexpcodedate.Size = new System.Drawing.Size(100, 20);
@@ -612,8 +610,7 @@ namespace ExportERP
             // 
             // dtp_mf_nafednodate
             // 
-            this.dtp_mf_nafednodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_nafednodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_nafednodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_nafednodate.Location = new System.Drawing.Point(738, 64);
             this.dtp_mf_nafednodate.Name = "dtp_mf_nafednodate";
             this.dtp_mf_nafednodate.Size = new System.Drawing.Size(100, 20);
@@ -653,8 +650,7 @@ namespace ExportERP
             // 
             // dtp_mf_pannodate
             // 
-            this.dtp_mf_pannodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_pannodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_pannodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_pannodate.Location = new System.Drawing.Point(738, 116);
             this.dtp_mf_pannodate.Name = "dtp_mf_pannodate";
             this.dtp_mf_pannodate.Size = new System.Drawing.Size(100, 20);
@@ -678,8 +674,7 @@ namespace ExportERP
             // 
             // dtp_mf_cstnodate
             // 
-            this.dtp_mf_cstnodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_cstnodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_cstnodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_cstnodate.Location = new System.Drawing.Point(738, 142);
             this.dtp_mf_cstnodate.Name = "dtp_mf_cstnodate";
             this.dtp_mf_cstnodate.Size = new System.Drawing.Size(100, 20);
@@ -703,8 +698,7 @@ namespace ExportERP
             // 
             // dtp_mf_gstnodate
             // 
-            this.dtp_mf_gstnodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_gstnodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_gstnodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_gstnodate.Location = new System.Drawing.Point(738, 168);
             this.dtp_mf_gstnodate.Name = "dtp_mf_gstnodate";
             this.dtp_mf_gstnodate.Size = new System.Drawing.Size(100, 20);
@@ -728,8 +722,7 @@ namespace ExportERP
             // 
             // dtp_mf_tannodate
             // 
-            this.dtp_mf_tannodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_tannodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_tannodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_tannodate.Location = new System.Drawing.Point(738, 194);
             this.dtp_mf_tannodate.Name = "dtp_mf_tannodate";
             this.dtp_mf_tannodate.Size = new System.Drawing.Size(100, 20);
@@ -778,8 +771,7 @@ namespace ExportERP
             // 
             // dtp_mf_ecgcfromdate
             // 
-            this.dtp_mf_ecgcfromdate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_ecgcfromdate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_ecgcfromdate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_ecgcfromdate.Location = new System.Drawing.Point(580, 272);
             this.dtp_mf_ecgcfromdate.Name = "dtp_mf_ecgcfromdate";
             this.dtp_mf_ecgcfromdate.Size = new System.Drawing.Size(100, 20);
@@ -796,8 +788,7 @@ namespace ExportERP
             // 
             // dtp_mf_ecgctodate
             // 
-            this.dtp_mf_ecgctodate.Format = System.Windows.Forms.DateTimePickerFormat.Custom;
-            this.dtp_mf_ecgctodate.CustomFormat = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortDatePattern + " " + System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.LongTimePattern;
+            this.dtp_mf_ecgctodate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
             this.dtp_mf_ecgctodate.Location = new System.Drawing.Point(738, 272);
             this.dtp_mf_ecgctodate.Name = "dtp_mf_ecgctodate";
             this.dtp_mf_ecgctodate.Size = new System.Drawing.Size(100, 20);
