@@ -11,9 +11,10 @@ dotnet stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll --data "$data/ExportERP.d
 server=$!
 trap 'kill $server 2>/dev/null; rm -rf "$data"' EXIT
 for i in $(seq 1 100); do grep -q listening "$data/server.log" && break; kill -0 $server || { cat "$data/server.log"; exit 1; }; sleep 0.2; done
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
+# The runner starts from the tests' output folder, where the program's Report/ folder is.
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/net48/
 status=0
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/ExportERP.Tests.dll -noshadow | tee "$data/tests.log" || status=$?
+(cd tests/bin/Debug/net48 && xvfb-run -a -s "-screen 0 1400x900x24" mono xunit.console.exe ExportERP.Tests.dll -noshadow) | tee "$data/tests.log" || status=$?
 # The closing count in the plain form that CI reads.
 sed -n 's/.*Total: \([0-9]*\), Errors: \([0-9]*\), Failed: \([0-9]*\), Skipped: \([0-9]*\).*/\1 \2 \3 \4/p' "$data/tests.log" | tail -1 |
   while read total errors failed skipped; do echo "$((total - errors - failed - skipped)) passed, $((failed + errors)) failed"; done

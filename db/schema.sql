@@ -1049,3 +1049,568 @@ BEGIN
     END
 END
 GO
+
+
+/* =============================================================================================
+   Proforma invoices: tables performa_invoice (header), performa_invoice_item (goods lines),
+   exciseintimation (excise intimations against a proforma), and procedure spperforma_invoice
+   (BAL_Performa_Invoice, 63 parameters).
+   Callers: Performa_Invoice (entry screen), Performa_invoiceList, Common (number generators),
+   Custom_Invoice, Custom_InvoiceList, Commercial_InvoiceList, AnnextureC1_List,
+   ECCL_with_process_list, gatepasslist, Export_ECGCLimit_ToBank, ECGC_to_bank_given_view,
+   ECGC_to_buyer_given_view, Export_Exciseintimation_view. Inline SQL of those forms reads
+   performa_invoice (also written Performa_Invoice) and exciseintimation by these names.
+   ============================================================================================= */
+
+-- Proforma invoice header, one row per invoice number of the firm. InvoiceNo is
+-- <firm short name>/PI/<fyear>/<nnn>. Status is 'Pending' while the proforma is open.
+-- isecgctobankgiven / isecgctobuyergiven are set by the ECGC screens (spECGCLimit_ToBank,
+-- spECGCLimit_ToBuyer). The inline list queries join it to master_otherfirm on
+-- buyername = otherfirmname with unqualified invoicedate, invoicetype, invoiceno, buyername and
+-- isecgc* columns, so master_otherfirm must not have those names (and this table has no
+-- countryname).
+CREATE TABLE performa_invoice (
+    InvoiceId                       int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    InvoiceDate                     datetime NULL,
+    InvoiceType                     nvarchar(50) NULL,
+    BuyerOrderNo                    nvarchar(100) NULL,
+    BuyerOrderDate                  datetime NULL,
+    CountryofOrigin                 nvarchar(100) NULL,
+    PortofLoading                   nvarchar(100) NULL,
+    CountryofDestination            nvarchar(100) NULL,
+    PortofDischarge                 nvarchar(100) NULL,
+    FinalDestination                nvarchar(100) NULL,
+    BuyerId                         int NULL,
+    BuyerName                       nvarchar(200) NULL,
+    BuyerAddress                    nvarchar(500) NULL,
+    Notify                          nvarchar(500) NULL,
+    OtherReferences                 nvarchar(500) NULL,
+    BuyerBankId                     int NULL,
+    BuyerBankName                   nvarchar(200) NULL,
+    BuyerBankACNo                   nvarchar(50) NULL,
+    BankBranchCode                  nvarchar(50) NULL,
+    BankSwiftCode                   nvarchar(50) NULL,
+    BuyerBankAddress                nvarchar(500) NULL,
+    PaymentTermsId                  int NULL,
+    PaymentTerms                    nvarchar(200) NULL,
+    DeliveryTerms                   nvarchar(20) NULL,
+    FYear                           nvarchar(10) NULL,
+    Temp                            bit NULL,
+    Status                          nvarchar(20) NULL,
+    LoginFirmId                     int NOT NULL,
+    ECGCApplied                     bit NULL,
+    NAFEDApplied                    bit NULL,
+    RequiredOtherCertificate        bit NULL,
+    ThroughBankProcess              bit NULL,
+    Cargodetailperforma             nvarchar(max) NULL,
+    Otherdetailperforma             nvarchar(max) NULL,
+    exporterbankid                  int NULL,
+    exporterbankname                nvarchar(200) NULL,
+    exporterbankaddress             nvarchar(500) NULL,
+    exporterbankaccountno           nvarchar(50) NULL,
+    exporterbankswiftcode           nvarchar(50) NULL,
+    exporterbranchcode              nvarchar(50) NULL,
+    GrandTotalCIF                   decimal(18,2) NULL,
+    GrandTotalWords                 nvarchar(500) NULL,
+    Reordered_performainvoiceno     nvarchar(50) NULL,
+    isecgctobankgiven               bit NULL,
+    isecgctobuyergiven              bit NULL
+)
+GO
+
+-- Goods lines of a proforma (the custom invoice packs these into containers by InvoiceItemId).
+CREATE TABLE performa_invoice_item (
+    InvoiceItemId                   int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    ItemId                          int NULL,
+    ItemName                        nvarchar(200) NULL,
+    QuantityUnit                    decimal(18,3) NULL,
+    ItemUnitId                      int NULL,
+    ItemUnit                        nvarchar(20) NULL,
+    Rate                            decimal(18,4) NULL,
+    RateUnit                        nvarchar(10) NULL,
+    Marks                           nvarchar(500) NULL,
+    KindofPacking                   nvarchar(500) NULL,
+    GoodsDescription                nvarchar(max) NULL,
+    QuantityMT                      decimal(18,3) NULL,
+    PackingMaterialId               int NULL,
+    PackingMaterial                 nvarchar(100) NULL,
+    PackingQuantity                 decimal(18,2) NULL,
+    PackingUnitId                   int NULL,
+    PackingUnit                     nvarchar(20) NULL,
+    TotalAmount                     decimal(18,2) NULL,
+    Temp                            bit NULL,
+    LoginFirmId                     int NOT NULL,
+    GrossweightKg                   decimal(18,3) NULL,
+    GrossWeightMT                   decimal(18,3) NULL,
+    NetWeightKg                     decimal(18,3) NULL,
+    NetWeightMT                     decimal(18,3) NULL,
+    FYear                           nvarchar(10) NULL,
+    DueQuantity                     decimal(18,3) NULL
+)
+GO
+
+-- Excise intimations against a proforma (Export_Exciseintimation_view lists them joined to
+-- performa_invoice on invoiceno; it reads invoicedate unqualified, so no invoicedate here).
+-- ei_exciseintimationno is <prefix>/<...>/<fyear>/<nnn> (Common.Generate_ExciseIntimationNo).
+IF OBJECT_ID('exciseintimation') IS NULL
+CREATE TABLE exciseintimation (
+    ei_id                           int IDENTITY(1,1) PRIMARY KEY,
+    ei_exciseintimationno           nvarchar(50) NOT NULL,
+    invoiceno                       nvarchar(50) NULL,
+    ei_containerno                  nvarchar(50) NULL,
+    ei_goodsdescription             nvarchar(500) NULL,
+    ei_itemname                     nvarchar(200) NULL,
+    ei_quantityunit                 nvarchar(50) NULL,
+    ei_motpaid                      decimal(18,2) NULL,
+    ei_promotionscheme              nvarchar(200) NULL,
+    ei_datetime                     nvarchar(30) NULL,
+    ei_assesablevalue               nvarchar(50) NULL,
+    firmid                          int NOT NULL
+)
+GO
+
+-- BAL_Performa_Invoice sends all 63 parameters for every mode (selectperformadetail ->
+-- SelectByPara, manageperformadetail -> Update); @loginfirmid is the logged-in firm. The BO
+-- defaults are '' and 0, so '' (or NULL) in a search parameter means "all".
+CREATE PROCEDURE spperforma_invoice
+    @invoicedate                    datetime = NULL,
+    @invoicetype                    nvarchar(50) = NULL,
+    @invoiceno                      nvarchar(50) = NULL,
+    @buyerorderno                   nvarchar(100) = NULL,
+    @buyerorderdate                 datetime = NULL,
+    @countryoforigin                nvarchar(100) = NULL,
+    @portofloading                  nvarchar(100) = NULL,
+    @countryofdestination           nvarchar(100) = NULL,
+    @portofdischarge                nvarchar(100) = NULL,
+    @finaldestination               nvarchar(100) = NULL,
+    @buyerid                        int = NULL,
+    @buyeraddress                   nvarchar(500) = NULL,
+    @notify                         nvarchar(500) = NULL,
+    @otherreferences                nvarchar(500) = NULL,
+    @buyerbankid                    int = NULL,
+    @paymentterms                   nvarchar(200) = NULL,
+    @deliveryterms                  nvarchar(20) = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @tempstatus                     bit = NULL,
+    @status                         nvarchar(20) = NULL,
+    @loginfirmid                    int = NULL,
+    @paymenttermsid                 int = NULL,
+    @ECGCApplied                    bit = NULL,
+    @NAFEDApplied                   bit = NULL,
+    @RequiredOtherCertificate       bit = NULL,
+    @ThroughBankProcess             bit = NULL,
+    @BuyerBankName                  nvarchar(200) = NULL,
+    @BuyerBankACNo                  nvarchar(50) = NULL,
+    @BankBranchCode                 nvarchar(50) = NULL,
+    @BankSwiftCode                  nvarchar(50) = NULL,
+    @BuyerBankAddress               nvarchar(500) = NULL,
+    @BuyerName                      nvarchar(200) = NULL,
+    @Cargodetailperforma            nvarchar(max) = NULL,
+    @Otherdetailperforma            nvarchar(max) = NULL,
+    @exporterbankid                 int = NULL,
+    @exporterbankname               nvarchar(200) = NULL,
+    @exporterbankaddress            nvarchar(500) = NULL,
+    @exporterbankaccountno          nvarchar(50) = NULL,
+    @exporterbankswiftcode          nvarchar(50) = NULL,
+    @exporterbranchcode             nvarchar(50) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @ItemName                       nvarchar(200) = NULL,
+    @QuantityUnit                   decimal(18,3) = NULL,
+    @ItemUnit                       nvarchar(20) = NULL,
+    @Rate                           decimal(18,4) = NULL,
+    @RateUnit                       nvarchar(10) = NULL,
+    @Marks                          nvarchar(500) = NULL,
+    @KindofPacking                  nvarchar(500) = NULL,
+    @GoodsDescription               nvarchar(max) = NULL,
+    @InvoiceItemId                  int = NULL,
+    @GrandTotalCIF                  decimal(18,2) = NULL,
+    @GrandTotalWords                nvarchar(500) = NULL,
+    @Reordered_performainvoiceno    nvarchar(50) = NULL,
+    @ei_id                          int = NULL,
+    @ei_containerno                 nvarchar(50) = NULL,
+    @ei_goodsdescription            nvarchar(500) = NULL,
+    @ei_itemname                    nvarchar(200) = NULL,
+    @ei_quantityunit                nvarchar(50) = NULL,
+    @ei_motpaid                     decimal(18,2) = NULL,
+    @ei_promotionscheme             nvarchar(200) = NULL,
+    @ei_datetime                    nvarchar(30) = NULL,
+    @ei_exciseintimationno          nvarchar(50) = NULL,
+    @ei_assesablevalue              nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Proforma numbers of the firm starting with @invoiceno (autocomplete of the list screens).
+    IF @mode = 'searchperforma_number'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@invoiceno, '') = '' OR InvoiceNo LIKE @invoiceno + '%')
+        ORDER BY InvoiceId
+    END
+
+    -- Numbers of the firm in @fyear, lowest first; Common.Generate_PerformaInvoiceNo takes part
+    -- [3] of the last row and adds one.
+    IF @mode = 'selectperformainvoicenumbers'
+    BEGIN
+        SELECT InvoiceNo
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND FYear = @fyear
+        ORDER BY CASE WHEN CHARINDEX('/', InvoiceNo) > 0
+                       AND ISNUMERIC(RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1)) = 1
+                      THEN CONVERT(int, RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1))
+                      ELSE 0 END,
+                 InvoiceId
+    END
+
+    -- The firm's latest excise intimation number (Common.Generate_ExciseIntimationNo reads the
+    -- first row). No row when there is none.
+    IF @mode = 'select_top_exciseintimationno'
+    BEGIN
+        SELECT TOP 1 ei_exciseintimationno
+        FROM exciseintimation
+        WHERE firmid = @loginfirmid
+        ORDER BY ei_id DESC
+    END
+
+    -- Proformas of @invoicetype with @status ('' = any): the custom invoice's proforma combo
+    -- (Export Invoice, Pending) and the open proformas of the entry screen.
+    IF @mode = 'selectperformainvoicenobystatus'
+    BEGIN
+        SELECT InvoiceNo, InvoiceDate, BuyerName, CountryofDestination, InvoiceType, Status
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@invoicetype, '') = '' OR InvoiceType = @invoicetype)
+          AND (ISNULL(@status, '') = '' OR Status = @status)
+        ORDER BY InvoiceId
+    END
+
+    -- Proformas not yet given to the bank for an ECGC credit limit (Export_ECGCLimit_ToBank,
+    -- left grid; it shows InvoiceNo, BuyerName, CountryofDestination and hides the rest).
+    IF @mode = 'PendingforECGCTOBank_byperformainvoiceno'
+    BEGIN
+        SELECT InvoiceNo, BuyerName, CountryofDestination, InvoiceDate, PaymentTerms, DeliveryTerms,
+               GrandTotalCIF, Status
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND ISNULL(isecgctobankgiven, 0) = 0
+        ORDER BY InvoiceId
+    END
+
+    -- Proformas already given to the bank (right grid, same columns).
+    IF @mode = 'PendingforECGCTOBANK_byperformainvoiceno_butgiven'
+    BEGIN
+        SELECT InvoiceNo, BuyerName, CountryofDestination, InvoiceDate, PaymentTerms, DeliveryTerms,
+               GrandTotalCIF, Status
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND isecgctobankgiven = 1
+        ORDER BY InvoiceId
+    END
+
+    -- Report data of excise intimation @ei_exciseintimationno (Export_Exciseintimation.rpt):
+    -- its rows with the proforma's buyer and ports and the firm's name and address.
+    IF @mode = 'exciseintimation_rep'
+    BEGIN
+        SELECT ei.ei_id, ei.ei_exciseintimationno, ei.invoiceno, ei.ei_containerno,
+               ei.ei_goodsdescription, ei.ei_itemname, ei.ei_quantityunit, ei.ei_motpaid,
+               ei.ei_promotionscheme, ei.ei_datetime, ei.ei_assesablevalue,
+               i.InvoiceDate, i.BuyerName, i.BuyerAddress, i.CountryofDestination, i.PortofLoading,
+               i.PortofDischarge, i.FinalDestination,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_emailid, f.mf_impexpcode,
+               f.mf_signpersonname, f.mf_designation
+        FROM exciseintimation ei
+        LEFT JOIN performa_invoice i ON i.InvoiceNo = ei.invoiceno AND i.LoginFirmId = ei.firmid
+        LEFT JOIN master_firm f ON f.firmid = ei.firmid
+        WHERE ei.firmid = @loginfirmid
+          AND ei.ei_exciseintimationno = @ei_exciseintimationno
+        ORDER BY ei.ei_id
+    END
+
+    -- Deletes excise intimation @ei_exciseintimationno of the firm.
+    IF @mode = 'delete_exciseintimation_by_ei_exciseintimationno'
+    BEGIN
+        DELETE FROM exciseintimation
+        WHERE firmid = @loginfirmid
+          AND ei_exciseintimationno = @ei_exciseintimationno
+    END
+
+    -- Copies proforma @invoiceno (header and goods lines) under the new number
+    -- @Reordered_performainvoiceno (<short>/PI/<fyear>/<nnn>, made for today): dated today, in
+    -- the number's financial year, Pending, not given to ECGC; the copy keeps the number it was
+    -- reordered from in Reordered_performainvoiceno. Nothing happens when the new number is
+    -- empty or taken.
+    IF @mode = 'reorder_this_performa'
+    BEGIN
+        DECLARE @p1 int, @p2 int, @p3 int, @newfyear nvarchar(10), @today datetime
+        SET @today = DATEADD(dd, DATEDIFF(dd, 0, GETDATE()), 0)
+        SET @p1 = CHARINDEX('/', ISNULL(@Reordered_performainvoiceno, ''))
+        SET @p2 = CHARINDEX('/', ISNULL(@Reordered_performainvoiceno, ''), @p1 + 1)
+        SET @p3 = CHARINDEX('/', ISNULL(@Reordered_performainvoiceno, ''), @p2 + 1)
+        SET @newfyear = NULL
+        IF @p1 > 0 AND @p2 > @p1 AND @p3 > @p2
+            SET @newfyear = SUBSTRING(@Reordered_performainvoiceno, @p2 + 1, @p3 - @p2 - 1)
+
+        IF ISNULL(@Reordered_performainvoiceno, '') <> ''
+            AND NOT EXISTS (SELECT InvoiceId FROM performa_invoice
+                            WHERE LoginFirmId = @loginfirmid AND InvoiceNo = @Reordered_performainvoiceno)
+            AND EXISTS (SELECT InvoiceId FROM performa_invoice
+                        WHERE LoginFirmId = @loginfirmid AND InvoiceNo = @invoiceno)
+        BEGIN
+            INSERT INTO performa_invoice (InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo,
+                BuyerOrderDate, CountryofOrigin, PortofLoading, CountryofDestination,
+                PortofDischarge, FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify,
+                OtherReferences, BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode,
+                BankSwiftCode, BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms, FYear,
+                Temp, Status, LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate,
+                ThroughBankProcess, Cargodetailperforma, Otherdetailperforma, exporterbankid,
+                exporterbankname, exporterbankaddress, exporterbankaccountno, exporterbankswiftcode,
+                exporterbranchcode, GrandTotalCIF, GrandTotalWords, Reordered_performainvoiceno,
+                isecgctobankgiven, isecgctobuyergiven)
+            SELECT @Reordered_performainvoiceno, @today, InvoiceType, BuyerOrderNo,
+                BuyerOrderDate, CountryofOrigin, PortofLoading, CountryofDestination,
+                PortofDischarge, FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify,
+                OtherReferences, BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode,
+                BankSwiftCode, BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms,
+                ISNULL(@newfyear, FYear),
+                Temp, 'Pending', LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate,
+                ThroughBankProcess, Cargodetailperforma, Otherdetailperforma, exporterbankid,
+                exporterbankname, exporterbankaddress, exporterbankaccountno, exporterbankswiftcode,
+                exporterbranchcode, GrandTotalCIF, GrandTotalWords, InvoiceNo,
+                0, 0
+            FROM performa_invoice
+            WHERE LoginFirmId = @loginfirmid
+              AND InvoiceNo = @invoiceno
+
+            INSERT INTO performa_invoice_item (InvoiceNo, ItemId, ItemName, QuantityUnit, ItemUnitId,
+                ItemUnit, Rate, RateUnit, Marks, KindofPacking, GoodsDescription, QuantityMT,
+                PackingMaterialId, PackingMaterial, PackingQuantity, PackingUnitId, PackingUnit,
+                TotalAmount, Temp, LoginFirmId, GrossweightKg, GrossWeightMT, NetWeightKg,
+                NetWeightMT, FYear, DueQuantity)
+            SELECT @Reordered_performainvoiceno, ItemId, ItemName, QuantityUnit, ItemUnitId,
+                ItemUnit, Rate, RateUnit, Marks, KindofPacking, GoodsDescription, QuantityMT,
+                PackingMaterialId, PackingMaterial, PackingQuantity, PackingUnitId, PackingUnit,
+                TotalAmount, Temp, LoginFirmId, GrossweightKg, GrossWeightMT, NetWeightKg,
+                NetWeightMT, ISNULL(@newfyear, FYear), QuantityUnit
+            FROM performa_invoice_item
+            WHERE LoginFirmId = @loginfirmid
+              AND InvoiceNo = @invoiceno
+            ORDER BY InvoiceItemId
+        END
+    END
+
+    -- Sets the status of proforma @invoiceno (the list's Re-open sets 'Pending').
+    IF @mode = 'update_performa_invoice_status'
+    BEGIN
+        UPDATE performa_invoice
+        SET Status = @status
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Print data of proforma @invoiceno (PerformaInvoice_Export{CIF,FOB}with(out)header1new.rpt):
+    -- one row per goods line (one row with empty goods when it has none) carrying the header,
+    -- the line amount and the firm's name, address, registration and signatory.
+    IF @mode = 'rep_performainvoice_cif'
+    BEGIN
+        SELECT i.InvoiceNo, i.InvoiceDate, i.InvoiceType, i.BuyerOrderNo, i.BuyerOrderDate,
+               i.CountryofOrigin, i.PortofLoading, i.CountryofDestination, i.PortofDischarge,
+               i.FinalDestination, i.BuyerName, i.BuyerAddress, i.Notify, i.OtherReferences,
+               i.BuyerBankName, i.BuyerBankACNo, i.BankBranchCode, i.BankSwiftCode,
+               i.BuyerBankAddress, i.PaymentTerms, i.DeliveryTerms, i.ECGCApplied, i.NAFEDApplied,
+               i.Cargodetailperforma, i.Otherdetailperforma, i.exporterbankname,
+               i.exporterbankaddress, i.exporterbankaccountno, i.exporterbankswiftcode,
+               i.exporterbranchcode, i.GrandTotalCIF, i.GrandTotalWords, i.FYear,
+               it.InvoiceItemId, it.ItemName, it.QuantityUnit, it.ItemUnit, it.Rate, it.RateUnit,
+               it.Marks, it.KindofPacking, it.GoodsDescription,
+               ISNULL(it.QuantityUnit, 0) * ISNULL(it.Rate, 0) AS Amount,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_contactno2, f.mf_faxno,
+               f.mf_emailid, f.mf_website, f.mf_impexpcode, f.mf_panno, f.mf_signpersonname,
+               f.mf_designation, f.mf_latterhead
+        FROM performa_invoice i
+        LEFT JOIN performa_invoice_item it ON it.InvoiceNo = i.InvoiceNo AND it.LoginFirmId = i.LoginFirmId
+        LEFT JOIN master_firm f ON f.firmid = i.LoginFirmId
+        WHERE i.LoginFirmId = @loginfirmid
+          AND i.InvoiceNo = @invoiceno
+        ORDER BY it.InvoiceItemId
+    END
+
+    -- The header row of proforma @invoiceno (the list reads DeliveryTerms to pick the report;
+    -- the entry screen loads it for editing).
+    IF @mode = 'selectbuyerdetail_byperformainvoiceno'
+    BEGIN
+        SELECT InvoiceId, InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo, BuyerOrderDate,
+               CountryofOrigin, PortofLoading, CountryofDestination, PortofDischarge,
+               FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify, OtherReferences,
+               BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode, BankSwiftCode,
+               BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms, FYear, Temp, Status,
+               LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate, ThroughBankProcess,
+               Cargodetailperforma, Otherdetailperforma, exporterbankid, exporterbankname,
+               exporterbankaddress, exporterbankaccountno, exporterbankswiftcode,
+               exporterbranchcode, GrandTotalCIF, GrandTotalWords, Reordered_performainvoiceno,
+               isecgctobankgiven, isecgctobuyergiven
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Entry screen (Performa_Invoice): is @invoiceno taken in the firm? No row when it is free.
+    IF @mode = 'checkifexist_performainvoiceno_byfirmid'
+    BEGIN
+        SELECT InvoiceNo
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Entry screen: a new proforma header, Pending unless @status says otherwise.
+    IF @mode = 'insert_performainvoice_buyerdetail'
+    BEGIN
+        INSERT INTO performa_invoice (InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo,
+            BuyerOrderDate, CountryofOrigin, PortofLoading, CountryofDestination, PortofDischarge,
+            FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify, OtherReferences,
+            BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode, BankSwiftCode,
+            BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms, FYear, Temp, Status,
+            LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate, ThroughBankProcess,
+            Cargodetailperforma, Otherdetailperforma, exporterbankid, exporterbankname,
+            exporterbankaddress, exporterbankaccountno, exporterbankswiftcode, exporterbranchcode,
+            GrandTotalCIF, GrandTotalWords, Reordered_performainvoiceno, isecgctobankgiven,
+            isecgctobuyergiven)
+        VALUES (@invoiceno, DATEADD(dd, DATEDIFF(dd, 0, @invoicedate), 0), @invoicetype, @buyerorderno,
+            @buyerorderdate, @countryoforigin, @portofloading, @countryofdestination, @portofdischarge,
+            @finaldestination, @buyerid, @BuyerName, @buyeraddress, @notify, @otherreferences,
+            @buyerbankid, @BuyerBankName, @BuyerBankACNo, @BankBranchCode, @BankSwiftCode,
+            @BuyerBankAddress, @paymenttermsid, @paymentterms, @deliveryterms, @fyear,
+            ISNULL(@tempstatus, 0), CASE WHEN ISNULL(@status, '') = '' THEN 'Pending' ELSE @status END,
+            @loginfirmid, ISNULL(@ECGCApplied, 0), ISNULL(@NAFEDApplied, 0),
+            ISNULL(@RequiredOtherCertificate, 0), ISNULL(@ThroughBankProcess, 0),
+            @Cargodetailperforma, @Otherdetailperforma, @exporterbankid, @exporterbankname,
+            @exporterbankaddress, @exporterbankaccountno, @exporterbankswiftcode, @exporterbranchcode,
+            ISNULL(@GrandTotalCIF, 0), @GrandTotalWords, '', 0,
+            0)
+    END
+
+    -- Entry screen: the header fields of proforma @invoiceno (number, year, status, totals and
+    -- the ECGC flags stay).
+    IF @mode = 'update_performainvoice_buyerdetail_by_performainvoiceno'
+    BEGIN
+        UPDATE performa_invoice
+        SET InvoiceDate = DATEADD(dd, DATEDIFF(dd, 0, @invoicedate), 0),
+            InvoiceType = @invoicetype,
+            BuyerOrderNo = @buyerorderno,
+            BuyerOrderDate = @buyerorderdate,
+            CountryofOrigin = @countryoforigin,
+            PortofLoading = @portofloading,
+            CountryofDestination = @countryofdestination,
+            PortofDischarge = @portofdischarge,
+            FinalDestination = @finaldestination,
+            BuyerId = @buyerid,
+            BuyerName = @BuyerName,
+            BuyerAddress = @buyeraddress,
+            Notify = @notify,
+            OtherReferences = @otherreferences,
+            BuyerBankId = @buyerbankid,
+            BuyerBankName = @BuyerBankName,
+            BuyerBankACNo = @BuyerBankACNo,
+            BankBranchCode = @BankBranchCode,
+            BankSwiftCode = @BankSwiftCode,
+            BuyerBankAddress = @BuyerBankAddress,
+            PaymentTermsId = @paymenttermsid,
+            PaymentTerms = @paymentterms,
+            DeliveryTerms = @deliveryterms,
+            ECGCApplied = ISNULL(@ECGCApplied, 0),
+            NAFEDApplied = ISNULL(@NAFEDApplied, 0),
+            Cargodetailperforma = @Cargodetailperforma,
+            Otherdetailperforma = @Otherdetailperforma,
+            exporterbankid = @exporterbankid,
+            exporterbankname = @exporterbankname,
+            exporterbankaddress = @exporterbankaddress,
+            exporterbankaccountno = @exporterbankaccountno,
+            exporterbankswiftcode = @exporterbankswiftcode,
+            exporterbranchcode = @exporterbranchcode
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Entry screen: the grand total (rounded) and its words of proforma @invoiceno.
+    IF @mode = 'update_grandtotal_by_performainvoiceno'
+    BEGIN
+        UPDATE performa_invoice
+        SET GrandTotalCIF = @GrandTotalCIF,
+            GrandTotalWords = @GrandTotalWords
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Entry screen: a goods line of proforma @invoiceno (amount = quantity x rate; the whole
+    -- quantity is still due for the custom invoices).
+    IF @mode = 'insert_performainvoice_item'
+    BEGIN
+        INSERT INTO performa_invoice_item (InvoiceNo, ItemId, ItemName, QuantityUnit, ItemUnitId,
+            ItemUnit, Rate, RateUnit, Marks, KindofPacking, GoodsDescription, TotalAmount, Temp,
+            LoginFirmId, FYear, DueQuantity)
+        SELECT InvoiceNo,
+            (SELECT TOP 1 itemid FROM master_item WHERE firmid = @loginfirmid AND itemname = @ItemName ORDER BY itemid),
+            @ItemName, @QuantityUnit,
+            (SELECT TOP 1 unitid FROM master_unit WHERE firmid = @loginfirmid AND unitname = @ItemUnit ORDER BY unitid),
+            @ItemUnit, @Rate, @RateUnit, @Marks, @KindofPacking, @GoodsDescription,
+            ISNULL(@QuantityUnit, 0) * ISNULL(@Rate, 0), 0, @loginfirmid, FYear, @QuantityUnit
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Entry screen: goods line @InvoiceItemId of proforma @invoiceno.
+    IF @mode = 'update_performainvoice_item_by_invoiceitemid'
+    BEGIN
+        UPDATE performa_invoice_item
+        SET ItemName = @ItemName,
+            ItemId = (SELECT TOP 1 itemid FROM master_item WHERE firmid = @loginfirmid AND itemname = @ItemName ORDER BY itemid),
+            QuantityUnit = @QuantityUnit,
+            ItemUnit = @ItemUnit,
+            ItemUnitId = (SELECT TOP 1 unitid FROM master_unit WHERE firmid = @loginfirmid AND unitname = @ItemUnit ORDER BY unitid),
+            Rate = @Rate,
+            RateUnit = @RateUnit,
+            Marks = @Marks,
+            KindofPacking = @KindofPacking,
+            GoodsDescription = @GoodsDescription,
+            TotalAmount = ISNULL(@QuantityUnit, 0) * ISNULL(@Rate, 0),
+            DueQuantity = @QuantityUnit
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceItemId = @InvoiceItemId
+    END
+
+    -- Entry screen: deletes goods line @InvoiceItemId.
+    IF @mode = 'delete_performainvoice_item_by_invoiceitemid'
+    BEGIN
+        DELETE FROM performa_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceItemId = @InvoiceItemId
+    END
+
+    -- Entry screen: the goods lines of proforma @invoiceno (items grid).
+    IF @mode = 'select_performainvoice_item_by_performainvoiceno'
+    BEGIN
+        SELECT InvoiceItemId, InvoiceNo, ItemName, QuantityUnit, ItemUnit, Rate, RateUnit, Marks,
+               KindofPacking, GoodsDescription, TotalAmount
+        FROM performa_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+        ORDER BY InvoiceItemId
+    END
+
+    -- Entry screen: goods line @InvoiceItemId, loaded for editing.
+    IF @mode = 'select_performainvoice_item_by_invoiceitemid'
+    BEGIN
+        SELECT InvoiceItemId, InvoiceNo, ItemName, QuantityUnit, ItemUnit, Rate, RateUnit, Marks,
+               KindofPacking, GoodsDescription, TotalAmount
+        FROM performa_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceItemId = @InvoiceItemId
+    END
+END
+GO

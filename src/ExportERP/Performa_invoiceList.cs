@@ -155,7 +155,7 @@ namespace ExportERP
                 Bind_Buyer();
                 Bind_Country();
                 bindinvoicetype();
-                this.dtpInvDateFrom.Text = System.DateTime.Now.AddDays(-30).ToString();
+                this.dtpInvDateFrom.Value = System.DateTime.Now.AddDays(-30);
             
         } //end sub
 

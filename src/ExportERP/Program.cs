@@ -56,8 +56,10 @@ namespace ExportERP
             Size = new System.Drawing.Size(900, 600);
             ToolStripMenuItem invoices = Group("Invoices");
             Add(invoices, "Quotation", () => new quotation());
+            Add(invoices, "Performa Invoice", () => new Performa_Invoice());
             Add(invoices, "Sample Invoice", () => new Sample_Invoice());
             ToolStripMenuItem lists = Group("Lists");
+            Add(lists, "Performa Invoice List", () => new Performa_invoiceList());
             Add(lists, "Custom Invoice List", () => new Custom_InvoiceList());
             Add(lists, "Commercial Invoice List", () => new Commercial_InvoiceList());
             Add(lists, "Annexture C1 List", () => new AnnextureC1_List());
