@@ -1614,3 +1614,758 @@ BEGIN
     END
 END
 GO
+
+
+/* =============================================================================================
+   Quotations: tables quotation (header) and quotation_item (goods lines), and procedure
+   spQuotation (BAL_Quotation, 63 parameters).
+   Callers: quotation (entry screen) and Common.Generate_quotationInvoiceNo. The demo limit
+   (Common.chekifmorethantencommon) counts the rows of quotation by that exact name.
+   ============================================================================================= */
+
+-- Quotation header, one row per quotation number of the firm. InvoiceNo is
+-- <firm short name>/QT/<fyear>/<nnn> (the screen stores the number as typed after the prefix).
+-- Status is 'Pending' from the insert on; nothing in the program changes it.
+CREATE TABLE quotation (
+    QuotationId                     int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    InvoiceDate                     datetime NULL,
+    InvoiceType                     nvarchar(50) NULL,
+    BuyerOrderNo                    nvarchar(100) NULL,
+    BuyerOrderDate                  datetime NULL,
+    CountryofOrigin                 nvarchar(100) NULL,
+    PortofLoading                   nvarchar(100) NULL,
+    CountryofDestination            nvarchar(100) NULL,
+    PortofDischarge                 nvarchar(100) NULL,
+    FinalDestination                nvarchar(100) NULL,
+    BuyerId                         int NULL,
+    BuyerName                       nvarchar(200) NULL,
+    BuyerAddress                    nvarchar(500) NULL,
+    Notify                          nvarchar(500) NULL,
+    OtherReferences                 nvarchar(500) NULL,
+    BuyerBankId                     int NULL,
+    BuyerBankName                   nvarchar(200) NULL,
+    BuyerBankACNo                   nvarchar(50) NULL,
+    BankBranchCode                  nvarchar(50) NULL,
+    BankSwiftCode                   nvarchar(50) NULL,
+    BuyerBankAddress                nvarchar(500) NULL,
+    PaymentTermsId                  int NULL,
+    PaymentTerms                    nvarchar(200) NULL,
+    DeliveryTerms                   nvarchar(20) NULL,
+    FYear                           nvarchar(10) NULL,
+    Temp                            bit NULL,
+    Status                          nvarchar(20) NULL,
+    LoginFirmId                     int NOT NULL,
+    ECGCApplied                     bit NULL,
+    NAFEDApplied                    bit NULL,
+    RequiredOtherCertificate        bit NULL,
+    ThroughBankProcess              bit NULL,
+    Cargodetailquotation            nvarchar(max) NULL,
+    Otherdetailquotation            nvarchar(max) NULL,
+    exporterbankid                  int NULL,
+    exporterbankname                nvarchar(200) NULL,
+    exporterbankaddress             nvarchar(500) NULL,
+    exporterbankaccountno           nvarchar(50) NULL,
+    exporterbankswiftcode           nvarchar(50) NULL,
+    exporterbranchcode              nvarchar(50) NULL,
+    GrandTotalCIF                   decimal(18,2) NULL,
+    GrandTotalWords                 nvarchar(500) NULL,
+    Reordered_Quotationno           nvarchar(50) NULL
+)
+GO
+
+-- Goods lines of a quotation. The item grid of the screen shows every column of this table and
+-- hides the ones it does not use by name, so all of them are returned by the item select.
+CREATE TABLE quotation_item (
+    InvoiceItemId                   int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    ItemId                          int NULL,
+    ItemName                        nvarchar(200) NULL,
+    QuantityUnit                    decimal(18,3) NULL,
+    ItemUnitId                      int NULL,
+    ItemUnit                        nvarchar(20) NULL,
+    Rate                            decimal(18,4) NULL,
+    RateUnit                        nvarchar(10) NULL,
+    Marks                           nvarchar(500) NULL,
+    KindofPacking                   nvarchar(500) NULL,
+    GoodsDescription                nvarchar(max) NULL,
+    QuantityMT                      decimal(18,3) NULL,
+    PackingMaterialId               int NULL,
+    PackingMaterial                 nvarchar(100) NULL,
+    PackingQuantity                 decimal(18,2) NULL,
+    PackingUnitId                   int NULL,
+    PackingUnit                     nvarchar(20) NULL,
+    TotalAmount                     decimal(18,2) NULL,
+    Temp                            bit NULL,
+    LoginFirmId                     int NOT NULL,
+    GrossweightKg                   decimal(18,3) NULL,
+    GrossWeightMT                   decimal(18,3) NULL,
+    NetWeightKg                     decimal(18,3) NULL,
+    NetWeightMT                     decimal(18,3) NULL,
+    FYear                           nvarchar(10) NULL,
+    DueQuantity                     decimal(18,3) NULL
+)
+GO
+
+-- BAL_Quotation sends all 63 parameters for every mode (selectquotationdetail -> SelectByPara,
+-- managequotationdetail -> Update); @loginfirmid is the logged-in firm. The select method spells
+-- slot 50 @grandtotalcif, the manage method @GrandTotalCIF (one parameter, names are
+-- case-insensitive). The BO defaults are '' and 0, so '' (or NULL) in a search parameter means
+-- "all".
+CREATE PROCEDURE spQuotation
+    @invoicedate                    datetime = NULL,
+    @invoicetype                    nvarchar(50) = NULL,
+    @invoiceno                      nvarchar(50) = NULL,
+    @buyerorderno                   nvarchar(100) = NULL,
+    @buyerorderdate                 datetime = NULL,
+    @countryoforigin                nvarchar(100) = NULL,
+    @portofloading                  nvarchar(100) = NULL,
+    @countryofdestination           nvarchar(100) = NULL,
+    @portofdischarge                nvarchar(100) = NULL,
+    @finaldestination               nvarchar(100) = NULL,
+    @buyerid                        int = NULL,
+    @buyeraddress                   nvarchar(500) = NULL,
+    @notify                         nvarchar(500) = NULL,
+    @otherreferences                nvarchar(500) = NULL,
+    @buyerbankid                    int = NULL,
+    @paymentterms                   nvarchar(200) = NULL,
+    @deliveryterms                  nvarchar(20) = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @tempstatus                     bit = NULL,
+    @status                         nvarchar(20) = NULL,
+    @loginfirmid                    int = NULL,
+    @paymenttermsid                 int = NULL,
+    @ECGCApplied                    bit = NULL,
+    @NAFEDApplied                   bit = NULL,
+    @RequiredOtherCertificate       bit = NULL,
+    @ThroughBankProcess             bit = NULL,
+    @BuyerBankName                  nvarchar(200) = NULL,
+    @BuyerBankACNo                  nvarchar(50) = NULL,
+    @BankBranchCode                 nvarchar(50) = NULL,
+    @BankSwiftCode                  nvarchar(50) = NULL,
+    @BuyerBankAddress               nvarchar(500) = NULL,
+    @BuyerName                      nvarchar(200) = NULL,
+    @Cargodetailquotation           nvarchar(max) = NULL,
+    @Otherdetailquotation           nvarchar(max) = NULL,
+    @exporterbankid                 int = NULL,
+    @exporterbankname               nvarchar(200) = NULL,
+    @exporterbankaddress            nvarchar(500) = NULL,
+    @exporterbankaccountno          nvarchar(50) = NULL,
+    @exporterbankswiftcode          nvarchar(50) = NULL,
+    @exporterbranchcode             nvarchar(50) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @ItemName                       nvarchar(200) = NULL,
+    @QuantityUnit                   decimal(18,3) = NULL,
+    @ItemUnit                       nvarchar(20) = NULL,
+    @Rate                           decimal(18,4) = NULL,
+    @RateUnit                       nvarchar(10) = NULL,
+    @Marks                          nvarchar(500) = NULL,
+    @KindofPacking                  nvarchar(500) = NULL,
+    @GoodsDescription               nvarchar(max) = NULL,
+    @InvoiceItemId                  int = NULL,
+    @GrandTotalCIF                  decimal(18,2) = NULL,
+    @GrandTotalWords                nvarchar(500) = NULL,
+    @Reordered_Quotationno          nvarchar(50) = NULL,
+    @ei_id                          int = NULL,
+    @ei_containerno                 nvarchar(50) = NULL,
+    @ei_goodsdescription            nvarchar(500) = NULL,
+    @ei_itemname                    nvarchar(200) = NULL,
+    @ei_quantityunit                decimal(18,3) = NULL,
+    @ei_motpaid                     decimal(18,2) = NULL,
+    @ei_promotionscheme             nvarchar(200) = NULL,
+    @ei_datetime                    nvarchar(30) = NULL,
+    @ei_exciseintimationno          nvarchar(50) = NULL,
+    @ei_assesablevalue              nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Numbers of the firm in @fyear, lowest first; Common.Generate_quotationInvoiceNo takes part
+    -- [3] of the last row and adds one.
+    IF @mode = 'selectquotationinvoicenumbers'
+    BEGIN
+        SELECT InvoiceNo
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND FYear = @fyear
+        ORDER BY CASE WHEN CHARINDEX('/', InvoiceNo) > 0
+                       AND ISNUMERIC(RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1)) = 1
+                      THEN CONVERT(int, RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1))
+                      ELSE 0 END,
+                 QuotationId
+    END
+
+    -- Is @invoiceno taken in the firm? No row when it is free.
+    IF @mode = 'checkifexist_quotationinvoiceno_byfirmid'
+    BEGIN
+        SELECT InvoiceNo
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- A new quotation header (Pending).
+    IF @mode = 'insertquotationbuyerdetail'
+    BEGIN
+        INSERT INTO quotation (InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo, BuyerOrderDate,
+            CountryofOrigin, PortofLoading, CountryofDestination, PortofDischarge,
+            FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify, OtherReferences,
+            BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode, BankSwiftCode,
+            BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms, FYear, Temp, Status,
+            LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate, ThroughBankProcess,
+            Cargodetailquotation, Otherdetailquotation, exporterbankid, exporterbankname,
+            exporterbankaddress, exporterbankaccountno, exporterbankswiftcode, exporterbranchcode,
+            GrandTotalCIF, GrandTotalWords, Reordered_Quotationno)
+        VALUES (@invoiceno, @invoicedate, @invoicetype, @buyerorderno, @buyerorderdate,
+            @countryoforigin, @portofloading, @countryofdestination, @portofdischarge,
+            @finaldestination, @buyerid, @BuyerName, @buyeraddress, @notify, @otherreferences,
+            @buyerbankid, @BuyerBankName, @BuyerBankACNo, @BankBranchCode, @BankSwiftCode,
+            @BuyerBankAddress, @paymenttermsid, @paymentterms, @deliveryterms, @fyear, @tempstatus,
+            CASE WHEN ISNULL(@status, '') = '' THEN 'Pending' ELSE @status END,
+            @loginfirmid, @ECGCApplied, @NAFEDApplied, @RequiredOtherCertificate, @ThroughBankProcess,
+            @Cargodetailquotation, @Otherdetailquotation, @exporterbankid, @exporterbankname,
+            @exporterbankaddress, @exporterbankaccountno, @exporterbankswiftcode, @exporterbranchcode,
+            0, '', @Reordered_Quotationno)
+    END
+
+    -- The quotation list of the screen: the firm's quotations with @status ('' = any), newest
+    -- last. The grid shows invoiceno, buyername, countryofdestination.
+    IF @mode = 'selectquotationinvoicenobystatus'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno, BuyerName AS buyername,
+               CountryofDestination AS countryofdestination
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@status, '') = '' OR Status = @status)
+        ORDER BY QuotationId
+    END
+
+    -- The list narrowed to a destination country ('' = all).
+    IF @mode = 'select_quotationinvoiceno_by_countryofdestination'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno, BuyerName AS buyername,
+               CountryofDestination AS countryofdestination
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@countryofdestination, '') = '' OR CountryofDestination = @countryofdestination)
+        ORDER BY QuotationId
+    END
+
+    -- The list narrowed to buyers whose name starts with @BuyerName ('' = all).
+    IF @mode = 'search_quotationinvoiceno_by_buyername'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno, BuyerName AS buyername,
+               CountryofDestination AS countryofdestination
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@BuyerName, '') = '' OR BuyerName LIKE @BuyerName + '%')
+        ORDER BY QuotationId
+    END
+
+    -- A quotation with its goods lines.
+    IF @mode = 'deletequotationinvoiceno_byquotationinvoiceno'
+    BEGIN
+        DELETE FROM quotation_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+        DELETE FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- The header row of @invoiceno (edit load; the print reads DeliveryTerms to pick the report).
+    IF @mode = 'selectbuyerdetail_byquotationinvoiceno'
+    BEGIN
+        SELECT QuotationId, InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo, BuyerOrderDate,
+               CountryofOrigin, PortofLoading, CountryofDestination, PortofDischarge,
+               FinalDestination, BuyerId, BuyerName, BuyerAddress, Notify, OtherReferences,
+               BuyerBankId, BuyerBankName, BuyerBankACNo, BankBranchCode, BankSwiftCode,
+               BuyerBankAddress, PaymentTermsId, PaymentTerms, DeliveryTerms, FYear, Temp, Status,
+               LoginFirmId, ECGCApplied, NAFEDApplied, RequiredOtherCertificate, ThroughBankProcess,
+               Cargodetailquotation, Otherdetailquotation, exporterbankid, exporterbankname,
+               exporterbankaddress, exporterbankaccountno, exporterbankswiftcode,
+               exporterbranchcode, GrandTotalCIF, GrandTotalWords, Reordered_Quotationno
+        FROM quotation
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- The header fields the screen edits (the mode name is spelled as the screen sends it).
+    IF @mode = 'upatequotationbuyerdetail_byperfromainvoiceno'
+    BEGIN
+        UPDATE quotation
+        SET InvoiceDate = @invoicedate,
+            CountryofOrigin = @countryoforigin,
+            PortofLoading = @portofloading,
+            CountryofDestination = @countryofdestination,
+            PortofDischarge = @portofdischarge,
+            BuyerName = @BuyerName,
+            PaymentTerms = @paymentterms,
+            DeliveryTerms = @deliveryterms
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- A goods line of @invoiceno; item and unit ids are looked up by name, the line amount is
+    -- quantity times rate, and the line takes the quotation's financial year.
+    IF @mode = 'Insert_quotationinvoice_item_by_quotationinvoiceno'
+    BEGIN
+        INSERT INTO quotation_item (InvoiceNo, ItemId, ItemName, QuantityUnit, ItemUnitId, ItemUnit,
+            Rate, RateUnit, Marks, KindofPacking, GoodsDescription, QuantityMT, PackingMaterialId,
+            PackingMaterial, PackingQuantity, PackingUnitId, PackingUnit, TotalAmount, Temp,
+            LoginFirmId, GrossweightKg, GrossWeightMT, NetWeightKg, NetWeightMT, FYear, DueQuantity)
+        VALUES (@invoiceno,
+            ISNULL((SELECT TOP 1 itemid FROM master_item WHERE itemname = @ItemName AND firmid = @loginfirmid ORDER BY itemid), 0),
+            @ItemName, @QuantityUnit,
+            ISNULL((SELECT TOP 1 unitid FROM master_unit WHERE convertedunitname = @ItemUnit ORDER BY unitid), 0),
+            @ItemUnit, @Rate, @RateUnit, @Marks, @KindofPacking, @GoodsDescription, 0, 0, '', 0, 0, '',
+            ISNULL(@QuantityUnit, 0) * ISNULL(@Rate, 0), 0, @loginfirmid, 0, 0, 0, 0,
+            (SELECT TOP 1 FYear FROM quotation WHERE InvoiceNo = @invoiceno AND LoginFirmId = @loginfirmid),
+            @QuantityUnit)
+    END
+
+    -- A goods line changed in place (@InvoiceItemId is the line picked in the item grid).
+    IF @mode = 'Update_quotationinvoice_item_byinvoiceno_and_invoiceitemid'
+    BEGIN
+        UPDATE quotation_item
+        SET ItemId = ISNULL((SELECT TOP 1 itemid FROM master_item WHERE itemname = @ItemName AND firmid = @loginfirmid ORDER BY itemid), 0),
+            ItemName = @ItemName,
+            QuantityUnit = @QuantityUnit,
+            ItemUnitId = ISNULL((SELECT TOP 1 unitid FROM master_unit WHERE convertedunitname = @ItemUnit ORDER BY unitid), 0),
+            ItemUnit = @ItemUnit,
+            Rate = @Rate,
+            RateUnit = @RateUnit,
+            Marks = @Marks,
+            KindofPacking = @KindofPacking,
+            GoodsDescription = @GoodsDescription,
+            TotalAmount = ISNULL(@QuantityUnit, 0) * ISNULL(@Rate, 0),
+            DueQuantity = @QuantityUnit
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+          AND InvoiceItemId = @InvoiceItemId
+    END
+
+    IF @mode = 'Delete_quotationitem_by_invoiceitemid'
+    BEGIN
+        DELETE FROM quotation_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceItemId = @InvoiceItemId
+    END
+
+    -- One goods line, loaded into the item inputs for editing.
+    IF @mode = 'select_quotationitem_by_invoiceitemid'
+    BEGIN
+        SELECT InvoiceItemId AS invoiceitemid, InvoiceNo, ItemName, QuantityUnit, ItemUnit, Rate,
+               RateUnit, Marks, KindofPacking, GoodsDescription
+        FROM quotation_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceItemId = @InvoiceItemId
+    END
+
+    -- Every goods line of @invoiceno with all columns (the item grid hides the unused ones by
+    -- name; the grand total save reads RateUnit of the first). The grid's column names are
+    -- matched case-sensitively under Mono, so they are spelled as quotation.cs spells them.
+    IF @mode = 'select_quotationitem_by_quotationinvoiceno'
+    BEGIN
+        SELECT InvoiceNo, ItemName AS itemname, QuantityUnit, ItemUnit, Rate, RateUnit, Marks,
+               KindofPacking, GoodsDescription, InvoiceItemId AS invoiceitemid, ItemId, ItemUnitId, QuantityMT,
+               PackingMaterialId, PackingMaterial, PackingQuantity, PackingUnitId, PackingUnit,
+               TotalAmount, Temp, LoginFirmId, GrossweightKg, GrossWeightMT, NetWeightKg,
+               NetWeightMT, FYear, DueQuantity
+        FROM quotation_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+        ORDER BY InvoiceItemId
+    END
+
+    IF @mode = 'update_grandtotal_by_quotationinvoiceno'
+    BEGIN
+        UPDATE quotation
+        SET GrandTotalCIF = @GrandTotalCIF,
+            GrandTotalWords = @GrandTotalWords
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Print data of @invoiceno, one row per goods line with the header and the firm's letterhead
+    -- fields (Quotatio_CIFwithheader.rpt, Quotation_FOBwithheader.rpt).
+    IF @mode = 'rep_quotationinvoice_cif'
+    BEGIN
+        SELECT q.InvoiceNo, q.InvoiceDate, q.InvoiceType, q.CountryofOrigin, q.PortofLoading,
+               q.CountryofDestination, q.PortofDischarge, q.FinalDestination, q.BuyerName,
+               q.BuyerAddress, q.Notify, q.OtherReferences, q.PaymentTerms, q.DeliveryTerms,
+               q.Cargodetailquotation, q.Otherdetailquotation, q.exporterbankname,
+               q.exporterbankaddress, q.exporterbankaccountno, q.exporterbankswiftcode,
+               q.exporterbranchcode, q.GrandTotalCIF, q.GrandTotalWords, q.FYear,
+               it.InvoiceItemId, it.ItemName, it.QuantityUnit, it.ItemUnit, it.Rate, it.RateUnit,
+               it.Marks, it.KindofPacking, it.GoodsDescription,
+               ISNULL(it.QuantityUnit, 0) * ISNULL(it.Rate, 0) AS Amount,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_contactno2, f.mf_faxno,
+               f.mf_emailid, f.mf_website, f.mf_impexpcode, f.mf_panno, f.mf_signpersonname,
+               f.mf_designation, f.mf_latterhead
+        FROM quotation q
+        LEFT JOIN quotation_item it ON it.InvoiceNo = q.InvoiceNo AND it.LoginFirmId = q.LoginFirmId
+        LEFT JOIN master_firm f ON f.firmid = q.LoginFirmId
+        WHERE q.LoginFirmId = @loginfirmid
+          AND q.InvoiceNo = @invoiceno
+        ORDER BY it.InvoiceItemId
+    END
+END
+GO
+
+
+/* =============================================================================================
+   Sample invoices: tables Sample_Invoice (header; the demo check counts its rows by this exact
+   name), sample_invoice_item (goods lines), procedures spSampleinvoice (BAL_Sample_Invoice, 64
+   parameters) and spsampleinvoice_rep (BAL_Sample_Invoice.selectSampledetail_rep, 3 parameters).
+   Callers: Sample_Invoice (entry screen) and Common.Generate_SampleInvoiceNo.
+   ============================================================================================= */
+
+-- Sample invoice header, one row per invoice number of the firm. InvoiceNo is
+-- <firm short name>/SAMPLE/<fyear>/<n> as typed (the suffix is not padded when it is stored).
+-- The screen writes InvoiceType 'Sample Invoice', CountryofOrigin 'INDIA', PortofLoading
+-- 'PIPAVAV', the buyer's country as destination, Status 'Pending' and the person the samples
+-- are sent to (personname); the other columns take what the rest of the parameter list carries.
+CREATE TABLE Sample_Invoice (
+    InvoiceId                       int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    InvoiceDate                     datetime NULL,
+    InvoiceType                     nvarchar(50) NULL,
+    BuyerOrderNo                    nvarchar(100) NULL,
+    BuyerOrderDate                  datetime NULL,
+    CountryofOrigin                 nvarchar(100) NULL,
+    PortofLoading                   nvarchar(100) NULL,
+    CountryofDestination            nvarchar(100) NULL,
+    PortofDischarge                 nvarchar(100) NULL,
+    FinalDestination                nvarchar(100) NULL,
+    BuyerId                         int NULL,
+    BuyerName                       nvarchar(200) NULL,
+    BuyerAddress                    nvarchar(500) NULL,
+    Notify                          nvarchar(500) NULL,
+    OtherReferences                 nvarchar(500) NULL,
+    BuyerBankId                     int NULL,
+    BuyerBankName                   nvarchar(200) NULL,
+    BuyerBankACNo                   nvarchar(50) NULL,
+    BankBranchCode                  nvarchar(50) NULL,
+    BankSwiftCode                   nvarchar(50) NULL,
+    BuyerBankAddress                nvarchar(500) NULL,
+    PaymentTermsId                  int NULL,
+    PaymentTerms                    nvarchar(200) NULL,
+    DeliveryTerms                   nvarchar(20) NULL,
+    FYear                           nvarchar(10) NULL,
+    Temp                            bit NULL,
+    Status                          nvarchar(20) NULL,
+    LoginFirmId                     int NOT NULL,
+    ECGCApplied                     bit NULL,
+    NAFEDApplied                    bit NULL,
+    RequiredOtherCertificate        bit NULL,
+    ThroughBankProcess              bit NULL,
+    CargodetailSample               nvarchar(max) NULL,
+    OtherdetailSample               nvarchar(max) NULL,
+    exporterbankid                  int NULL,
+    exporterbankname                nvarchar(200) NULL,
+    exporterbankaddress             nvarchar(500) NULL,
+    exporterbankaccountno           nvarchar(50) NULL,
+    exporterbankswiftcode           nvarchar(50) NULL,
+    exporterbranchcode              nvarchar(50) NULL,
+    GrandTotalCIF                   decimal(18,2) NULL,
+    GrandTotalWords                 nvarchar(500) NULL,
+    Reordered_Sampleinvoiceno       nvarchar(50) NULL,
+    personname                      nvarchar(200) NULL
+)
+GO
+
+-- Goods lines of a sample invoice, one per goods description; quantity and rate are free text
+-- as typed on the screen.
+CREATE TABLE sample_invoice_item (
+    InvoiceItemId                   int IDENTITY(1,1) PRIMARY KEY,
+    InvoiceNo                       nvarchar(50) NOT NULL,
+    LoginFirmId                     int NOT NULL,
+    ItemName                        nvarchar(200) NULL,
+    QuantityUnit                    nvarchar(50) NULL,
+    ItemUnit                        nvarchar(20) NULL,
+    Rate                            nvarchar(50) NULL,
+    RateUnit                        nvarchar(10) NULL,
+    Marks                           nvarchar(500) NULL,
+    KindofPacking                   nvarchar(500) NULL,
+    GoodsDescription                nvarchar(max) NULL
+)
+GO
+
+CREATE PROCEDURE spSampleinvoice
+    @invoicedate                    datetime = NULL,
+    @invoicetype                    nvarchar(50) = NULL,
+    @invoiceno                      nvarchar(50) = NULL,
+    @buyerorderno                   nvarchar(100) = NULL,
+    @buyerorderdate                 datetime = NULL,
+    @countryoforigin                nvarchar(100) = NULL,
+    @portofloading                  nvarchar(100) = NULL,
+    @countryofdestination           nvarchar(100) = NULL,
+    @portofdischarge                nvarchar(100) = NULL,
+    @finaldestination               nvarchar(100) = NULL,
+    @buyerid                        int = NULL,
+    @buyeraddress                   nvarchar(500) = NULL,
+    @notify                         nvarchar(500) = NULL,
+    @otherreferences                nvarchar(500) = NULL,
+    @buyerbankid                    int = NULL,
+    @paymentterms                   nvarchar(200) = NULL,
+    @deliveryterms                  nvarchar(20) = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @tempstatus                     bit = NULL,
+    @status                         nvarchar(20) = NULL,
+    @loginfirmid                    int = NULL,
+    @paymenttermsid                 int = NULL,
+    @ECGCApplied                    bit = NULL,
+    @NAFEDApplied                   bit = NULL,
+    @RequiredOtherCertificate       bit = NULL,
+    @ThroughBankProcess             bit = NULL,
+    @BuyerBankName                  nvarchar(200) = NULL,
+    @BuyerBankACNo                  nvarchar(50) = NULL,
+    @BankBranchCode                 nvarchar(50) = NULL,
+    @BankSwiftCode                  nvarchar(50) = NULL,
+    @BuyerBankAddress               nvarchar(500) = NULL,
+    @BuyerName                      nvarchar(200) = NULL,
+    @CargodetailSample              nvarchar(max) = NULL,
+    @OtherdetailSample              nvarchar(max) = NULL,
+    @exporterbankid                 int = NULL,
+    @exporterbankname               nvarchar(200) = NULL,
+    @exporterbankaddress            nvarchar(500) = NULL,
+    @exporterbankaccountno          nvarchar(50) = NULL,
+    @exporterbankswiftcode          nvarchar(50) = NULL,
+    @exporterbranchcode             nvarchar(50) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @ItemName                       nvarchar(200) = NULL,
+    @QuantityUnit                   nvarchar(50) = NULL,
+    @ItemUnit                       nvarchar(20) = NULL,
+    @Rate                           nvarchar(50) = NULL,
+    @RateUnit                       nvarchar(10) = NULL,
+    @Marks                          nvarchar(500) = NULL,
+    @KindofPacking                  nvarchar(500) = NULL,
+    @GoodsDescription               nvarchar(max) = NULL,
+    @InvoiceItemId                  int = NULL,
+    @GrandTotalCIF                  decimal(18,2) = NULL,
+    @GrandTotalWords                nvarchar(500) = NULL,
+    @Reordered_Sampleinvoiceno      nvarchar(50) = NULL,
+    @ei_id                          int = NULL,
+    @ei_containerno                 nvarchar(50) = NULL,
+    @ei_goodsdescription            nvarchar(500) = NULL,
+    @ei_itemname                    nvarchar(200) = NULL,
+    @ei_quantityunit                decimal(18,3) = NULL,
+    @ei_motpaid                     decimal(18,2) = NULL,
+    @ei_promotionscheme             nvarchar(200) = NULL,
+    @ei_datetime                    nvarchar(30) = NULL,
+    @ei_exciseintimationno          nvarchar(50) = NULL,
+    @ei_assesablevalue              nvarchar(50) = NULL,
+    @personname                     nvarchar(200) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Numbers of the firm in @fyear, lowest first; Common.Generate_SampleInvoiceNo takes part [3]
+    -- of the last row and adds one.
+    IF @mode = 'selectsampleinvoicenumbers'
+    BEGIN
+        SELECT InvoiceNo
+        FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND FYear = @fyear
+        ORDER BY CASE WHEN CHARINDEX('/', InvoiceNo) > 0
+                       AND ISNUMERIC(RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1)) = 1
+                      THEN CONVERT(int, RIGHT(InvoiceNo, CHARINDEX('/', REVERSE(InvoiceNo)) - 1))
+                      ELSE 0 END,
+                 InvoiceId
+    END
+
+    -- Is @invoiceno already used by the firm? No row when it is not.
+    IF @mode = 'checkifexist_Sampleinvoiceno_byfirmid'
+    BEGIN
+        SELECT InvoiceNo
+        FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- A new sample invoice header (Save).
+    IF @mode = 'insertSamplebuyerdetail'
+    BEGIN
+        INSERT INTO Sample_Invoice (InvoiceNo, InvoiceDate, InvoiceType, BuyerOrderNo, BuyerOrderDate,
+            CountryofOrigin, PortofLoading, CountryofDestination, PortofDischarge, FinalDestination,
+            BuyerId, BuyerName, BuyerAddress, Notify, OtherReferences, BuyerBankId, BuyerBankName,
+            BuyerBankACNo, BankBranchCode, BankSwiftCode, BuyerBankAddress, PaymentTermsId,
+            PaymentTerms, DeliveryTerms, FYear, Temp, Status, LoginFirmId, ECGCApplied, NAFEDApplied,
+            RequiredOtherCertificate, ThroughBankProcess, CargodetailSample, OtherdetailSample,
+            exporterbankid, exporterbankname, exporterbankaddress, exporterbankaccountno,
+            exporterbankswiftcode, exporterbranchcode, GrandTotalCIF, GrandTotalWords,
+            Reordered_Sampleinvoiceno, personname)
+        VALUES (@invoiceno, @invoicedate, @invoicetype, @buyerorderno, @buyerorderdate,
+            @countryoforigin, @portofloading, @countryofdestination, @portofdischarge, @finaldestination,
+            @buyerid, @BuyerName, @buyeraddress, @notify, @otherreferences, @buyerbankid, @BuyerBankName,
+            @BuyerBankACNo, @BankBranchCode, @BankSwiftCode, @BuyerBankAddress, @paymenttermsid,
+            @paymentterms, @deliveryterms, @fyear, @tempstatus, @status, @loginfirmid, @ECGCApplied, @NAFEDApplied,
+            @RequiredOtherCertificate, @ThroughBankProcess, @CargodetailSample, @OtherdetailSample,
+            @exporterbankid, @exporterbankname, @exporterbankaddress, @exporterbankaccountno,
+            @exporterbankswiftcode, @exporterbranchcode, @GrandTotalCIF, @GrandTotalWords,
+            @Reordered_Sampleinvoiceno, @personname)
+    END
+
+    -- One goods line of @invoiceno. Save sends 'Insert_Sampleinvoice_item_by_Sampleinvoiceno' and
+    -- Update sends 'Insert_sampleinvoice_item_by_sampleinvoiceno': under the case-insensitive
+    -- collation both are this one mode, so it has one block (a second would insert twice).
+    IF @mode = 'Insert_Sampleinvoice_item_by_Sampleinvoiceno'
+    BEGIN
+        INSERT INTO sample_invoice_item (InvoiceNo, LoginFirmId, ItemName, QuantityUnit, ItemUnit, Rate,
+            RateUnit, Marks, KindofPacking, GoodsDescription)
+        VALUES (@invoiceno, @loginfirmid, @ItemName, @QuantityUnit, @ItemUnit, @Rate,
+            @RateUnit, @Marks, @KindofPacking, @GoodsDescription)
+    END
+
+    -- Sample invoices of @invoicetype with @status ('' = any): the list on the screen. The grid
+    -- finds its columns by these lower-case names (Mono matches them case-sensitively).
+    IF @mode = 'selectSampleinvoicenobystatus'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno, BuyerName AS buyername, InvoiceDate AS invoicedate,
+               CountryofDestination AS buyercountryname
+        FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@invoicetype, '') = '' OR InvoiceType = @invoicetype)
+          AND (ISNULL(@status, '') = '' OR Status = @status)
+        ORDER BY InvoiceId
+    END
+
+    -- The same list for buyers whose name starts with @BuyerName ('' = all), as the buyer name
+    -- is typed.
+    IF @mode = 'search_sample_invoiceitem_by_buyername'
+    BEGIN
+        SELECT InvoiceNo AS invoiceno, BuyerName AS buyername, InvoiceDate AS invoicedate,
+               CountryofDestination AS buyercountryname
+        FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND (ISNULL(@invoicetype, '') = '' OR InvoiceType = @invoicetype)
+          AND (ISNULL(@status, '') = '' OR Status = @status)
+          AND (ISNULL(@BuyerName, '') = '' OR BuyerName LIKE @BuyerName + '%')
+        ORDER BY InvoiceId
+    END
+
+    -- Suggestions: item names, goods descriptions and person names used before by the firm.
+    IF @mode = 'select_distict_itemname_from_sample_invoice_all'
+    BEGIN
+        SELECT DISTINCT ItemName AS itemname
+        FROM sample_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND ISNULL(ItemName, '') <> ''
+        ORDER BY ItemName
+    END
+
+    IF @mode = 'select_distict_goodsdescription_from_sample_invoice_all'
+    BEGIN
+        SELECT DISTINCT GoodsDescription AS goodsdescription
+        FROM sample_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND ISNULL(GoodsDescription, '') <> ''
+        ORDER BY GoodsDescription
+    END
+
+    IF @mode = 'select_distict_personname_from_sample_invoice_all'
+    BEGIN
+        SELECT DISTINCT personname
+        FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND ISNULL(personname, '') <> ''
+        ORDER BY personname
+    END
+
+    -- Delete a sample invoice with its goods lines (Delete column of the list).
+    IF @mode = 'deleteSampleinvoiceno_bySampleinvoiceno'
+    BEGIN
+        DELETE FROM sample_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+        DELETE FROM Sample_Invoice
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- The header of @invoiceno with each of its goods lines (one row per line), to open it for
+    -- editing. An invoice saved without lines still gives its header row (line columns NULL).
+    IF @mode = 'select_Sample_invoiceitem_by_Sampleinvoiceno'
+    BEGIN
+        SELECT s.InvoiceNo AS invoiceno, s.BuyerName AS buyername, s.InvoiceDate AS invoicedate,
+               s.personname, i.InvoiceItemId, i.ItemName AS itemname, i.QuantityUnit AS quantityunit,
+               i.Rate AS rate, i.KindofPacking AS kindofpacking, i.GoodsDescription AS goodsdescription
+        FROM Sample_Invoice s
+        LEFT JOIN sample_invoice_item i ON i.InvoiceNo = s.InvoiceNo AND i.LoginFirmId = s.LoginFirmId
+        WHERE s.LoginFirmId = @loginfirmid
+          AND s.InvoiceNo = @invoiceno
+        ORDER BY i.InvoiceItemId
+    END
+
+    -- Update: the header's buyer, date, person and status.
+    IF @mode = 'upateSamplebuyerdetail_byperfromainvoiceno'
+    BEGIN
+        UPDATE Sample_Invoice
+        SET BuyerName = @BuyerName,
+            InvoiceDate = @invoicedate,
+            personname = @personname,
+            Status = @status
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- Update: all goods lines of @invoiceno go before the list is written again.
+    IF @mode = 'delete_sampleinvoice_item_by_sampleinvoiceno_as_update'
+    BEGIN
+        DELETE FROM sample_invoice_item
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+
+    -- One goods line @InvoiceItemId of @invoiceno.
+    IF @mode = 'Update_Sampleinvoice_item_byinvoiceno_and_invoiceitemid'
+    BEGIN
+        UPDATE sample_invoice_item
+        SET ItemName = @ItemName,
+            QuantityUnit = @QuantityUnit,
+            Rate = @Rate,
+            KindofPacking = @KindofPacking,
+            GoodsDescription = @GoodsDescription
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+          AND InvoiceItemId = @InvoiceItemId
+    END
+END
+GO
+
+-- Print data of a sample invoice, shared by the four reports (SampleInvoice_rep,
+-- SampleInvoice_declaration, SampleInvoice_sampledetail, SampleInvoice_BuyerAddress): one row per
+-- goods line with the header, the buyer's address and contact from master_otherfirm and the
+-- firm's name, address and signatory.
+CREATE PROCEDURE spsampleinvoice_rep
+    @invoiceno                      nvarchar(50) = NULL,
+    @loginfirmid                    int = NULL,
+    @mode                           nvarchar(100) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    IF @mode = 'rep_Sampleinvoice_cif'
+    BEGIN
+        SELECT s.InvoiceNo, s.InvoiceDate, s.InvoiceType, s.BuyerName, s.personname,
+               s.CountryofOrigin, s.PortofLoading, s.CountryofDestination, s.PortofDischarge,
+               s.FinalDestination, s.FYear,
+               i.InvoiceItemId, i.ItemName, i.QuantityUnit, i.ItemUnit, i.Rate, i.RateUnit, i.Marks,
+               i.KindofPacking, i.GoodsDescription,
+               o.otherfirmaddress, o.addressforsampleinvoice, o.cityname, o.statename, o.zipcode,
+               o.countryname AS buyercountryname, o.contactno1, o.faxno, o.emailid,
+               o.of_person_name, o.of_person_designation,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_contactno2, f.mf_faxno,
+               f.mf_emailid, f.mf_website, f.mf_impexpcode, f.mf_signpersonname, f.mf_designation
+        FROM Sample_Invoice s
+        LEFT JOIN sample_invoice_item i ON i.InvoiceNo = s.InvoiceNo AND i.LoginFirmId = s.LoginFirmId
+        LEFT JOIN master_otherfirm o ON o.firmid = s.LoginFirmId AND o.otherfirmname = s.BuyerName
+        LEFT JOIN master_firm f ON f.firmid = s.LoginFirmId
+        WHERE s.LoginFirmId = @loginfirmid
+          AND s.InvoiceNo = @invoiceno
+        ORDER BY i.InvoiceItemId
+    END
+END
+GO

@@ -298,7 +298,6 @@ namespace ExportERP
             this.dgpendingSampledetail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgpendingSampledetail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgpendingSampledetail.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             this.dgpendingSampledetail.CellBorderStyle = System.Windows.Forms.DataGridViewCellBorderStyle.Sunken;
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -313,6 +312,8 @@ namespace ExportERP
             this.dgpendingSampledetail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Delete,
             this.Print});
+            // Set after the columns exist: Mono resizes the columns of the new-row placeholder while adding them.
+            this.dgpendingSampledetail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgpendingSampledetail.GridColor = System.Drawing.SystemColors.ActiveCaptionText;
             this.dgpendingSampledetail.Location = new System.Drawing.Point(3, 3);
             this.dgpendingSampledetail.Name = "dgpendingSampledetail";

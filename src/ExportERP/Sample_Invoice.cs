@@ -566,9 +566,9 @@ namespace ExportERP
             {
                 if (DialogResult.Yes == MessageBox.Show("You want to delete this record?", "Delete Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
-                    // Lookup of DataGridView columns by name ignores case, so "InvoiceNo" and
-                    // "invoiceno" refer to the same bound column.
-                    oboSample.Invoiceno = this.dgpendingSampledetail["InvoiceNo", e.RowIndex].Value.ToString();
+                    // Lookup of DataGridView columns by name ignores case on .NET but not on Mono,
+                    // so the bound column is named "invoiceno" everywhere in this form.
+                    oboSample.Invoiceno = this.dgpendingSampledetail["invoiceno", e.RowIndex].Value.ToString();
                     obalSample.manageSampledetail("deleteSampleinvoiceno_bySampleinvoiceno", oboSample);
                     MessageBox.Show("Sample Invoice Deleted Successfully");
                     clear_controll_itemdetail();
@@ -581,7 +581,7 @@ namespace ExportERP
                     txtSampleinvoicesuffixno.Visible = true;
                 }
             }
-            if (e.ColumnIndex == this.dgpendingSampledetail.Columns["InvoiceNo"].Index && e.RowIndex >= 0)
+            if (e.ColumnIndex == this.dgpendingSampledetail.Columns["invoiceno"].Index && e.RowIndex >= 0)
             {
                 btnbuyerdetailsave.Visible = false;
                 btnbuyerdetailupdate.Visible = true;
@@ -599,7 +599,7 @@ namespace ExportERP
                 // the list.
                 lblSample_invoice_no_editthis.Text = dtsampleinvoiceitem.Rows[0]["invoiceno"].ToString();
                 ddlBuyerName.Text = dtsampleinvoiceitem.Rows[0]["buyername"].ToString();
-                dtpSampleinvoicedate.Text = dtsampleinvoiceitem.Rows[0]["invoicedate"].ToString();
+                dtpSampleinvoicedate.Value = Convert.ToDateTime(dtsampleinvoiceitem.Rows[0]["invoicedate"]);
                 txtpersonname.Text = dtsampleinvoiceitem.Rows[0]["personname"].ToString();
                 txtNoand_kingofpacking.Text = dtsampleinvoiceitem.Rows[0]["kindofpacking"].ToString();
                 txtItemName.Text = dtsampleinvoiceitem.Rows[0]["itemname"].ToString();

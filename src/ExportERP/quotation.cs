@@ -711,10 +711,9 @@ namespace ExportERP
             {
                 if (DialogResult.Yes == MessageBox.Show("You want to delete this record?", "Delete Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
                 {
-                    // The grid column lookup here uses "InvoiceNo", while the load below uses
-                    // "invoiceno". DataGridView column lookup by name ignores case, so both
-                    // resolve to the same column.
-                    oboquotation.Invoiceno = dgpendingquotationdetail["InvoiceNo", e.RowIndex].Value.ToString();
+                    // Lookup of DataGridView columns by name ignores case on .NET but not on Mono,
+                    // so the bound column is named "invoiceno" everywhere in this form.
+                    oboquotation.Invoiceno = dgpendingquotationdetail["invoiceno", e.RowIndex].Value.ToString();
                     obonafed.InvoiceNo1 = oboquotation.Invoiceno;
                     obalquotation.managequotationdetail("deletequotationinvoiceno_byquotationinvoiceno", oboquotation);
                     dgquotationinvoiceitemdetail.DataSource = null;
@@ -733,7 +732,7 @@ namespace ExportERP
             }
 
             DataTable dt;
-            if (e.ColumnIndex == dgpendingquotationdetail.Columns["InvoiceNo"].Index && e.RowIndex >= 0)
+            if (e.ColumnIndex == dgpendingquotationdetail.Columns["invoiceno"].Index && e.RowIndex >= 0)
             {
                 btnbuyerdetailsave.Visible = false;
                 btnbuyerdetailupdate.Visible = true;
@@ -982,7 +981,7 @@ namespace ExportERP
                     decimal tcif = Common.gettwodecimal(TotalCIF.ToString());
                     txtTotalCIF.Text = tcif.ToString();
                     dgquotationinvoiceitemdetail.Columns["InvoiceNo"].HeaderText = "Quotation Invoice No";
-                    dgquotationinvoiceitemdetail.Columns["ItemName"].HeaderText = "Item Name";
+                    dgquotationinvoiceitemdetail.Columns["itemname"].HeaderText = "Item Name";
                     dgquotationinvoiceitemdetail.Columns["QuantityUnit"].HeaderText = "Quantity";
                     dgquotationinvoiceitemdetail.Columns["ItemUnit"].HeaderText = "Unit";
                     dgquotationinvoiceitemdetail.Columns["Rate"].HeaderText = "Rate";
