@@ -12,7 +12,7 @@ server=$!
 trap 'kill $server 2>/dev/null; rm -rf "$data"' EXIT
 for i in $(seq 1 100); do grep -q listening "$data/server.log" && break; kill -0 $server || { cat "$data/server.log"; exit 1; }; sleep 0.2; done
 # The runner starts from the tests' output folder, where the program's Report/ folder is.
-cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/* tests/bin/Debug/net48/
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* tests/bin/Debug/net48/
 status=0
 (cd tests/bin/Debug/net48 && xvfb-run -a -s "-screen 0 1400x900x24" mono xunit.console.exe ExportERP.Tests.dll -noshadow) | tee "$data/tests.log" || status=$?
 # The closing count in the plain form that CI reads.

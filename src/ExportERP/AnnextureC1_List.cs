@@ -897,7 +897,6 @@ namespace ExportERP
             this.dgannexure.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom)
                         | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.dgannexure.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgannexure.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
@@ -911,6 +910,8 @@ namespace ExportERP
             this.dgannexure.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Print,
             this.Delete});
+            // Set after the columns exist: Mono resizes the columns of the new-row placeholder while adding them.
+            this.dgannexure.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dgannexure.Location = new System.Drawing.Point(6, 26);
             this.dgannexure.Margin = new System.Windows.Forms.Padding(2);
             this.dgannexure.Name = "dgannexure";

@@ -255,7 +255,7 @@ namespace ExportERP
                     // Rows[0] throws when the invoice has no container-detail row, and the catch
                     // below shows the message before the rest of the fields are filled.
                     txtcustomInvNo.Text = dt.Rows[0]["custominvoiceno"].ToString();
-                    dtpInvDate.Text = dt.Rows[0]["custominvoicedate"].ToString();
+                    dtpInvDate.Value = Convert.ToDateTime(dt.Rows[0]["custominvoicedate"]);
                     ddperformalInvNo.Text = dt.Rows[0]["performainvoiceno"].ToString();
                     txtnumberofcontainerforcustom.Text = dt.Rows[0]["numberofcontainer"].ToString();
                     getnomberofcontainerdetaillistbyperformainvoiceno(ddperformalInvNo.Text);

@@ -19,9 +19,9 @@ namespace ExportERP
             // month, four-digit year order with one separator character between parts. The parts
             // are joined year+month+day into the compact yyyyMMdd form used in every date tag
             // below.
-            string s = dtpInvDate.Text.ToString().Substring(0, 2);
-            string rt = dtpInvDate.Text.ToString().Substring(3, 2);
-            string u = dtpInvDate.Text.ToString().Substring(6, 4);
+            string s = dtpInvDate.Value.ToString("dd/MM/yyyy").Substring(0, 2);
+            string rt = dtpInvDate.Value.ToString("dd/MM/yyyy").Substring(3, 2);
+            string u = dtpInvDate.Value.ToString("dd/MM/yyyy").Substring(6, 4);
             dt = u + rt + s;
             // The voucher amount is whatever text the INR total label holds. It is inserted into
             // the XML unchanged, so it must already be plain numeric text.

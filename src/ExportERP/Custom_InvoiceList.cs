@@ -127,7 +127,7 @@ namespace ExportERP
             Bind_performaInvoiceNo();
             Bind_Buyer();
             Bind_Country();
-            dtpInvDateFrom.Text = System.DateTime.Now.AddDays(-30).ToString();
+            dtpInvDateFrom.Value = System.DateTime.Now.AddDays(-30);
         }
 
         private void btnsearch_Click(object sender, EventArgs e)

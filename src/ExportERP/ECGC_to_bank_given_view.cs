@@ -159,7 +159,7 @@ namespace ExportERP
             Bind_Buyer();
             Bind_Country();
             bindinvoicetype();
-            dtpInvDateFrom.Text = DateTime.Now.AddDays(-30).ToString();
+            dtpInvDateFrom.Value = DateTime.Now.AddDays(-30);
         }
         private void ddlInvType_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -452,8 +452,8 @@ namespace ExportERP
                 gvList.DataSource = dt;
                 gvList.Columns["countryname"].HeaderText = "Country";
                 gvList.Columns["BuyerName"].HeaderText = "Buyer Name";
-                gvList.Columns["invoiceno"].HeaderText = "Performa Invoice No";
-                gvList.Columns["invoicedate"].HeaderText = "Performa Invoice Date";
+                gvList.Columns["InvoiceNo"].HeaderText = "Performa Invoice No";
+                gvList.Columns["InvoiceDate"].HeaderText = "Performa Invoice Date";
                 dt = null;
             }
             catch (Exception Ex)

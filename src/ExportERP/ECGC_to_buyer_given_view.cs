@@ -141,7 +141,7 @@ namespace ExportERP
             Bind_Buyer();
             Bind_Country();
             bindinvoicetype();
-            dtpInvDateFrom.Text = System.DateTime.Now.AddDays(-30).ToString();
+            dtpInvDateFrom.Value = System.DateTime.Now.AddDays(-30);
         }
         private void btnsearch_Click(object sender, EventArgs e)
         {
@@ -301,7 +301,7 @@ namespace ExportERP
                     {
                         oboecgctobuyer.Invoiceno = gvList["InvoiceNo", e.RowIndex].Value.ToString();
                         obalecgctobuyer.manage_ECGC_Credit_limit_Application_to_Buyer("update_to_not_in_Ecgctobuyer", oboecgctobuyer);
-                        this.btnsearch_Click(null, null);
+                        this.btn_searchecgc_tobuyer_Click(null, null);
                     }
                     catch (Exception epr)
                     {
@@ -387,8 +387,8 @@ namespace ExportERP
                 gvList.DataSource = (DataTable)dtrow;
                 gvList.Columns["countryname"].HeaderText = "Country";
                 gvList.Columns["BuyerName"].HeaderText = "Buyer Name";
-                gvList.Columns["invoiceno"].HeaderText = "Performa Invoice No";
-                gvList.Columns["invoicedate"].HeaderText = "Performa Invoice Date";
+                gvList.Columns["InvoiceNo"].HeaderText = "Performa Invoice No";
+                gvList.Columns["InvoiceDate"].HeaderText = "Performa Invoice Date";
                 dtrow = null;
             }
             catch (System.Exception ex)

@@ -376,7 +376,6 @@ namespace ExportERP
             style.SelectionForeColor = Color.Black;
             this.gvList.AlternatingRowsDefaultCellStyle = style;
             this.gvList.Anchor = AnchorStyles.Bottom | AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-            this.gvList.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gvList.BackgroundColor = Color.FromArgb(0xff, 0xff, 0xc0);
             style2.Alignment = DataGridViewContentAlignment.MiddleLeft;
             style2.BackColor = SystemColors.Control;
@@ -388,6 +387,8 @@ namespace ExportERP
             this.gvList.ColumnHeadersDefaultCellStyle = style2;
             this.gvList.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.gvList.Columns.AddRange(new DataGridViewColumn[] { this.Print, this.Delete });
+            // Set after the columns exist: Mono resizes the columns of the new-row placeholder while adding them.
+            this.gvList.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gvList.Location = new Point(6, 20);
             this.gvList.Name = "gvList";
             style3.BackColor = Color.FromArgb(0xff, 0x80, 0x80);

@@ -415,6 +415,8 @@ namespace ExportERP
             this.gv_commercialinvoce_detail_pending.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle1;
             this.gv_commercialinvoce_detail_pending.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            // No new-row placeholder: with AutoSizeColumnsMode set, Mono fails to add the bound columns beside it.
+            this.gv_commercialinvoce_detail_pending.AllowUserToAddRows = false;
             this.gv_commercialinvoce_detail_pending.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gv_commercialinvoce_detail_pending.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
@@ -461,6 +463,8 @@ namespace ExportERP
             this.gv_commercialinvoce_detail.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Delete,
             this.Print});
+            // No new-row placeholder: with AutoSizeColumnsMode set, Mono fails to add the bound columns beside it.
+            this.gv_commercialinvoce_detail.AllowUserToAddRows = false;
             // Set after the columns exist: Mono resizes the columns of the new-row placeholder while adding them.
             this.gv_commercialinvoce_detail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.gv_commercialinvoce_detail.GridColor = System.Drawing.Color.Silver;
@@ -524,6 +528,8 @@ namespace ExportERP
             this.dg_payment_received_detail.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
+            // No new-row placeholder: with AutoSizeColumnsMode set, Mono fails to add the bound columns beside it.
+            this.dg_payment_received_detail.AllowUserToAddRows = false;
             this.dg_payment_received_detail.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.DisplayedCells;
             this.dg_payment_received_detail.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(255)))), ((int)(((byte)(255)))), ((int)(((byte)(192)))));
             dataGridViewCellStyle8.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;

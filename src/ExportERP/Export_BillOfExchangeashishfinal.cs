@@ -487,7 +487,7 @@ namespace ExportERP
                     // This throws if no saved bill exists for the clicked number. The catch
                     // reports it.
                     lblcustominvoiceno.Text = dtbindboedetail.Rows[0]["custominvoiceno"].ToString();
-                    dtp_boe_date.Text = dtbindboedetail.Rows[0]["boe_date"].ToString();
+                    dtp_boe_date.Value = Convert.ToDateTime(dtbindboedetail.Rows[0]["boe_date"]);
                     txt_boe_place.Text = dtbindboedetail.Rows[0]["boe_place"].ToString();
                     // Turns the stored "0" marker back into an empty LC box, so that saving again
                     // stores "0" again.
@@ -499,7 +499,7 @@ namespace ExportERP
                     {
                         txt_boe_lcno.Text = dtbindboedetail.Rows[0]["boe_lcno"].ToString();
                     }
-                    dtp_boe_lc_Date.Text = dtbindboedetail.Rows[0]["boe_lcdate"].ToString();
+                    dtp_boe_lc_Date.Value = Convert.ToDateTime(dtbindboedetail.Rows[0]["boe_lcdate"]);
                     txt_custominvoice_boe_amount.Text = dtbindboedetail.Rows[0]["boe_exchangefor_amount"].ToString();
                     txt_add_info_for_exch_amount.Text = dtbindboedetail.Rows[0]["boe_exchangefoe_admount_Desc"].ToString();
                     txtDescription.Text = dtbindboedetail.Rows[0]["boe_letter_desc"].ToString().ToUpper();

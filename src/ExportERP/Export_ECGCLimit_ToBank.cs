@@ -133,15 +133,15 @@ namespace ExportERP {
                         dgpendingperforma_ECGC_Tobankdetail.Columns[ik].Visible = false;
                     }
 
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Invoiceno"].Visible = true;
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Buyername"].Visible = true;
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["InvoiceNo"].Visible = true;
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["BuyerName"].Visible = true;
                     dgpendingperforma_ECGC_Tobankdetail.Columns["CountryofDestination"].Visible = true;
 
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Invoiceno"].HeaderText = "Performa Invoice No";
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["InvoiceNo"].HeaderText = "Performa Invoice No";
                     dgpendingperforma_ECGC_Tobankdetail.Columns["CountryofDestination"].HeaderText = "Country Name";
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Buyername"].HeaderText = "Buyer Name";
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Invoiceno"].CellTemplate.Style.BackColor = Color.Blue;
-                    dgpendingperforma_ECGC_Tobankdetail.Columns["Invoiceno"].CellTemplate.Style.ForeColor = Color.White;
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["BuyerName"].HeaderText = "Buyer Name";
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["InvoiceNo"].CellTemplate.Style.BackColor = Color.Blue;
+                    dgpendingperforma_ECGC_Tobankdetail.Columns["InvoiceNo"].CellTemplate.Style.ForeColor = Color.White;
                 } else {
                     // With no rows the old table is dropped so the list does not keep stale
                     // invoices.
@@ -166,15 +166,15 @@ namespace ExportERP {
                         dg_pending_for_ecgc_bank_butapplied.Columns[ik].Visible = false;
                     }
 
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Invoiceno"].Visible = true;
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Buyername"].Visible = true;
+                    dg_pending_for_ecgc_bank_butapplied.Columns["InvoiceNo"].Visible = true;
+                    dg_pending_for_ecgc_bank_butapplied.Columns["BuyerName"].Visible = true;
                     dg_pending_for_ecgc_bank_butapplied.Columns["CountryofDestination"].Visible = true;
 
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Invoiceno"].HeaderText = "Performa Invoice No";
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Buyername"].HeaderText = "Buyer Name";
+                    dg_pending_for_ecgc_bank_butapplied.Columns["InvoiceNo"].HeaderText = "Performa Invoice No";
+                    dg_pending_for_ecgc_bank_butapplied.Columns["BuyerName"].HeaderText = "Buyer Name";
                     dg_pending_for_ecgc_bank_butapplied.Columns["CountryofDestination"].HeaderText = "Country Name";
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Invoiceno"].CellTemplate.Style.BackColor = Color.Blue;
-                    dg_pending_for_ecgc_bank_butapplied.Columns["Invoiceno"].CellTemplate.Style.ForeColor = Color.White;
+                    dg_pending_for_ecgc_bank_butapplied.Columns["InvoiceNo"].CellTemplate.Style.BackColor = Color.Blue;
+                    dg_pending_for_ecgc_bank_butapplied.Columns["InvoiceNo"].CellTemplate.Style.ForeColor = Color.White;
                 } else {
                     dg_pending_for_ecgc_bank_butapplied.DataSource = null;
                 }
@@ -269,11 +269,12 @@ namespace ExportERP {
             }
         }
         /// <summary>
-        /// The column is looked up by name, and DataGridView name lookup ignores case, so
-        /// "invoiceno" matches "Invoiceno". A RowIndex of -1 is the header row and is ignored.
+        /// The column is looked up by name. DataGridView name lookup ignores case on .NET but not
+        /// on Mono, so the bound columns are named "InvoiceNo" and "BuyerName" everywhere in this
+        /// form, as the query returns them. A RowIndex of -1 is the header row and is ignored.
         /// </summary>
         private void dgpendingperforma_ECGC_Tobankdetail_CellContentClick(object sender, DataGridViewCellEventArgs e) {
-            if (e.ColumnIndex == dgpendingperforma_ECGC_Tobankdetail.Columns["invoiceno"].Index) {
+            if (e.ColumnIndex == dgpendingperforma_ECGC_Tobankdetail.Columns["InvoiceNo"].Index) {
                 if (e.RowIndex >= 0) {
                     try {
 
@@ -301,7 +302,7 @@ namespace ExportERP {
         /// throws and the catch reports it, leaving the fields partly filled.
         /// </summary>
         private void dg_pending_for_ecgc_bank_butapplied_CellContentClick(object sender, DataGridViewCellEventArgs e) {
-            if (e.ColumnIndex == dg_pending_for_ecgc_bank_butapplied.Columns["invoiceno"].Index) {
+            if (e.ColumnIndex == dg_pending_for_ecgc_bank_butapplied.Columns["InvoiceNo"].Index) {
                 if (e.RowIndex >= 0) {
                     try {
 
@@ -319,10 +320,10 @@ namespace ExportERP {
                         txtloconhandvalue.Text = dt.Rows[0]["loconhandvalue"].ToString();
                         cbloconhandisatsight.Text = dt.Rows[0]["loconhandisatsight"].ToString();
                         txtloconhandususance.Text = dt.Rows[0]["loconhandususance"].ToString();
-                        // The stored date string is fed back through the picker's Text, so it must
-                        // be in a format the picker can parse.
-                        dtploconhabddate.Text = dt.Rows[0]["loconhabddate"].ToString();
-                        dtploconhandlastdate.Text = dt.Rows[0]["loconhandlastdate"].ToString();
+                        // The stored date goes back to the picker as its Value (Mono parses a
+                        // picker's Text only in its display format).
+                        dtploconhabddate.Value = Convert.ToDateTime(dt.Rows[0]["loconhabddate"]);
+                        dtploconhandlastdate.Value = Convert.ToDateTime(dt.Rows[0]["loconhandlastdate"]);
                         txtloconhandlcno.Text = dt.Rows[0]["loconhandlcno"].ToString();
                         txtloconhandisfurtherlc.Text = dt.Rows[0]["loconhandisfurtherlc"].ToString();
                         txtloccreditlimitrequiredamount.Text = dt.Rows[0]["loccreditlimitrequiredamount"].ToString();

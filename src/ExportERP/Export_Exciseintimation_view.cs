@@ -320,7 +320,7 @@ namespace ExportERP
                         oboperformainvoice.Ei_exciseintimationno = gvList["Excise Intimation No", e.RowIndex].Value.ToString();
                         obalperformainvoice.manageperformadetail("delete_exciseintimation_by_ei_exciseintimationno", oboperformainvoice);
 
-                        btnsearch_Click(null, null);
+                        btn_searchecgc_tobuyer_Click(null, null);
                     }
                     catch (Exception ex)
                     {

@@ -513,7 +513,7 @@ namespace ExportERP
                     this.obojobwork.Workername = datatable.Rows[0]["workername"].ToString();
                     this.obojobwork.Bookno = Convert.ToInt32(datatable.Rows[0]["bookno"].ToString());
                     this.obojobwork.Cardno = Convert.ToInt32(datatable.Rows[0]["cardno"].ToString());
-                    this.dtpitemissuedate.Text = datatable.Rows[0]["itemissuedate"].ToString();
+                    this.dtpitemissuedate.Value = Convert.ToDateTime(datatable.Rows[0]["itemissuedate"]);
                     this.globalitemnamevalidation = datatable.Rows[0]["itemname"].ToString();
                     this.txtitemname.Text = "";
                     this.txtquantity.Text = datatable.Rows[0]["receivedquantity"].ToString();
@@ -538,7 +538,7 @@ namespace ExportERP
                 this.obojobwork.Workername = datatable.Rows[0]["workername"].ToString();
                 this.obojobwork.Bookno = Convert.ToInt32(datatable.Rows[0]["bookno"].ToString());
                 this.obojobwork.Cardno = Convert.ToInt32(datatable.Rows[0]["cardno"].ToString());
-                this.dtpitemissuedate.Text = datatable.Rows[0]["itemissuedate"].ToString();
+                this.dtpitemissuedate.Value = Convert.ToDateTime(datatable.Rows[0]["itemissuedate"]);
                 this.txtitemname.Text = datatable.Rows[0]["itemname"].ToString();
                 this.txtquantity.Text = datatable.Rows[0]["quantity"].ToString();
             }
@@ -666,7 +666,7 @@ namespace ExportERP
             {
                 this.btnitemreceiveupdate.Visible = true;
                 this.obojobwork.Itemreceivedid = Convert.ToInt32(this.gvreceiveditem["itemreceivedid", e.RowIndex].Value.ToString());
-                this.dtpreceiveddate.Text = this.gvreceiveditem["itemreceiveddate", e.RowIndex].Value.ToString();
+                this.dtpreceiveddate.Value = Convert.ToDateTime(this.gvreceiveditem["itemreceiveddate", e.RowIndex].Value);
                 this.txtitemname.Text = this.gvreceiveditem["itemname", e.RowIndex].Value.ToString();
                 this.txtquantity.Text = this.gvreceiveditem["quantity", e.RowIndex].Value.ToString();
             }
@@ -848,7 +848,7 @@ namespace ExportERP
                 this.btnupdatejobworkpayment.Visible = true;
                 this.obojobwork.Jobworkpaymentid = Convert.ToInt32(this.dgviewjobworkpaymentdetail["jobworkpaymentid", e.RowIndex].Value.ToString());
                 this.txtjobworkpaymentamount.Text = this.dgviewjobworkpaymentdetail["paymentamount", e.RowIndex].Value.ToString();
-                this.dtpjobworkpaymentdate.Text = this.dgviewjobworkpaymentdetail["paymentondate", e.RowIndex].Value.ToString();
+                this.dtpjobworkpaymentdate.Value = Convert.ToDateTime(this.dgviewjobworkpaymentdetail["paymentondate", e.RowIndex].Value);
             }
             this.bind_payment_to_worker();
             this.lbljobworkamounttopay.Text = this.obaljobwork.select_jobworkdetail("select_amount_to_pay_by_workername", this.obojobwork).Rows[0]["amountopayworker"].ToString();

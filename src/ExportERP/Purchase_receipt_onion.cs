@@ -200,7 +200,7 @@ namespace ExportERP
                     if (Common.chekifmorethantencommon("purchase_receipt_onion") == false)
                     {
 
-                        obopurchase.Pr_date = Convert.ToDateTime(dtp_purchase_receipt_date.Text);
+                        obopurchase.Pr_date = dtp_purchase_receipt_date.Value.Date;
                         obopurchase.Pr_itemname = txtitemname.Text;
                         obopurchase.Pr_aliasname = txtaliasname.Text;
 
@@ -524,7 +524,7 @@ namespace ExportERP
                 osecondwhereclause = "";
 
                 date = DateTime.Now;
-                date = Convert.ToDateTime(dtp_purchase_receipt_date.Text);
+                date = dtp_purchase_receipt_date.Value.Date;
 
                 wheredatequery = " pr_date =  '" + dtp_purchase_receipt_date.Value.ToString("MM/dd/yyyy") + "'";
                 oshowquery = oshowquery + wheredatequery;
@@ -704,7 +704,7 @@ namespace ExportERP
                     obopurchase.Pr_id = Convert.ToInt32(dg_purchasereceipt["pr_id", e.RowIndex].Value.ToString());
                     dtvalue = obalpurchase.getpurchasedetail("select_purchase_receipt_onion_byid", obopurchase);
 
-                    dtp_purchase_receipt_date.Text = dtvalue.Rows[0]["pr_date"].ToString();
+                    dtp_purchase_receipt_date.Value = Convert.ToDateTime(dtvalue.Rows[0]["pr_date"]);
                     txtitemname.Text = dtvalue.Rows[0]["pr_itemname"].ToString();
                     txtaliasname.Text = dtvalue.Rows[0]["pr_aliasname"].ToString();
                     txtBagsTotal.Text = dtvalue.Rows[0]["pr_totalbag"].ToString();
@@ -756,7 +756,7 @@ namespace ExportERP
             {
                 DataTable dt = new DataTable();
 
-                obopurchase.Pr_date = Convert.ToDateTime(dtp_purchase_receipt_date.Text);
+                obopurchase.Pr_date = dtp_purchase_receipt_date.Value.Date;
                 dt = obalpurchase.getpurchasedetail("select_purchase_receipt_onion_by_anydate", obopurchase);
 
                 DataRow dr = dt.NewRow();
@@ -994,7 +994,7 @@ namespace ExportERP
 
                     date = DateTime.Now;
 
-                    obopurchase.Pr_date = Convert.ToDateTime(dtp_purchase_receipt_date.Text);
+                    obopurchase.Pr_date = dtp_purchase_receipt_date.Value.Date;
                     obopurchase.Pr_itemname = txtitemname.Text;
                     obopurchase.Pr_aliasname = txtaliasname.Text;
 

@@ -214,7 +214,7 @@ namespace ExportERP
 
                 if(Common.chekifmorethantencommon("localsale_receipt_onion")==false)
                 {
-                obolocalsale.Sr_date = Convert.ToDateTime(dtp_localsale_receipt_date.Text);
+                obolocalsale.Sr_date = dtp_localsale_receipt_date.Value.Date;
                 obolocalsale.Sr_itemname = txtitemname.Text;
                 obolocalsale.Sr_aliasname = txtaliasname.Text;
                 if (txtBagsTotal.Text == "")
@@ -303,7 +303,7 @@ namespace ExportERP
             string addcondition1 = "";
             string condition2 = "";
             System.DateTime kdate = System.DateTime.Now;
-            kdate = System.Convert.ToDateTime(dtp_localsale_receipt_date.Text);
+            kdate = dtp_localsale_receipt_date.Value.Date;
             condition2 = " sr_date =  '" + dtp_localsale_receipt_date.Value.ToString("MM/dd/yyyy") + "'";
             query = query + condition2;
             string s1;
@@ -450,7 +450,7 @@ namespace ExportERP
         private void bindgrid_anydate()
         {
             System.Data.DataTable dt = new System.Data.DataTable();
-            obolocalsale.Sr_date = Convert.ToDateTime(dtp_localsale_receipt_date.Text);
+            obolocalsale.Sr_date = dtp_localsale_receipt_date.Value.Date;
             dt = oballocalsale.getlocalsaledetail("select_localsale_receipt_onion_by_anydate", obolocalsale);
             DataRow drnew = dt.NewRow();
             int totalbag = 0;
@@ -671,7 +671,7 @@ namespace ExportERP
             {
                 listitems.Visible = false;
                 listsupplierfilter.Visible = false;
-                obolocalsale.Sr_date = Convert.ToDateTime(dtp_localsale_receipt_date.Text);
+                obolocalsale.Sr_date = dtp_localsale_receipt_date.Value.Date;
                 obolocalsale.Sr_itemname = txtitemname.Text;
                 obolocalsale.Sr_aliasname = txtaliasname.Text;
                 if (txtBagsTotal.Text == "")
@@ -726,7 +726,7 @@ namespace ExportERP
                 System.Data.DataTable dt = new System.Data.DataTable();
                 obolocalsale.Sr_id = Convert.ToInt32(dg_localsalereceipt["sr_id", e.RowIndex].Value.ToString());
                 dt = oballocalsale.getlocalsaledetail("select_localsale_receipt_onion_byid", obolocalsale);
-                dtp_localsale_receipt_date.Text = dt.Rows[0]["sr_date"].ToString();
+                dtp_localsale_receipt_date.Value = Convert.ToDateTime(dt.Rows[0]["sr_date"]);
                 txtitemname.Text = dt.Rows[0]["sr_itemname"].ToString();
                 txtaliasname.Text = dt.Rows[0]["sr_aliasname"].ToString();
                 txtBagsTotal.Text = dt.Rows[0]["sr_totalbag"].ToString();
