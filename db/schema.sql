@@ -2369,3 +2369,240 @@ BEGIN
     END
 END
 GO
+
+
+/* =============================================================================================
+   ECGC credit-limit applications: tables ECGCLimit_ToBank (application to the bank for a
+   proforma) and ECGCLimit_ToBuyer (application for a buyer's credit limit), procedures
+   spECGCLimit_ToBank (BAL_ECGCLimit_ToBank, 12 parameters) and spECGCLimit_ToBuyer
+   (BAL_ECGCLimit_ToBuyer, 14 parameters; the report call sends 12).
+   Callers: Export_ECGCLimit_ToBank, ECGC_to_bank_given_view, ECGC_to_buyer_given_view.
+   The proforma side (performa_invoice with its flags isecgctobankgiven / isecgctobuyergiven,
+   the pending lists of spperforma_invoice, exciseintimation for Export_Exciseintimation_view)
+   is in the proforma section.
+   ============================================================================================= */
+
+-- The ECGC credit-limit application to the bank for proforma invoiceno: particulars of the
+-- letter of credit on hand (value, payable at sight, usance, LC date, last date, LC no), the
+-- further LC expected and the credit limit required (amount, terms of payment). The form sends
+-- the value and amount boxes' text, so they are kept as text. One row per proforma of the firm.
+CREATE TABLE ECGCLimit_ToBank (
+    ecgclimit_tobank_id                     int IDENTITY(1,1) PRIMARY KEY,
+    invoiceno                               nvarchar(50) NOT NULL,
+    loconhandvalue                          nvarchar(50) NULL,
+    loconhandisatsight                      nvarchar(10) NULL,
+    loconhandususance                       nvarchar(50) NULL,
+    loconhabddate                           datetime NULL,
+    loconhandlastdate                       datetime NULL,
+    loconhandlcno                           nvarchar(50) NULL,
+    loconhandisfurtherlc                    nvarchar(50) NULL,
+    loccreditlimitrequiredamount            nvarchar(50) NULL,
+    loccreditlimitrequiredtermsofpayment    nvarchar(200) NULL,
+    loginfirmid                             int NOT NULL
+)
+GO
+
+-- The ECGC credit-limit application for the buyer of proforma invoiceno: shipping schedule,
+-- value of shipments, business, amount on hand, payment terms, the credit limit asked for and
+-- the fee cheque.
+CREATE TABLE ECGCLimit_ToBuyer (
+    ECGCLimit_ToBuyer_id                    int IDENTITY(1,1) PRIMARY KEY,
+    invoiceno                               nvarchar(50) NOT NULL,
+    shippingschedual                        nvarchar(200) NULL,
+    shippinginmonth                         nvarchar(50) NULL,
+    valueofshipping                         decimal(18,2) NULL,
+    applicationbusiness                     nvarchar(500) NULL,
+    handamount                              decimal(18,2) NULL,
+    paymentterms                            nvarchar(200) NULL,
+    creaditlimitamount                      decimal(18,2) NULL,
+    creaditlimitterms                       nvarchar(200) NULL,
+    checkno                                 nvarchar(50) NULL,
+    checkdate                               datetime NULL,
+    LoginFirmId                             int NOT NULL
+)
+GO
+
+-- BAL_ECGCLimit_ToBank sends all 12 parameters for every mode (manage -> Insert, select ->
+-- SelectByPara); @loginfirmid is the logged-in firm.
+CREATE PROCEDURE spECGCLimit_ToBank
+    @invoiceno                              nvarchar(50) = NULL,
+    @loconhandvalue                         nvarchar(50) = NULL,
+    @loconhandisatsight                     nvarchar(10) = NULL,
+    @loconhandususance                      nvarchar(50) = NULL,
+    @loconhabddate                          datetime = NULL,
+    @loconhandlastdate                      datetime = NULL,
+    @loconhandisfurtherlc                   nvarchar(50) = NULL,
+    @loccreditlimitrequiredamount           nvarchar(50) = NULL,
+    @loccreditlimitrequiredtermsofpayment   nvarchar(200) = NULL,
+    @loconhandlcno                          nvarchar(50) = NULL,
+    @loginfirmid                            int = NULL,
+    @mode                                   nvarchar(100) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Save of Export_ECGCLimit_ToBank: the application for proforma @invoiceno (replacing one
+    -- left from an earlier application that was taken back), and the proforma moves from the
+    -- pending list to the given list.
+    IF @mode = 'insert_ecgcto_bank'
+    BEGIN
+        IF ISNULL(@invoiceno, '') <> ''
+        BEGIN
+            DELETE FROM ECGCLimit_ToBank
+            WHERE loginfirmid = @loginfirmid
+              AND invoiceno = @invoiceno
+
+            INSERT INTO ECGCLimit_ToBank (invoiceno, loconhandvalue, loconhandisatsight,
+                loconhandususance, loconhabddate, loconhandlastdate, loconhandlcno,
+                loconhandisfurtherlc, loccreditlimitrequiredamount,
+                loccreditlimitrequiredtermsofpayment, loginfirmid)
+            VALUES (@invoiceno, @loconhandvalue, @loconhandisatsight,
+                @loconhandususance, DATEADD(dd, DATEDIFF(dd, 0, @loconhabddate), 0),
+                DATEADD(dd, DATEDIFF(dd, 0, @loconhandlastdate), 0), @loconhandlcno,
+                @loconhandisfurtherlc, @loccreditlimitrequiredamount,
+                @loccreditlimitrequiredtermsofpayment, @loginfirmid)
+
+            UPDATE performa_invoice
+            SET isecgctobankgiven = 1
+            WHERE LoginFirmId = @loginfirmid
+              AND InvoiceNo = @invoiceno
+        END
+    END
+
+    -- Update of Export_ECGCLimit_ToBank: the application of proforma @invoiceno.
+    IF @mode = 'update_ECGCtobank'
+    BEGIN
+        UPDATE ECGCLimit_ToBank
+        SET loconhandvalue = @loconhandvalue,
+            loconhandisatsight = @loconhandisatsight,
+            loconhandususance = @loconhandususance,
+            loconhabddate = DATEADD(dd, DATEDIFF(dd, 0, @loconhabddate), 0),
+            loconhandlastdate = DATEADD(dd, DATEDIFF(dd, 0, @loconhandlastdate), 0),
+            loconhandlcno = @loconhandlcno,
+            loconhandisfurtherlc = @loconhandisfurtherlc,
+            loccreditlimitrequiredamount = @loccreditlimitrequiredamount,
+            loccreditlimitrequiredtermsofpayment = @loccreditlimitrequiredtermsofpayment
+        WHERE loginfirmid = @loginfirmid
+          AND invoiceno = @invoiceno
+    END
+
+    -- The application of proforma @invoiceno, loaded for editing (no row when there is none).
+    IF @mode = 'select_ECGCLimit_to_Bank_by_invoiceno'
+    BEGIN
+        SELECT ecgclimit_tobank_id, invoiceno, loconhandvalue, loconhandisatsight,
+               loconhandususance, loconhabddate, loconhandlastdate, loconhandlcno,
+               loconhandisfurtherlc, loccreditlimitrequiredamount,
+               loccreditlimitrequiredtermsofpayment
+        FROM ECGCLimit_ToBank
+        WHERE loginfirmid = @loginfirmid
+          AND invoiceno = @invoiceno
+    END
+
+    -- Print data (ECGCbanknew.rpt): the application of proforma @invoiceno with the proforma,
+    -- its buyer (address, country, ECGC limit) and the firm (name, address, ECGC policy,
+    -- signatory). One row; none when the proforma is not the firm's.
+    IF @mode = 'ECGC_Bank_rep'
+    BEGIN
+        SELECT i.InvoiceNo AS invoiceno, i.InvoiceDate, i.BuyerName, i.BuyerAddress,
+               i.CountryofDestination, i.PortofLoading, i.PortofDischarge, i.FinalDestination,
+               i.PaymentTerms, i.DeliveryTerms, i.GrandTotalCIF, i.GrandTotalWords,
+               i.BuyerBankName, i.BuyerBankACNo, i.BuyerBankAddress, i.BankSwiftCode,
+               i.exporterbankname, i.exporterbankaddress, i.exporterbankaccountno,
+               i.exporterbranchcode,
+               e.loconhandvalue, e.loconhandisatsight, e.loconhandususance, e.loconhabddate,
+               e.loconhandlastdate, e.loconhandlcno, e.loconhandisfurtherlc,
+               e.loccreditlimitrequiredamount, e.loccreditlimitrequiredtermsofpayment,
+               b.otherfirmaddress AS buyerfirmaddress, b.countryname AS buyercountryname,
+               b.hasecgclimit, b.ecgclimitupto, b.ecgclimitterm,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_faxno, f.mf_emailid,
+               f.mf_impexpcode, f.mf_ecgcpolicyno, f.mf_ecgcpolicymaxliability,
+               f.mf_ecgcfromdate, f.mf_ecgctodate, f.mf_signpersonname, f.mf_designation
+        FROM performa_invoice i
+        LEFT JOIN ECGCLimit_ToBank e ON e.invoiceno = i.InvoiceNo AND e.loginfirmid = i.LoginFirmId
+        LEFT JOIN master_otherfirm b ON b.otherfirmname = i.BuyerName AND b.firmid = i.LoginFirmId
+        LEFT JOIN master_firm f ON f.firmid = i.LoginFirmId
+        WHERE i.LoginFirmId = @loginfirmid
+          AND i.InvoiceNo = @invoiceno
+    END
+
+    -- Delete of ECGC_to_bank_given_view: proforma @invoiceno leaves the given list and is
+    -- pending again (its application stays until it is saved anew).
+    IF @mode = 'update_to_not_in_Ecgctobank'
+    BEGIN
+        UPDATE performa_invoice
+        SET isecgctobankgiven = 0
+        WHERE LoginFirmId = @loginfirmid
+          AND InvoiceNo = @invoiceno
+    END
+END
+GO
+
+-- BAL_ECGCLimit_ToBuyer sends 14 parameters (manage -> Update, select -> SelectByPara); the
+-- report call (GetDataSet) leaves out @checkno and @checkdate. @LoginFirmId is the logged-in
+-- firm.
+CREATE PROCEDURE spECGCLimit_ToBuyer
+    @invoiceno                              nvarchar(50) = NULL,
+    @shippingschedual                       nvarchar(200) = NULL,
+    @shippinginmonth                        nvarchar(50) = NULL,
+    @valueofshipping                        decimal(18,2) = NULL,
+    @applicationbusiness                    nvarchar(500) = NULL,
+    @handamount                             decimal(18,2) = NULL,
+    @paymentterms                           nvarchar(200) = NULL,
+    @creaditlimitamount                     decimal(18,2) = NULL,
+    @creaditlimitterms                      nvarchar(200) = NULL,
+    @mode                                   nvarchar(100) = NULL,
+    @LoginFirmId                            int = NULL,
+    @ECGCLimit_ToBuyer_id                   int = NULL,
+    @checkno                                nvarchar(50) = NULL,
+    @checkdate                              datetime = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Print data (ECGCtobuyernew.rpt), two result sets. First: the application for the buyer
+    -- of proforma @invoiceno with the proforma, the buyer and the firm's ECGC policy (one row;
+    -- the application columns are empty when none was recorded). Second (subreport
+    -- sub_rep_ecgc_to_buyer_experience): the firm's other proformas to the same buyer, oldest
+    -- first.
+    IF @mode = 'ECGC_Buyer_rep'
+    BEGIN
+        SELECT i.InvoiceNo AS invoiceno, i.InvoiceDate, i.BuyerName, i.BuyerAddress,
+               i.CountryofDestination, i.PortofLoading, i.PortofDischarge, i.PaymentTerms AS performapaymentterms,
+               i.DeliveryTerms, i.GrandTotalCIF, i.GrandTotalWords,
+               i.BuyerBankName, i.BuyerBankACNo, i.BuyerBankAddress, i.BankSwiftCode,
+               a.ECGCLimit_ToBuyer_id, a.shippingschedual, a.shippinginmonth, a.valueofshipping,
+               a.applicationbusiness, a.handamount, a.paymentterms, a.creaditlimitamount,
+               a.creaditlimitterms, a.checkno, a.checkdate,
+               b.otherfirmaddress AS buyerfirmaddress, b.countryname AS buyercountryname,
+               b.contactno1 AS buyercontactno, b.emailid AS buyeremailid,
+               b.hasecgclimit, b.ecgclimitupto, b.ecgclimitterm,
+               f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_emailid,
+               f.mf_impexpcode, f.mf_ecgcpolicyno, f.mf_ecgcpolicymaxliability,
+               f.mf_ecgcfromdate, f.mf_ecgctodate, f.mf_signpersonname, f.mf_designation
+        FROM performa_invoice i
+        LEFT JOIN ECGCLimit_ToBuyer a ON a.invoiceno = i.InvoiceNo AND a.LoginFirmId = i.LoginFirmId
+        LEFT JOIN master_otherfirm b ON b.otherfirmname = i.BuyerName AND b.firmid = i.LoginFirmId
+        LEFT JOIN master_firm f ON f.firmid = i.LoginFirmId
+        WHERE i.LoginFirmId = @LoginFirmId
+          AND i.InvoiceNo = @invoiceno
+
+        SELECT p.InvoiceNo AS invoiceno, p.InvoiceDate, p.BuyerName, p.PaymentTerms,
+               p.DeliveryTerms, p.GrandTotalCIF, p.Status
+        FROM performa_invoice p
+        WHERE p.LoginFirmId = @LoginFirmId
+          AND p.InvoiceNo <> @invoiceno
+          AND p.BuyerName IN (SELECT c.BuyerName FROM performa_invoice c
+                              WHERE c.LoginFirmId = @LoginFirmId AND c.InvoiceNo = @invoiceno)
+        ORDER BY p.InvoiceDate, p.InvoiceId
+    END
+
+    -- Delete of ECGC_to_buyer_given_view: proforma @invoiceno leaves the given list.
+    IF @mode = 'update_to_not_in_Ecgctobuyer'
+    BEGIN
+        UPDATE performa_invoice
+        SET isecgctobuyergiven = 0
+        WHERE LoginFirmId = @LoginFirmId
+          AND InvoiceNo = @invoiceno
+    END
+END
+GO
