@@ -2606,3 +2606,1629 @@ BEGIN
     END
 END
 GO
+
+
+/* =============================================================================================
+   Custom (export) invoices and the export documents built on them: tables
+   numberofcontainerforcustominvoice (invoice header, counted by the demo limit),
+   tbl_containerdetailbycustominvoiceno (its containers), tb_customcontaineritem_detail (goods
+   packed in a container), tbl_boe_by_custominvoiceno (bill of exchange), anexture_detail
+   (Annexure C1), ECCL_withbankprocess_detail / ECCL_BP_detail / ECCL_withoutbankprocess_detail
+   (export collection covering letters), shipping_instruction, custominvoice_otherdocument
+   (commercial documents), export_doc_list (sending letter to consignee), brc_detail,
+   chform_sell_detail (C-H form), payment_receive / payment_adjacent (advance payments and their
+   use against custom invoices); procedures SPmanagecustominvoice (153 parameters),
+   SPmanagecustominvoice1 (183), SPmanagecustominvoice_report, SPCI_report3, SPmanageaccount.
+   Callers: Custom_Invoice (.cs, .2-.5), Custom_InvoiceList, Commercial_InvoiceList,
+   AnnextureC1_List, ECCL_with_process_list, gatepasslist, Export_BillOfExchangeashishfinal,
+   Common.Generate_CustomInvoiceNo. Reads performa_invoice / performa_invoice_item (proforma
+   section), master_firm, master_firm_factory, master_otherfirm (master section).
+   ============================================================================================= */
+
+-- Custom invoice header, one row per custom invoice number of the firm
+-- (<firm short name>/EX/<fyear>/<nnn>). The buyer, destination and bank columns (cm_*) are copied
+-- from the proforma when the invoice is saved. grandtotalamount_inunit, exchangerate,
+-- totalamount_inrs and cm_finalgrossweight stay 0 until the grand total is submitted.
+-- iscommercial marks the invoices listed by Commercial_InvoiceList (nothing in the program sets
+-- it; the commercial-documents screen is not in the sources). The list screens join it with
+-- anexture_detail and ECCL_withbankprocess_detail using unqualified custominvoicedate,
+-- numberofcontainer and cm_countryofdestination, so those names appear only here.
+CREATE TABLE numberofcontainerforcustominvoice (
+    custominvoiceid                 int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    custominvoicedate               datetime NULL,
+    performainvoiceno               nvarchar(50) NULL,
+    numberofcontainer               int NOT NULL DEFAULT 0,
+    loginfirmid                     int NOT NULL,
+    fyear                           nvarchar(10) NULL,
+    iscommercial                    bit NOT NULL DEFAULT 0,
+    cm_buyername                    nvarchar(200) NULL,
+    cm_countryofdestination         nvarchar(100) NULL,
+    cm_otherfirmshortname           nvarchar(50) NULL,
+    cm_buyerbankname                nvarchar(200) NULL,
+    cm_exporterbankname             nvarchar(200) NULL,
+    cm_exporterbankaddress          nvarchar(500) NULL,
+    stuffing                        nvarchar(50) NULL,
+    govscheme                       nvarchar(100) NULL,
+    govschemedesc                   nvarchar(500) NULL,
+    cm_factoryname                  nvarchar(200) NULL,
+    grandtotalamount_inunit         decimal(18,2) NOT NULL DEFAULT 0,
+    exchangerate                    decimal(18,4) NOT NULL DEFAULT 0,
+    totalamount_inrs                decimal(18,2) NOT NULL DEFAULT 0,
+    cm_finalgrossweight             decimal(18,2) NOT NULL DEFAULT 0,
+    grandtotal_of_custominvoice_inunit_inwords nvarchar(500) NULL,
+    ci_tallyvoucherid               int NULL,
+    sellerinvoiceno                 nvarchar(50) NULL
+)
+GO
+
+-- Containers of a custom invoice. The print screens look a container up by containerno alone
+-- (select * ... where containerno = ...), so a container number belongs to one invoice.
+CREATE TABLE tbl_containerdetailbycustominvoiceno (
+    containerid                     int IDENTITY(1,1) PRIMARY KEY,
+    containerno                     nvarchar(50) NULL,
+    bottalsealno                    nvarchar(50) NULL,
+    centralexcisesealno             nvarchar(50) NULL,
+    cargosize                       nvarchar(50) NULL,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    performainvoiceno               nvarchar(50) NULL,
+    bookingno                       nvarchar(100) NULL,
+    shippingline                    nvarchar(200) NULL,
+    vehicalno                       nvarchar(50) NULL,
+    settemperature                  nvarchar(50) NULL,
+    vesselandvoyageno               nvarchar(100) NULL,
+    motcharges                      decimal(18,2) NOT NULL DEFAULT 0,
+    fyear                           nvarchar(10) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Goods packed in a container: one row per proforma item line put into a container, with its
+-- packing (cm_no_of_packingmaterial of cm_packingmaterial_name, optionally holding
+-- cm_no_of_subpakingmaterial of cm_subpacking_materialname; '0' = none), weights and rate.
+-- cm_total_item_weight is in cm_item_measured_in_unitname (Kg or MT); packing material weights
+-- are in Kg.
+CREATE TABLE tb_customcontaineritem_detail (
+    customcontaineritemid           int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    performainvoiceno               nvarchar(50) NULL,
+    performainvoiceitemid           int NULL,
+    containerid                     int NULL,
+    containerno                     nvarchar(50) NULL,
+    cm_is_itempaking                bit NULL,
+    cm_itemname                     nvarchar(200) NULL,
+    cm_desc_of_goods                nvarchar(max) NULL,
+    cm_packingmaterial_name         nvarchar(100) NULL,
+    cm_no_of_packingmaterial        int NULL,
+    cm_itemweight_per_packingmaterial decimal(18,3) NULL,
+    cm_weight_of_packingmaterial_only decimal(18,3) NULL,
+    cm_no_of_subpakingmaterial      int NULL,
+    cm_subpacking_materialname      nvarchar(100) NULL,
+    cm_total_item_weight            decimal(18,3) NULL,
+    cm_item_measured_in_unitname    nvarchar(20) NULL,
+    cm_total_material_weight        decimal(18,3) NULL,
+    cm_material_measured_in_unitname nvarchar(20) NULL,
+    cm_item_rate_perunit            decimal(18,4) NULL,
+    cm_material_rate_perunit        decimal(18,4) NULL,
+    cm_item_rate_measuredin         nvarchar(10) NULL,
+    cm_marks_and_numbers            nvarchar(500) NULL,
+    cm_no_and_kind_of_paking        nvarchar(500) NULL,
+    ismaterialstockaffected         bit NOT NULL DEFAULT 0,
+    fyear                           nvarchar(10) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Bill of exchange of a custom invoice (one per invoice). boe_lcno '0' means "not under a
+-- letter of credit".
+CREATE TABLE tbl_boe_by_custominvoiceno (
+    boedetailid                     int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    boe_date                        datetime NULL,
+    boe_place                       nvarchar(100) NULL,
+    boe_lcno                        nvarchar(50) NULL,
+    boe_lcdate                      datetime NULL,
+    boe_exchangefor_amount          decimal(18,2) NULL,
+    boe_exchangefoe_admount_Desc    nvarchar(max) NULL,
+    boe_letter_desc                 nvarchar(max) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Annexure C1 (examination report of a sealed export container) of a custom invoice.
+CREATE TABLE anexture_detail (
+    anexturedetailid                int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    performainvoiceno               nvarchar(50) NULL,
+    anex_manufacturername           nvarchar(200) NULL,
+    anex_date_of_examination        datetime NULL,
+    anex_name_of_examination_officer nvarchar(200) NULL,
+    anex_desig_of_examination_officer nvarchar(200) NULL,
+    anex_name_of_supervising_officcer nvarchar(200) NULL,
+    anex_desg_of_supervising_officcer nvarchar(200) NULL,
+    anex_name_of_commissionarare    nvarchar(200) NULL,
+    anex_is_desc_of_goods_as_per_custominvoiceno nvarchar(50) NULL,
+    anex_sample_is_drown_for_forwarded_to_port_of_export nvarchar(50) NULL,
+    anex_no_of_seal_of_sample_package nvarchar(100) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Export collection covering letter to the exporter's bank (documents through bank).
+CREATE TABLE ECCL_withbankprocess_detail (
+    ECCL_withbankprocess_id         int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    ECCL_withbankprocess_letterdate datetime NULL,
+    ECCL_withbankprocess_lettertoexporterbank nvarchar(max) NULL,
+    ECCL_withbankprocess_tenors     nvarchar(200) NULL,
+    ECCL_withbankprocess_AI         nvarchar(500) NULL,
+    ECCL_withbankprocess_reasonforlate nvarchar(500) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Documents sent with a collection letter and their numbers of copies (original / duplicate,
+-- to the own bank, the foreign bank, or without bank), one row per document of an invoice.
+CREATE TABLE ECCL_BP_detail (
+    ECCL_BP_id                      int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    documentname                    nvarchar(200) NULL,
+    no_of_copy_o_ownerbank          nvarchar(20) NULL,
+    no_of_copy_d_ownerbank          nvarchar(20) NULL,
+    no_of_copy_o_foreinbank         nvarchar(20) NULL,
+    no_of_copy_d_foregnbank         nvarchar(20) NULL,
+    no_of_copy_o_ownerwithoutbank   nvarchar(20) NULL,
+    no_of_copy_d_ownerwithoutbank   nvarchar(20) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Export collection covering letter sent without bank process.
+CREATE TABLE ECCL_withoutbankprocess_detail (
+    ECCL_withoutbankprocess_id      int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    ECCL_withoutbankprocess_letterdate datetime NULL,
+    ECCL_withoutbankprocess_lettertoexporterbank nvarchar(max) NULL,
+    ECCL_withoutbankprocess_tenors  nvarchar(200) NULL,
+    ECCL_withoutbankprocess_AI      nvarchar(500) NULL,
+    ECCL_withoutbankprocess_reasonforlate nvarchar(500) NULL,
+    ECCL_withoutbankprocess_letter_subject nvarchar(500) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Shipping instruction to the forwarder for a custom invoice.
+CREATE TABLE shipping_instruction (
+    shippinginstructionid           int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    si_kindattention                nvarchar(200) NULL,
+    si_notify                       nvarchar(max) NULL,
+    si_consignee                    nvarchar(max) NULL,
+    si_freight                      nvarchar(100) NULL,
+    si_sendingdocumentlist          nvarchar(max) NULL,
+    si_receivedocumentlist          nvarchar(max) NULL,
+    si_sendingdocumentsname         nvarchar(max) NULL,
+    si_receivedocumentname          nvarchar(max) NULL,
+    si_otherinstruction             nvarchar(max) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Commercial documents of a custom invoice (shipping bill, bill of lading, ETD/ETA, freight,
+-- insurance, FOB values).
+CREATE TABLE custominvoice_otherdocument (
+    custominvoice_otherdocumentid   int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    cml_is_through_bank_process     bit NULL,
+    cml_isvkui                      bit NULL,
+    cml_isapeda                     bit NULL,
+    cml_vessel_or_flightno          nvarchar(100) NULL,
+    cml_shippingbillno              nvarchar(50) NULL,
+    cml_shippingbilldate            datetime NULL,
+    cml_billofladding               nvarchar(50) NULL,
+    cml_billofladingdate            datetime NULL,
+    cml_approx_duedate_of_payment   datetime NULL,
+    cml_awb_document                nvarchar(100) NULL,
+    cml_etddate                     datetime NULL,
+    cml_etadate                     datetime NULL,
+    cml_exchange_rate_as_per_shipping_bill decimal(18,4) NULL,
+    cml_freight_as_per_shipping     decimal(18,2) NULL,
+    cml_insurance_as_per_shippiongbill decimal(18,2) NULL,
+    cml_freight_as_per_freight_memo decimal(18,2) NULL,
+    cml_insurance_as_per_freight_memo decimal(18,2) NULL,
+    cml_otherdocumentname           nvarchar(200) NULL,
+    cml_fob_value_as_per_shipping_bill_inunit decimal(18,2) NULL,
+    cml_fob_value_as_per_shippingbill_inrs decimal(18,2) NULL,
+    cml_premium_rate_for_ecgc_inpaisa decimal(18,4) NULL,
+    cml_shippinglineno              nvarchar(100) NULL,
+    cml_freight_in_unit             nvarchar(10) NULL,
+    cml_freight_ex_rate             decimal(18,4) NULL,
+    cml_gr_fromno                   nvarchar(50) NULL,
+    fromdate                        datetime NULL,
+    todate                          datetime NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Export document list and the sending letter to the consignee.
+CREATE TABLE export_doc_list (
+    export_doc_list_id              int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    EDSL_o_documentlist             nvarchar(max) NULL,
+    EDSL_d_documentlist             nvarchar(max) NULL,
+    isfinal                         bit NULL,
+    EDSC_printdate                  datetime NULL,
+    EDSC_letterto                   nvarchar(max) NULL,
+    EDSC_letterfrom                 nvarchar(max) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Bank realisation certificate of a custom invoice.
+CREATE TABLE brc_detail (
+    brc_brcid                       int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    brc_brcondate                   datetime NULL,
+    brc_letterto                    nvarchar(max) NULL,
+    brc_exporterbankname            nvarchar(200) NULL,
+    brc_referenceno                 nvarchar(100) NULL,
+    brc_billamount                  decimal(18,2) NULL,
+    brc_receivedamount              decimal(18,2) NULL,
+    brc_freightamount_inunit        decimal(18,2) NULL,
+    brc_freightamount_measuredin    nvarchar(10) NULL,
+    brc_freightamount_exrate        decimal(18,4) NULL,
+    brc_insuranceamount_inunit      decimal(18,2) NULL,
+    brc_insuranceamount_measuredin  nvarchar(10) NULL,
+    brc_insuranceamount_exrate      decimal(18,4) NULL,
+    brc_commissionamount_inunut     decimal(18,2) NULL,
+    brc_commissionamount_measuredin nvarchar(10) NULL,
+    brc_commissionamount_exrate     decimal(18,4) NULL,
+    brc_signpersonname              nvarchar(200) NULL,
+    brc_signpersondesignation       nvarchar(200) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- C-H form register: goods bought from a seller for this export (one row per purchase).
+CREATE TABLE chform_sell_detail (
+    chs_id                          int IDENTITY(1,1) PRIMARY KEY,
+    custominvoiceno                 nvarchar(50) NOT NULL,
+    chs_sellername                  nvarchar(200) NULL,
+    chs_goodsname                   nvarchar(200) NULL,
+    chs_goodsquantity               decimal(18,3) NULL,
+    chs_goodsquantity_inunit        nvarchar(20) NULL,
+    chs_selleraddress               nvarchar(500) NULL,
+    chs_sellerinvoicenodate         nvarchar(100) NULL,
+    chs_selleramount                decimal(18,2) NULL,
+    chs_selleramount_inunit         nvarchar(10) NULL,
+    chs_chformno                    nvarchar(50) NULL,
+    chs_chformissuedate             datetime NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Payments received at the bank: advances against a proforma (againstinvoiceno .../PI/...) or
+-- payments against a custom invoice (.../EX/...). diffexchangerate converts the received unit
+-- into the invoice's unit (amount x exchangerate / diffexchangerate).
+CREATE TABLE payment_receive (
+    paymentreceiveid                int IDENTITY(1,1) PRIMARY KEY,
+    loginfirmid                     int NOT NULL,
+    paymentdate                     datetime NULL,
+    paymentagainstinvoicetype       nvarchar(50) NULL,
+    againstinvoiceno                nvarchar(50) NULL,
+    paymenttransferamount           decimal(18,2) NULL,
+    paymentreceiptamount            decimal(18,2) NULL,
+    paymentinunit                   nvarchar(10) NULL,
+    exchangerate                    decimal(18,4) NULL,
+    diffexchangerate                decimal(18,4) NULL,
+    buyername                       nvarchar(200) NULL,
+    bankreferenceno                 nvarchar(100) NULL,
+    exporterbankname                nvarchar(200) NULL,
+    isthroughecgc                   bit NULL,
+    paymenttallymasterid            int NULL
+)
+GO
+
+-- Part of a received payment used ("adjacent") against a custom invoice.
+CREATE TABLE payment_adjacent (
+    paymentadjacentid               int IDENTITY(1,1) PRIMARY KEY,
+    paymentreceiveid                int NOT NULL,
+    custominvoiceno                 nvarchar(50) NULL,
+    performainvoiceno               nvarchar(50) NULL,
+    adajacentamount                 decimal(18,2) NULL,
+    adjacentinunit                  nvarchar(10) NULL,
+    paymentadjacentdate             datetime NULL,
+    bankreferenceno                 nvarchar(100) NULL,
+    exchangerate                    decimal(18,4) NULL,
+    diffexchangerate                decimal(18,4) NULL,
+    adjacentinvoicetype             nvarchar(50) NULL,
+    loginfirmid                     int NOT NULL
+)
+GO
+
+-- Custom invoices, their containers and packed goods, and the documents checked before a delete
+-- (BALcustominvoice.getcontainernumberbycustominvoice -> SelectByPara,
+-- managecontainernumberbycustominvoice -> Update; 153 parameters, sent for every mode, the firm's
+-- id in @loginfirmid).
+CREATE PROCEDURE SPmanagecustominvoice
+    @performainvoiceno                                             nvarchar(500) = NULL,
+    @custominvoiceno                                               nvarchar(500) = NULL,
+    @numberofcontainer                                             int = NULL,
+    @loginfirmid                                                   int = NULL,
+    @fyear                                                         nvarchar(500) = NULL,
+    @custominvoiceid                                               int = NULL,
+    @custominvoicedate                                             datetime = NULL,
+    @mode                                                          nvarchar(100) = NULL,
+    @containerno                                                   nvarchar(500) = NULL,
+    @bottalsealno                                                  nvarchar(500) = NULL,
+    @centralexcisesealno                                           nvarchar(500) = NULL,
+    @cargosize                                                     nvarchar(500) = NULL,
+    @performainvoiceitemid                                         int = NULL,
+    @cm_is_itempaking                                              bit = NULL,
+    @cm_packingmaterial_name                                       nvarchar(500) = NULL,
+    @cm_no_of_packingmaterial                                      int = NULL,
+    @cm_itemweight_per_packingmaterial                             decimal(18,4) = NULL,
+    @cm_weight_of_packingmaterial_only                             decimal(18,4) = NULL,
+    @cm_subpacking_materialname                                    nvarchar(500) = NULL,
+    @cm_itemname                                                   nvarchar(500) = NULL,
+    @cm_total_item_weight                                          decimal(18,4) = NULL,
+    @cm_item_measured_in_unitname                                  nvarchar(500) = NULL,
+    @cm_total_material_weight                                      decimal(18,4) = NULL,
+    @cm_material_measured_in_unitname                              nvarchar(500) = NULL,
+    @cm_item_rate_perunit                                          decimal(18,4) = NULL,
+    @cm_material_rate_perunit                                      decimal(18,4) = NULL,
+    @cm_desc_of_goods                                              nvarchar(max) = NULL,
+    @cm_marks_and_numbers                                          nvarchar(500) = NULL,
+    @cm_no_and_kind_of_paking                                      nvarchar(500) = NULL,
+    @cm_no_of_subpakingmaterial                                    int = NULL,
+    @cm_item_rate_measuredin                                       nvarchar(500) = NULL,
+    @stuffing                                                      nvarchar(500) = NULL,
+    @govscheme                                                     nvarchar(500) = NULL,
+    @govschemedesc                                                 nvarchar(max) = NULL,
+    @customcontaineritemid                                         int = NULL,
+    @ismaterialstockaffected                                       bit = NULL,
+    @grandtotalamount_inunit                                       decimal(18,4) = NULL,
+    @exchangerate                                                  decimal(18,4) = NULL,
+    @totalamount_inrs                                              decimal(18,4) = NULL,
+    @cm_otherfirmshortname                                         nvarchar(500) = NULL,
+    @cm_finalgrossweight                                           decimal(18,4) = NULL,
+    @grandtotal_of_custominvoice_inunit_inwords                    nvarchar(max) = NULL,
+    @anex_manufacturername                                         nvarchar(500) = NULL,
+    @anex_date_of_examination                                      datetime = NULL,
+    @anex_name_of_examination_officer                              nvarchar(500) = NULL,
+    @anex_desig_of_examination_officer                             nvarchar(500) = NULL,
+    @anex_name_of_supervising_officcer                             nvarchar(500) = NULL,
+    @anex_desg_of_supervising_officcer                             nvarchar(500) = NULL,
+    @anex_name_of_commissionarare                                  nvarchar(500) = NULL,
+    @anex_is_desc_of_goods_as_per_custominvoiceno                  nvarchar(max) = NULL,
+    @anex_sample_is_drown_for_forwarded_to_port_of_export          nvarchar(500) = NULL,
+    @anex_no_of_seal_of_sample_package                             nvarchar(500) = NULL,
+    @si_kindattention                                              nvarchar(500) = NULL,
+    @si_notify                                                     nvarchar(max) = NULL,
+    @si_consignee                                                  nvarchar(max) = NULL,
+    @si_freight                                                    nvarchar(500) = NULL,
+    @si_sendingdocumentlist                                        nvarchar(max) = NULL,
+    @si_receivedocumentlist                                        nvarchar(max) = NULL,
+    @si_sendingdocumentsname                                       nvarchar(max) = NULL,
+    @si_receivedocumentname                                        nvarchar(max) = NULL,
+    @bookingno                                                     nvarchar(500) = NULL,
+    @shippingline                                                  nvarchar(500) = NULL,
+    @vehicalno                                                     nvarchar(500) = NULL,
+    @settemperature                                                nvarchar(500) = NULL,
+    @vesselandvoyageno                                             nvarchar(500) = NULL,
+    @cm_factoryname                                                nvarchar(500) = NULL,
+    @si_otherinstruction                                           nvarchar(max) = NULL,
+    @cml_is_through_bank_process                                   bit = NULL,
+    @cml_isvkui                                                    bit = NULL,
+    @cml_isapeda                                                   bit = NULL,
+    @cml_vessel_or_flightno                                        nvarchar(500) = NULL,
+    @cml_shippingbillno                                            nvarchar(500) = NULL,
+    @cml_shippingbilldate                                          datetime = NULL,
+    @cml_billofladding                                             nvarchar(500) = NULL,
+    @cml_billofladingdate                                          datetime = NULL,
+    @cml_approx_duedate_of_payment                                 datetime = NULL,
+    @cml_awb_document                                              nvarchar(500) = NULL,
+    @cml_etddate                                                   datetime = NULL,
+    @cml_etadate                                                   datetime = NULL,
+    @cml_exchange_rate_as_per_shipping_bill                        decimal(18,4) = NULL,
+    @cml_freight_as_per_shipping                                   decimal(18,4) = NULL,
+    @cml_insurance_as_per_shippiongbill                            decimal(18,4) = NULL,
+    @cml_freight_as_per_freight_memo                               decimal(18,4) = NULL,
+    @cml_insurance_as_per_freight_memo                             decimal(18,4) = NULL,
+    @custominvoice_otherdocumentid                                 int = NULL,
+    @cml_otherdocumentname                                         nvarchar(max) = NULL,
+    @cml_fob_value_as_per_shipping_bill_inunit                     decimal(18,4) = NULL,
+    @cml_fob_value_as_per_shippingbill_inrs                        decimal(18,4) = NULL,
+    @cml_premium_rate_for_ecgc_inpaisa                             decimal(18,4) = NULL,
+    @cml_shippinglineno                                            nvarchar(500) = NULL,
+    @cml_other_certificate_quality_and_weight_for_commercial_id    int = NULL,
+    @cml_cert_parametername                                        nvarchar(500) = NULL,
+    @cml_cert_testmethod                                           nvarchar(500) = NULL,
+    @cml_cert_result                                               nvarchar(500) = NULL,
+    @cml_cert_otherdocument_date                                   datetime = NULL,
+    @boedetailid                                                   int = NULL,
+    @boe_lcno                                                      nvarchar(500) = NULL,
+    @boe_lcdate                                                    datetime = NULL,
+    @boe_place                                                     nvarchar(500) = NULL,
+    @boe_date                                                      datetime = NULL,
+    @boe_exchangefor_amount                                        decimal(18,4) = NULL,
+    @boe_exchangefoe_admount_Desc                                  nvarchar(max) = NULL,
+    @boe_letter_desc                                               nvarchar(max) = NULL,
+    @cml_gr_fromno                                                 nvarchar(500) = NULL,
+    @fromdate                                                      datetime = NULL,
+    @todate                                                        datetime = NULL,
+    @documentname                                                  nvarchar(max) = NULL,
+    @isactive                                                      bit = NULL,
+    @isrequiredat_ExportDocumentList                               bit = NULL,
+    @isrequiredat_shippinginstruction                              bit = NULL,
+    @isrequiredat_shippingadvice                                   bit = NULL,
+    @isrequiredat_doc_send_to_consignee                            bit = NULL,
+    @isrequiredat_ECLL_tobank_withbankprocess                      bit = NULL,
+    @isrequiredat_ECLL_tobank_withoutbankprocess                   bit = NULL,
+    @isrequiredat_purchasedocumentlist                             bit = NULL,
+    @EDSL_o_documentlist                                           nvarchar(max) = NULL,
+    @EDSL_d_documentlist                                           nvarchar(max) = NULL,
+    @isfinal                                                       bit = NULL,
+    @ECCL_BP_id                                                    int = NULL,
+    @no_of_copy_o_ownerbank                                        nvarchar(500) = NULL,
+    @no_of_copy_d_ownerbank                                        nvarchar(500) = NULL,
+    @no_of_copy_o_foreinbank                                       nvarchar(500) = NULL,
+    @no_of_copy_d_foregnbank                                       nvarchar(500) = NULL,
+    @no_of_copy_o_ownerwithoutbank                                 nvarchar(500) = NULL,
+    @no_of_copy_d_ownerwithoutbank                                 nvarchar(500) = NULL,
+    @ECCL_withbankprocess_id                                       int = NULL,
+    @ECCL_withbankprocess_letterdate                               datetime = NULL,
+    @ECCL_withbankprocess_lettertoexporterbank                     nvarchar(max) = NULL,
+    @ECCL_withbankprocess_tenors                                   nvarchar(500) = NULL,
+    @ECCL_withbankprocess_AI                                       nvarchar(500) = NULL,
+    @ECCL_withbankprocess_reasonforlate                            nvarchar(500) = NULL,
+    @containerid                                                   int = NULL,
+    @cml_freight_in_unit                                           nvarchar(500) = NULL,
+    @cml_freight_ex_rate                                           decimal(18,4) = NULL,
+    @ECCL_withoutbankprocess_letter_subject                        nvarchar(max) = NULL,
+    @brc_brcid                                                     int = NULL,
+    @brc_brcondate                                                 datetime = NULL,
+    @brc_letterto                                                  nvarchar(max) = NULL,
+    @brc_exporterbankname                                          nvarchar(500) = NULL,
+    @brc_referenceno                                               nvarchar(500) = NULL,
+    @brc_billamount                                                decimal(18,4) = NULL,
+    @brc_receivedamount                                            decimal(18,4) = NULL,
+    @brc_freightamount_inunit                                      decimal(18,4) = NULL,
+    @brc_freightamount_measuredin                                  nvarchar(500) = NULL,
+    @brc_freightamount_exrate                                      decimal(18,4) = NULL,
+    @brc_insuranceamount_inunit                                    decimal(18,4) = NULL,
+    @brc_insuranceamount_measuredin                                nvarchar(500) = NULL,
+    @brc_insuranceamount_exrate                                    decimal(18,4) = NULL,
+    @brc_commissionamount_inunut                                   decimal(18,4) = NULL,
+    @brc_commissionamount_measuredin                               nvarchar(500) = NULL,
+    @brc_commissionamount_exrate                                   decimal(18,4) = NULL,
+    @brc_signpersonname                                            nvarchar(500) = NULL,
+    @brc_signpersondesignation                                     nvarchar(500) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Common.Generate_CustomInvoiceNo: the firm's custom invoice numbers, highest running number
+    -- (part [3] of <short>/EX/<fyear>/<nnn>) first; the caller reads the first row.
+    IF @mode = 'select_allcustominvoicenoandid'
+    BEGIN
+        SELECT custominvoiceid, custominvoiceno
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid
+        ORDER BY CASE WHEN CHARINDEX('/', custominvoiceno) > 0
+                       AND ISNUMERIC(RIGHT(custominvoiceno, CHARINDEX('/', REVERSE(custominvoiceno)) - 1)) = 1
+                      THEN CONVERT(int, RIGHT(custominvoiceno, CHARINDEX('/', REVERSE(custominvoiceno)) - 1))
+                      ELSE 0 END DESC,
+                 custominvoiceid DESC
+    END
+
+    -- Saves a new custom invoice header for proforma @performainvoiceno; buyer, destination and
+    -- bank names are copied from the proforma, the buyer's short name from the buyer's alias.
+    -- The date is kept without its time of day.
+    IF @mode = 'insert_containernumberbycustominvoice'
+    BEGIN
+        DECLARE @pibuyer nvarchar(200), @picountry nvarchar(100), @pibuyerbank nvarchar(200),
+                @piexporterbank nvarchar(200), @piexporterbankaddress nvarchar(500),
+                @buyershortname nvarchar(50)
+        SELECT TOP 1 @pibuyer = BuyerName, @picountry = CountryofDestination,
+               @pibuyerbank = BuyerBankName, @piexporterbank = exporterbankname,
+               @piexporterbankaddress = exporterbankaddress
+        FROM performa_invoice
+        WHERE LoginFirmId = @loginfirmid AND InvoiceNo = @performainvoiceno
+        SELECT TOP 1 @buyershortname = otherfirmalias
+        FROM master_otherfirm
+        WHERE firmid = @loginfirmid AND otherfirmname = @pibuyer
+        INSERT INTO numberofcontainerforcustominvoice (custominvoiceno, custominvoicedate,
+            performainvoiceno, numberofcontainer, loginfirmid, fyear, cm_buyername,
+            cm_countryofdestination, cm_otherfirmshortname, cm_buyerbankname, cm_exporterbankname,
+            cm_exporterbankaddress)
+        VALUES (@custominvoiceno, DATEADD(dd, DATEDIFF(dd, 0, @custominvoicedate), 0),
+            @performainvoiceno, ISNULL(@numberofcontainer, 0), @loginfirmid, @fyear, @pibuyer,
+            @picountry, @buyershortname, @pibuyerbank, @piexporterbank, @piexporterbankaddress)
+    END
+
+    -- Existence check of @custominvoiceno for the firm: no row when it does not exist.
+    IF @mode = 'check_custominvoicenobycustominvoiceno'
+    BEGIN
+        SELECT custominvoiceid, custominvoiceno
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Changes the date and the number of containers of @custominvoiceno.
+    IF @mode = 'update_containernumberbycustominvoiceno'
+    BEGIN
+        UPDATE numberofcontainerforcustominvoice
+        SET custominvoicedate = DATEADD(dd, DATEDIFF(dd, 0, @custominvoicedate), 0),
+            numberofcontainer = ISNULL(@numberofcontainer, 0)
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Deletes custom invoice @custominvoiceno with its containers, their goods and the advance
+    -- payments used against it (the screen first refuses when documents exist for it).
+    IF @mode = 'delete_custominvoicenobycustominvoiceno'
+    BEGIN
+        DELETE FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        DELETE FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        DELETE FROM payment_adjacent
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        DELETE FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Header of @custominvoiceno with its totals and the copied bank names; custominvoicedateinf
+    -- is the date as dd/mm/yyyy text (bill of exchange letter).
+    IF @mode = 'select_containerdetailbycustominvoiceno'
+    BEGIN
+        SELECT custominvoiceid, custominvoiceno, custominvoicedate,
+               CONVERT(varchar(10), custominvoicedate, 103) AS custominvoicedateinf,
+               performainvoiceno, numberofcontainer, cm_buyername, cm_countryofdestination,
+               cm_otherfirmshortname, cm_buyerbankname, cm_exporterbankname, cm_exporterbankaddress,
+               grandtotalamount_inunit, exchangerate, totalamount_inrs, cm_finalgrossweight,
+               grandtotal_of_custominvoice_inunit_inwords, stuffing, govscheme, govschemedesc,
+               cm_factoryname, fyear, loginfirmid
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Custom invoices of proforma @performainvoiceno (grid of the custom invoice screen).
+    IF @mode = 'select_containerdetailbyperformainvoiceno'
+    BEGIN
+        SELECT custominvoiceno, performainvoiceno, numberofcontainer, cm_buyername,
+               custominvoicedate, custominvoiceid
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND performainvoiceno = @performainvoiceno
+        ORDER BY custominvoiceid
+    END
+
+    -- Custom invoices whose grand total has not been submitted yet (same grid, on opening).
+    IF @mode = 'select_containerdetaila_all_pending'
+    BEGIN
+        SELECT custominvoiceno, performainvoiceno, numberofcontainer, cm_buyername,
+               custominvoicedate, custominvoiceid
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND grandtotalamount_inunit = 0
+        ORDER BY custominvoiceid
+    END
+
+    -- Stuffing place, government scheme and factory of @custominvoiceno.
+    IF @mode = 'select_Gov_scheme_and_stuffing_detail'
+    BEGIN
+        SELECT custominvoiceno, stuffing, govscheme, govschemedesc, cm_factoryname
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'update_Gov_scheme_and_stuffing_detail'
+    BEGIN
+        UPDATE numberofcontainerforcustominvoice
+        SET stuffing = @stuffing, govscheme = @govscheme, govschemedesc = @govschemedesc,
+            cm_factoryname = @cm_factoryname
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Submitted grand total (in the rate unit), exchange rate, INR total, final gross weight
+    -- and the total in words of @custominvoiceno.
+    IF @mode = 'update_grandtotal_exrate_in_master'
+    BEGIN
+        UPDATE numberofcontainerforcustominvoice
+        SET grandtotalamount_inunit = ISNULL(@grandtotalamount_inunit, 0),
+            exchangerate = ISNULL(@exchangerate, 0),
+            totalamount_inrs = ISNULL(@totalamount_inrs, 0),
+            cm_finalgrossweight = ISNULL(@cm_finalgrossweight, 0),
+            grandtotal_of_custominvoice_inunit_inwords = @grandtotal_of_custominvoice_inunit_inwords
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Buyer of the proforma of @custominvoiceno.
+    IF @mode = 'get_other_firm_name_from_performa_to_custominvoice_by_PIno'
+    BEGIN
+        SELECT p.BuyerName AS buyernameforcustominvoiceno
+        FROM numberofcontainerforcustominvoice c
+        INNER JOIN performa_invoice p ON p.InvoiceNo = c.performainvoiceno AND p.LoginFirmId = c.loginfirmid
+        WHERE c.loginfirmid = @loginfirmid AND c.custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'get_other_firm_shortname_from_custominvoice_by_PIno'
+    BEGIN
+        SELECT cm_otherfirmshortname
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'update_other_firm_shortname_from_custominvoice_by_PIno'
+    BEGIN
+        UPDATE numberofcontainerforcustominvoice
+        SET cm_otherfirmshortname = @cm_otherfirmshortname
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Goods lines of proforma @performainvoiceno under the names the custom invoice grid uses.
+    IF @mode = 'PerformaItembyperformainvoiceno'
+    BEGIN
+        SELECT InvoiceItemId AS performainvoiceitemid, ItemName AS performainvoiceitemname,
+               QuantityUnit AS goodsquantity, ItemUnit AS quantityunit, Rate AS rate,
+               RateUnit AS rateunit, GoodsDescription AS goodsdescription,
+               Marks AS marksandnumbers, KindofPacking AS noandkindofpaking
+        FROM performa_invoice_item
+        WHERE LoginFirmId = @loginfirmid AND InvoiceNo = @performainvoiceno
+        ORDER BY InvoiceItemId
+    END
+
+    -- The firm's factories (stuffing at factory).
+    IF @mode = 'select_factory_detail_from_master'
+    BEGIN
+        SELECT mf_FactoryId, mf_FactoryName AS mf_factoryname, mf_FactoryAddress
+        FROM master_firm_factory
+        WHERE firmid = @loginfirmid
+        ORDER BY mf_FactoryName
+    END
+
+    -- Containers of @custominvoiceno (grid; hidden columns are read by name).
+    IF @mode = 'select_containernumberbycustominvoiceno'
+    BEGIN
+        SELECT containerid, containerno, bottalsealno, centralexcisesealno, cargosize, bookingno,
+               shippingline, vehicalno, settemperature, vesselandvoyageno, motcharges,
+               custominvoiceno, performainvoiceno, fyear, loginfirmid
+        FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY containerid
+    END
+
+    -- Duplicate check: container @containerno already in @custominvoiceno (no row if not).
+    IF @mode = 'check_containernumberbycustominvoiceno'
+    BEGIN
+        SELECT containerid, containerno
+        FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerno = @containerno
+    END
+
+    -- Number of containers added to @custominvoiceno (one row).
+    IF @mode = 'check_number_ofcontainer_by_custominvoiceno_added'
+    BEGIN
+        SELECT COUNT(*) AS numberofcontainer
+        FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Number of containers declared in the header of @custominvoiceno (one row, 0 if none).
+    IF @mode = 'check_number_ofcontainer_by_custominvoiceno_asked'
+    BEGIN
+        SELECT ISNULL(MAX(numberofcontainer), 0) AS numberofcontainer
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'insert_containernumberdetailbycustominvoiceno'
+    BEGIN
+        INSERT INTO tbl_containerdetailbycustominvoiceno (containerno, bottalsealno,
+            centralexcisesealno, cargosize, custominvoiceno, performainvoiceno, bookingno,
+            shippingline, vehicalno, settemperature, vesselandvoyageno, fyear, loginfirmid)
+        VALUES (@containerno, @bottalsealno, @centralexcisesealno, @cargosize, @custominvoiceno,
+            @performainvoiceno, @bookingno, @shippingline, @vehicalno, @settemperature,
+            @vesselandvoyageno, @fyear, @loginfirmid)
+    END
+
+    -- Updates container @containerid of @custominvoiceno; its goods follow a new container no.
+    IF @mode = 'upadate_containernumberdetailbycustominvoiceno'
+    BEGIN
+        UPDATE tbl_containerdetailbycustominvoiceno
+        SET containerno = @containerno, bottalsealno = @bottalsealno,
+            centralexcisesealno = @centralexcisesealno, cargosize = @cargosize,
+            bookingno = @bookingno, shippingline = @shippingline, vehicalno = @vehicalno,
+            settemperature = @settemperature, vesselandvoyageno = @vesselandvoyageno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerid = @containerid
+        UPDATE tb_customcontaineritem_detail
+        SET containerno = @containerno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerid = @containerid
+    END
+
+    -- Deletes container @containerno of @custominvoiceno with the goods packed in it.
+    IF @mode = 'delete_containernobycontainerno'
+    BEGIN
+        DELETE FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerno = @containerno
+        DELETE FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerno = @containerno
+    END
+
+    -- Packs proforma item line @performainvoiceitemid into container @containerno of
+    -- @custominvoiceno.
+    IF @mode = 'insert_item_to_container_by_containerno'
+    BEGIN
+        INSERT INTO tb_customcontaineritem_detail (custominvoiceno, performainvoiceno,
+            performainvoiceitemid, containerid, containerno, cm_is_itempaking, cm_itemname,
+            cm_desc_of_goods, cm_packingmaterial_name, cm_no_of_packingmaterial,
+            cm_itemweight_per_packingmaterial, cm_weight_of_packingmaterial_only,
+            cm_no_of_subpakingmaterial, cm_subpacking_materialname, cm_total_item_weight,
+            cm_item_measured_in_unitname, cm_total_material_weight,
+            cm_material_measured_in_unitname, cm_item_rate_perunit, cm_material_rate_perunit,
+            cm_item_rate_measuredin, cm_marks_and_numbers, cm_no_and_kind_of_paking,
+            ismaterialstockaffected, fyear, loginfirmid)
+        VALUES (@custominvoiceno, @performainvoiceno, @performainvoiceitemid,
+            (SELECT TOP 1 containerid FROM tbl_containerdetailbycustominvoiceno
+             WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+               AND containerno = @containerno ORDER BY containerid),
+            @containerno, @cm_is_itempaking, @cm_itemname, @cm_desc_of_goods,
+            @cm_packingmaterial_name, @cm_no_of_packingmaterial,
+            @cm_itemweight_per_packingmaterial, @cm_weight_of_packingmaterial_only,
+            @cm_no_of_subpakingmaterial, @cm_subpacking_materialname, @cm_total_item_weight,
+            @cm_item_measured_in_unitname, @cm_total_material_weight,
+            @cm_material_measured_in_unitname, @cm_item_rate_perunit, @cm_material_rate_perunit,
+            @cm_item_rate_measuredin, @cm_marks_and_numbers, @cm_no_and_kind_of_paking,
+            ISNULL(@ismaterialstockaffected, 0), @fyear, @loginfirmid)
+    END
+
+    -- Goods packed in container @containerno of @custominvoiceno (grid).
+    IF @mode = 'select_item_from_container_by_containerid'
+    BEGIN
+        SELECT customcontaineritemid, cm_desc_of_goods, cm_no_and_kind_of_paking,
+               cm_marks_and_numbers, cm_total_item_weight, cm_item_measured_in_unitname,
+               cm_item_rate_perunit, cm_item_rate_measuredin, containerno, custominvoiceno,
+               performainvoiceno, performainvoiceitemid, containerid, cm_itemname,
+               cm_packingmaterial_name, cm_no_of_packingmaterial, cm_no_of_subpakingmaterial,
+               cm_subpacking_materialname, cm_itemweight_per_packingmaterial,
+               cm_weight_of_packingmaterial_only, cm_total_material_weight, ismaterialstockaffected
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND containerno = @containerno
+        ORDER BY customcontaineritemid
+    END
+
+    -- One packed goods line.
+    IF @mode = 'select_containar_item_by_containeritemid'
+    BEGIN
+        SELECT customcontaineritemid, custominvoiceno, performainvoiceno, performainvoiceitemid,
+               containerid, containerno, cm_itemname, cm_desc_of_goods, cm_packingmaterial_name,
+               cm_no_of_packingmaterial, cm_no_of_subpakingmaterial, cm_subpacking_materialname,
+               cm_itemweight_per_packingmaterial, cm_weight_of_packingmaterial_only,
+               cm_total_item_weight, cm_item_measured_in_unitname, cm_total_material_weight,
+               cm_material_measured_in_unitname, cm_item_rate_perunit, cm_item_rate_measuredin,
+               cm_marks_and_numbers, cm_no_and_kind_of_paking, ismaterialstockaffected
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND customcontaineritemid = @customcontaineritemid
+    END
+
+    IF @mode = 'update_item_to_container_by_customcontaineritemid'
+    BEGIN
+        UPDATE tb_customcontaineritem_detail
+        SET cm_is_itempaking = @cm_is_itempaking, cm_itemname = @cm_itemname,
+            cm_desc_of_goods = @cm_desc_of_goods, cm_packingmaterial_name = @cm_packingmaterial_name,
+            cm_no_of_packingmaterial = @cm_no_of_packingmaterial,
+            cm_itemweight_per_packingmaterial = @cm_itemweight_per_packingmaterial,
+            cm_weight_of_packingmaterial_only = @cm_weight_of_packingmaterial_only,
+            cm_no_of_subpakingmaterial = @cm_no_of_subpakingmaterial,
+            cm_subpacking_materialname = @cm_subpacking_materialname,
+            cm_total_item_weight = @cm_total_item_weight,
+            cm_item_measured_in_unitname = @cm_item_measured_in_unitname,
+            cm_total_material_weight = @cm_total_material_weight,
+            cm_material_measured_in_unitname = @cm_material_measured_in_unitname,
+            cm_item_rate_perunit = @cm_item_rate_perunit,
+            cm_item_rate_measuredin = @cm_item_rate_measuredin,
+            cm_marks_and_numbers = @cm_marks_and_numbers,
+            cm_no_and_kind_of_paking = @cm_no_and_kind_of_paking,
+            ismaterialstockaffected = ISNULL(@ismaterialstockaffected, 0)
+        WHERE loginfirmid = @loginfirmid AND customcontaineritemid = @customcontaineritemid
+    END
+
+    IF @mode = 'delete_containar_item_by_containeritemid'
+    BEGIN
+        DELETE FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND customcontaineritemid = @customcontaineritemid
+    END
+
+    -- Net weight of @custominvoiceno in Kg (goods only), one row.
+    IF @mode = 'select_totalnetweight_custominvoice_bycustominvoiceno_inKg'
+    BEGIN
+        SELECT CONVERT(decimal(18,3), ISNULL(SUM(CASE WHEN cm_item_measured_in_unitname = 'MT'
+                   THEN cm_total_item_weight * 1000 ELSE cm_total_item_weight END), 0)) AS cm_total_item_weight
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Gross weight of @custominvoiceno in Kg (goods and packing material), one row.
+    IF @mode = 'select_totalgrossweight_custominvoice_bycustominvoiceno_inKg'
+    BEGIN
+        SELECT CONVERT(decimal(18,2), ISNULL(SUM(CASE WHEN cm_item_measured_in_unitname = 'MT'
+                   THEN cm_total_item_weight * 1000 ELSE cm_total_item_weight END
+                   + ISNULL(cm_total_material_weight, 0)), 0)) AS cm_total_gross_weight
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Final gross weight stored with the submitted grand total (0.00 until then).
+    IF @mode = 'select_finalgrossweight_custominvoice_bycustominvoiceno_inKg'
+    BEGIN
+        SELECT cm_finalgrossweight AS cm_total_gross_weight
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Weight, rate and currency of every packed goods line of @custominvoiceno (the caller adds
+    -- up weight x rate).
+    IF @mode = 'select_totalamount_bycustominvoiceno_inunit'
+    BEGIN
+        SELECT customcontaineritemid, cm_total_item_weight, cm_item_rate_perunit,
+               cm_item_rate_measuredin, cm_item_measured_in_unitname
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY customcontaineritemid
+    END
+
+    -- Currency of @custominvoiceno (bill of exchange).
+    IF @mode = 'select_rate_unit_for_BOE'
+    BEGIN
+        SELECT TOP 1 cm_item_rate_measuredin
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY customcontaineritemid
+    END
+
+    -- Documents of @custominvoiceno; the custom invoice screen refuses to delete an invoice that
+    -- has any (no row when there is none).
+    IF @mode = 'select_anexure_detail_by_custominvoiceno'
+    BEGIN
+        SELECT * FROM anexture_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'shippinginstructionselectbyid'
+    BEGIN
+        SELECT * FROM shipping_instruction
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'selectall_commercialinvoice_otherdocument'
+    BEGIN
+        SELECT * FROM custominvoice_otherdocument
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'select_ECCL_withbankprocess_bycustominvoiceno'
+    BEGIN
+        SELECT * FROM ECCL_withbankprocess_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'ECCL_withoutbankprocess_selectbyid'
+    BEGIN
+        SELECT * FROM ECCL_withoutbankprocess_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'EDLC_export_doc_list_bycustominvoiceno_selectbyid'
+    BEGIN
+        SELECT * FROM export_doc_list
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'select_chform_sell_detail_by_custominvoiceno'
+    BEGIN
+        SELECT chs_id, custominvoiceno, chs_sellername, chs_goodsname, chs_goodsquantity,
+               chs_goodsquantity_inunit, chs_selleraddress, chs_sellerinvoicenodate,
+               chs_selleramount, chs_selleramount_inunit, chs_chformno, chs_chformissuedate
+        FROM chform_sell_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY chs_id
+    END
+
+    IF @mode = 'select_BRC_detail_by_custominvoiceno'
+    BEGIN
+        SELECT * FROM brc_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Bill of exchange of @custominvoiceno (no row when there is none).
+    IF @mode = 'select_boe_detail_by_custominvoiceno'
+    BEGIN
+        SELECT boedetailid, custominvoiceno, boe_date, boe_place, boe_lcno, boe_lcdate,
+               boe_exchangefor_amount, boe_exchangefoe_admount_Desc, boe_letter_desc
+        FROM tbl_boe_by_custominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Saves the bill of exchange of @custominvoiceno (one per invoice).
+    IF @mode = 'insert_boe_detail_by_custominvoiceno'
+    BEGIN
+        IF NOT EXISTS (SELECT boedetailid FROM tbl_boe_by_custominvoiceno
+                       WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno)
+            INSERT INTO tbl_boe_by_custominvoiceno (custominvoiceno, boe_date, boe_place, boe_lcno,
+                boe_lcdate, boe_exchangefor_amount, boe_exchangefoe_admount_Desc, boe_letter_desc,
+                loginfirmid)
+            VALUES (@custominvoiceno, @boe_date, @boe_place, @boe_lcno, @boe_lcdate,
+                @boe_exchangefor_amount, @boe_exchangefoe_admount_Desc, @boe_letter_desc,
+                @loginfirmid)
+    END
+
+    IF @mode = 'update_boe_detail_by_custominvoiceno'
+    BEGIN
+        UPDATE tbl_boe_by_custominvoiceno
+        SET boe_date = @boe_date, boe_place = @boe_place, boe_lcno = @boe_lcno,
+            boe_lcdate = @boe_lcdate, boe_exchangefor_amount = @boe_exchangefor_amount,
+            boe_exchangefoe_admount_Desc = @boe_exchangefoe_admount_Desc,
+            boe_letter_desc = @boe_letter_desc
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'delete_boe_detail_by_custominvoiceno'
+    BEGIN
+        DELETE FROM tbl_boe_by_custominvoiceno
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+END
+GO
+
+-- The custom invoice procedures with the longer parameter list
+-- (BALcustominvoice.getcontainernumberbycustominvoice1 / managecontainernumberbycustominvoice1;
+-- 183 parameters): number search of the list screens, C-H form, Tally voucher id, document
+-- deletes of the list screens and the bill of exchange lists.
+CREATE PROCEDURE SPmanagecustominvoice1
+    @performainvoiceno                                             nvarchar(500) = NULL,
+    @custominvoiceno                                               nvarchar(500) = NULL,
+    @numberofcontainer                                             int = NULL,
+    @loginfirmid                                                   int = NULL,
+    @fyear                                                         nvarchar(500) = NULL,
+    @custominvoiceid                                               int = NULL,
+    @custominvoicedate                                             datetime = NULL,
+    @mode                                                          nvarchar(100) = NULL,
+    @containerno                                                   nvarchar(500) = NULL,
+    @bottalsealno                                                  nvarchar(500) = NULL,
+    @centralexcisesealno                                           nvarchar(500) = NULL,
+    @cargosize                                                     nvarchar(500) = NULL,
+    @performainvoiceitemid                                         int = NULL,
+    @cm_is_itempaking                                              bit = NULL,
+    @cm_packingmaterial_name                                       nvarchar(500) = NULL,
+    @cm_no_of_packingmaterial                                      int = NULL,
+    @cm_itemweight_per_packingmaterial                             decimal(18,4) = NULL,
+    @cm_weight_of_packingmaterial_only                             decimal(18,4) = NULL,
+    @cm_subpacking_materialname                                    nvarchar(500) = NULL,
+    @cm_itemname                                                   nvarchar(500) = NULL,
+    @cm_total_item_weight                                          decimal(18,4) = NULL,
+    @cm_item_measured_in_unitname                                  nvarchar(500) = NULL,
+    @cm_total_material_weight                                      decimal(18,4) = NULL,
+    @cm_material_measured_in_unitname                              nvarchar(500) = NULL,
+    @cm_item_rate_perunit                                          decimal(18,4) = NULL,
+    @cm_material_rate_perunit                                      decimal(18,4) = NULL,
+    @cm_desc_of_goods                                              nvarchar(max) = NULL,
+    @cm_marks_and_numbers                                          nvarchar(500) = NULL,
+    @cm_no_and_kind_of_paking                                      nvarchar(500) = NULL,
+    @cm_no_of_subpakingmaterial                                    int = NULL,
+    @cm_item_rate_measuredin                                       nvarchar(500) = NULL,
+    @stuffing                                                      nvarchar(500) = NULL,
+    @govscheme                                                     nvarchar(500) = NULL,
+    @govschemedesc                                                 nvarchar(max) = NULL,
+    @customcontaineritemid                                         int = NULL,
+    @ismaterialstockaffected                                       bit = NULL,
+    @grandtotalamount_inunit                                       decimal(18,4) = NULL,
+    @exchangerate                                                  decimal(18,4) = NULL,
+    @totalamount_inrs                                              decimal(18,4) = NULL,
+    @cm_otherfirmshortname                                         nvarchar(500) = NULL,
+    @cm_finalgrossweight                                           decimal(18,4) = NULL,
+    @grandtotal_of_custominvoice_inunit_inwords                    nvarchar(max) = NULL,
+    @anex_manufacturername                                         nvarchar(500) = NULL,
+    @anex_date_of_examination                                      datetime = NULL,
+    @anex_name_of_examination_officer                              nvarchar(500) = NULL,
+    @anex_desig_of_examination_officer                             nvarchar(500) = NULL,
+    @anex_name_of_supervising_officcer                             nvarchar(500) = NULL,
+    @anex_desg_of_supervising_officcer                             nvarchar(500) = NULL,
+    @anex_name_of_commissionarare                                  nvarchar(500) = NULL,
+    @anex_is_desc_of_goods_as_per_custominvoiceno                  nvarchar(max) = NULL,
+    @anex_sample_is_drown_for_forwarded_to_port_of_export          nvarchar(500) = NULL,
+    @anex_no_of_seal_of_sample_package                             nvarchar(500) = NULL,
+    @si_kindattention                                              nvarchar(500) = NULL,
+    @si_notify                                                     nvarchar(max) = NULL,
+    @si_consignee                                                  nvarchar(max) = NULL,
+    @si_freight                                                    nvarchar(500) = NULL,
+    @si_sendingdocumentlist                                        nvarchar(max) = NULL,
+    @si_receivedocumentlist                                        nvarchar(max) = NULL,
+    @si_sendingdocumentsname                                       nvarchar(max) = NULL,
+    @si_receivedocumentname                                        nvarchar(max) = NULL,
+    @bookingno                                                     nvarchar(500) = NULL,
+    @shippingline                                                  nvarchar(500) = NULL,
+    @vehicalno                                                     nvarchar(500) = NULL,
+    @settemperature                                                nvarchar(500) = NULL,
+    @vesselandvoyageno                                             nvarchar(500) = NULL,
+    @cm_factoryname                                                nvarchar(500) = NULL,
+    @si_otherinstruction                                           nvarchar(max) = NULL,
+    @cml_is_through_bank_process                                   bit = NULL,
+    @cml_isvkui                                                    bit = NULL,
+    @cml_isapeda                                                   bit = NULL,
+    @cml_vessel_or_flightno                                        nvarchar(500) = NULL,
+    @cml_shippingbillno                                            nvarchar(500) = NULL,
+    @cml_shippingbilldate                                          datetime = NULL,
+    @cml_billofladding                                             nvarchar(500) = NULL,
+    @cml_billofladingdate                                          datetime = NULL,
+    @cml_approx_duedate_of_payment                                 datetime = NULL,
+    @cml_awb_document                                              nvarchar(500) = NULL,
+    @cml_etddate                                                   datetime = NULL,
+    @cml_etadate                                                   datetime = NULL,
+    @cml_exchange_rate_as_per_shipping_bill                        decimal(18,4) = NULL,
+    @cml_freight_as_per_shipping                                   decimal(18,4) = NULL,
+    @cml_insurance_as_per_shippiongbill                            decimal(18,4) = NULL,
+    @cml_freight_as_per_freight_memo                               decimal(18,4) = NULL,
+    @cml_insurance_as_per_freight_memo                             decimal(18,4) = NULL,
+    @custominvoice_otherdocumentid                                 int = NULL,
+    @cml_otherdocumentname                                         nvarchar(max) = NULL,
+    @cml_fob_value_as_per_shipping_bill_inunit                     decimal(18,4) = NULL,
+    @cml_fob_value_as_per_shippingbill_inrs                        decimal(18,4) = NULL,
+    @cml_premium_rate_for_ecgc_inpaisa                             decimal(18,4) = NULL,
+    @cml_shippinglineno                                            nvarchar(500) = NULL,
+    @cml_other_certificate_quality_and_weight_for_commercial_id    int = NULL,
+    @cml_cert_parametername                                        nvarchar(500) = NULL,
+    @cml_cert_testmethod                                           nvarchar(500) = NULL,
+    @cml_cert_result                                               nvarchar(500) = NULL,
+    @cml_cert_otherdocument_date                                   datetime = NULL,
+    @boedetailid                                                   int = NULL,
+    @boe_lcno                                                      nvarchar(500) = NULL,
+    @boe_lcdate                                                    datetime = NULL,
+    @boe_place                                                     nvarchar(500) = NULL,
+    @boe_date                                                      datetime = NULL,
+    @boe_exchangefor_amount                                        decimal(18,4) = NULL,
+    @boe_exchangefoe_admount_Desc                                  nvarchar(max) = NULL,
+    @boe_letter_desc                                               nvarchar(max) = NULL,
+    @cml_gr_fromno                                                 nvarchar(500) = NULL,
+    @fromdate                                                      datetime = NULL,
+    @todate                                                        datetime = NULL,
+    @documentname                                                  nvarchar(max) = NULL,
+    @isactive                                                      bit = NULL,
+    @isrequiredat_ExportDocumentList                               bit = NULL,
+    @isrequiredat_shippinginstruction                              bit = NULL,
+    @isrequiredat_shippingadvice                                   bit = NULL,
+    @isrequiredat_doc_send_to_consignee                            bit = NULL,
+    @isrequiredat_ECLL_tobank_withbankprocess                      bit = NULL,
+    @isrequiredat_ECLL_tobank_withoutbankprocess                   bit = NULL,
+    @isrequiredat_purchasedocumentlist                             bit = NULL,
+    @EDSL_o_documentlist                                           nvarchar(max) = NULL,
+    @EDSL_d_documentlist                                           nvarchar(max) = NULL,
+    @isfinal                                                       bit = NULL,
+    @ECCL_BP_id                                                    int = NULL,
+    @no_of_copy_o_ownerbank                                        nvarchar(500) = NULL,
+    @no_of_copy_d_ownerbank                                        nvarchar(500) = NULL,
+    @no_of_copy_o_foreinbank                                       nvarchar(500) = NULL,
+    @no_of_copy_d_foregnbank                                       nvarchar(500) = NULL,
+    @no_of_copy_o_ownerwithoutbank                                 nvarchar(500) = NULL,
+    @no_of_copy_d_ownerwithoutbank                                 nvarchar(500) = NULL,
+    @ECCL_withbankprocess_id                                       int = NULL,
+    @ECCL_withbankprocess_letterdate                               datetime = NULL,
+    @ECCL_withbankprocess_lettertoexporterbank                     nvarchar(max) = NULL,
+    @ECCL_withbankprocess_tenors                                   nvarchar(500) = NULL,
+    @ECCL_withbankprocess_AI                                       nvarchar(500) = NULL,
+    @ECCL_withbankprocess_reasonforlate                            nvarchar(500) = NULL,
+    @ECCL_withoutbankprocess_id                                    int = NULL,
+    @ECCL_withoutbankprocess_letterdate                            datetime = NULL,
+    @ECCL_withoutbankprocess_lettertoexporterbank                  nvarchar(max) = NULL,
+    @ECCL_withoutbankprocess_tenors                                nvarchar(500) = NULL,
+    @ECCL_withoutbankprocess_AI                                    nvarchar(500) = NULL,
+    @ECCL_withoutbankprocess_reasonforlate                         nvarchar(500) = NULL,
+    @containerid                                                   int = NULL,
+    @export_doc_list_id                                            int = NULL,
+    @EDSC_printdate                                                datetime = NULL,
+    @EDSC_letterto                                                 nvarchar(max) = NULL,
+    @EDSC_letterfrom                                               nvarchar(max) = NULL,
+    @cml_freight_in_unit                                           nvarchar(500) = NULL,
+    @cml_freight_ex_rate                                           decimal(18,4) = NULL,
+    @ECCL_withoutbankprocess_letter_subject                        nvarchar(max) = NULL,
+    @brc_brcid                                                     int = NULL,
+    @brc_brcondate                                                 datetime = NULL,
+    @brc_letterto                                                  nvarchar(max) = NULL,
+    @brc_exporterbankname                                          nvarchar(500) = NULL,
+    @brc_referenceno                                               nvarchar(500) = NULL,
+    @brc_billamount                                                decimal(18,4) = NULL,
+    @brc_receivedamount                                            decimal(18,4) = NULL,
+    @brc_freightamount_inunit                                      decimal(18,4) = NULL,
+    @brc_freightamount_measuredin                                  nvarchar(500) = NULL,
+    @brc_freightamount_exrate                                      decimal(18,4) = NULL,
+    @brc_insuranceamount_inunit                                    decimal(18,4) = NULL,
+    @brc_insuranceamount_measuredin                                nvarchar(500) = NULL,
+    @brc_insuranceamount_exrate                                    decimal(18,4) = NULL,
+    @brc_commissionamount_inunut                                   decimal(18,4) = NULL,
+    @brc_commissionamount_measuredin                               nvarchar(500) = NULL,
+    @brc_commissionamount_exrate                                   decimal(18,4) = NULL,
+    @brc_signpersonname                                            nvarchar(500) = NULL,
+    @brc_signpersondesignation                                     nvarchar(500) = NULL,
+    @ecgcrepid                                                     int = NULL,
+    @ecgcmonth                                                     nvarchar(500) = NULL,
+    @ecgcyear                                                      nvarchar(500) = NULL,
+    @ecgcondate                                                    datetime = NULL,
+    @ecgccheckno                                                   nvarchar(500) = NULL,
+    @ecgcbankname                                                  nvarchar(500) = NULL,
+    @chs_id                                                        int = NULL,
+    @chs_sellername                                                nvarchar(500) = NULL,
+    @chs_selleraddress                                             nvarchar(max) = NULL,
+    @chs_sellerinvoicenodate                                       nvarchar(500) = NULL,
+    @chs_goodsname                                                 nvarchar(500) = NULL,
+    @chs_goodsquantity                                             decimal(18,4) = NULL,
+    @chs_goodsquantity_inunit                                      nvarchar(500) = NULL,
+    @chs_selleramount                                              decimal(18,4) = NULL,
+    @chs_selleramount_inunit                                       nvarchar(500) = NULL,
+    @chs_chformno                                                  nvarchar(500) = NULL,
+    @chs_chformissuedate                                           datetime = NULL,
+    @sellerinvoiceno                                               nvarchar(500) = NULL,
+    @ci_tallyvoucherid                                             int = NULL,
+    @motcharges                                                    decimal(18,4) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- The firm's custom invoice numbers starting with @custominvoiceno ('' = all; autocomplete of
+    -- the list screens).
+    IF @mode = 'searchcustominvoice_number'
+    BEGIN
+        SELECT custominvoiceno
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid
+          AND (ISNULL(@custominvoiceno, '') = '' OR custominvoiceno LIKE @custominvoiceno + '%')
+        ORDER BY custominvoiceid
+    END
+
+    -- One container (by its id) of @custominvoiceno.
+    IF @mode = 'select_containernumberbycontainerid'
+    BEGIN
+        SELECT containerid, containerno, bottalsealno, centralexcisesealno, cargosize, bookingno,
+               shippingline, vehicalno, settemperature, vesselandvoyageno, motcharges,
+               custominvoiceno, performainvoiceno, fyear, loginfirmid
+        FROM tbl_containerdetailbycustominvoiceno
+        WHERE loginfirmid = @loginfirmid AND containerid = @containerid
+    END
+
+    -- Names of inner packing used so far (autocomplete); '0' stands for "no inner packing".
+    IF @mode = 'select_subpacking_material_name_distinct'
+    BEGIN
+        SELECT DISTINCT cm_subpacking_materialname
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid
+          AND ISNULL(cm_subpacking_materialname, '') NOT IN ('', '0')
+        ORDER BY cm_subpacking_materialname
+    END
+
+    -- Other packed lines of @custominvoiceno with the same description of goods.
+    IF @mode = 'select_containar_item_by_descofgoods'
+    BEGIN
+        SELECT customcontaineritemid, custominvoiceno, containerno, cm_desc_of_goods
+        FROM tb_customcontaineritem_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+          AND cm_desc_of_goods = @cm_desc_of_goods
+    END
+
+    -- Goods of @custominvoiceno per item for the Tally sales voucher: quantity in Kg and amount
+    -- in rupees (weight x rate x the invoice's exchange rate).
+    IF @mode = 'get_item_detail_for_pushtotally'
+    BEGIN
+        SELECT i.cm_itemname AS itemname,
+               CONVERT(decimal(18,3), SUM(CASE WHEN i.cm_item_measured_in_unitname = 'MT'
+                   THEN i.cm_total_item_weight * 1000 ELSE i.cm_total_item_weight END)) AS quantity,
+               CONVERT(decimal(18,2), SUM(i.cm_total_item_weight * i.cm_item_rate_perunit) * MAX(h.exchangerate)) AS totalamountoneitem
+        FROM tb_customcontaineritem_detail i
+        INNER JOIN numberofcontainerforcustominvoice h
+            ON h.custominvoiceno = i.custominvoiceno AND h.loginfirmid = i.loginfirmid
+        WHERE i.loginfirmid = @loginfirmid AND i.custominvoiceno = @custominvoiceno
+        GROUP BY i.cm_itemname
+        ORDER BY i.cm_itemname
+    END
+
+    -- Tally voucher id of @custominvoiceno (0 until it has been pushed).
+    IF @mode = 'checkif_ci_added_Tally'
+    BEGIN
+        SELECT ISNULL(ci_tallyvoucherid, 0) AS ci_tallyvoucherid
+        FROM numberofcontainerforcustominvoice
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    IF @mode = 'update_ci_tallyvoucherid_by_custominviceno'
+    BEGIN
+        UPDATE numberofcontainerforcustominvoice
+        SET ci_tallyvoucherid = @ci_tallyvoucherid
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- C-H form purchases of @custominvoiceno (no row when there is none).
+    IF @mode = 'select_chform_sell_detail_by_custominvoiceno'
+    BEGIN
+        SELECT chs_id, custominvoiceno, chs_sellername, chs_goodsname, chs_goodsquantity,
+               chs_goodsquantity_inunit, chs_selleraddress, chs_sellerinvoicenodate,
+               chs_selleramount, chs_selleramount_inunit, chs_chformno, chs_chformissuedate
+        FROM chform_sell_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY chs_id
+    END
+
+    IF @mode = 'insert_chform_sell_detail_by_custominvoiceno'
+    BEGIN
+        INSERT INTO chform_sell_detail (custominvoiceno, chs_sellername, chs_goodsname,
+            chs_goodsquantity, chs_goodsquantity_inunit, chs_selleraddress,
+            chs_sellerinvoicenodate, chs_selleramount, chs_selleramount_inunit, chs_chformno,
+            chs_chformissuedate, loginfirmid)
+        VALUES (@custominvoiceno, @chs_sellername, @chs_goodsname, @chs_goodsquantity,
+            @chs_goodsquantity_inunit, @chs_selleraddress, @chs_sellerinvoicenodate,
+            @chs_selleramount, @chs_selleramount_inunit, @chs_chformno, @chs_chformissuedate,
+            @loginfirmid)
+    END
+
+    IF @mode = 'update_chform_sell_detail_by_chs_id'
+    BEGIN
+        UPDATE chform_sell_detail
+        SET chs_sellername = @chs_sellername, chs_goodsname = @chs_goodsname,
+            chs_goodsquantity = @chs_goodsquantity, chs_goodsquantity_inunit = @chs_goodsquantity_inunit
+        WHERE loginfirmid = @loginfirmid AND chs_id = @chs_id
+    END
+
+    IF @mode = 'delete_chform_sell_detail_by_chs_id'
+    BEGIN
+        DELETE FROM chform_sell_detail
+        WHERE loginfirmid = @loginfirmid AND chs_id = @chs_id
+    END
+
+    -- Bank realisation certificates of @custominvoiceno (no row when there is none).
+    IF @mode = 'select_BRC_detail_by_custominvoiceno'
+    BEGIN
+        SELECT * FROM brc_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Annexure C1 list: deletes the Annexure C1 of @custominvoiceno.
+    IF @mode = 'delete_anexture_detail_by_custominvoiceno'
+    BEGIN
+        DELETE FROM anexture_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Collection letter list: deletes the letter through bank of @custominvoiceno.
+    IF @mode = 'delete_ECCL_withbankprocess_detail_by_custominvoiceno'
+    BEGIN
+        DELETE FROM ECCL_withbankprocess_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+    END
+
+    -- Bill of exchange screen: custom invoices without a bill of exchange yet.
+    IF @mode = 'select_custominvoiceno_for_boe'
+    BEGIN
+        SELECT c.custominvoiceno, c.grandtotalamount_inunit, c.cm_buyername,
+               c.cm_countryofdestination
+        FROM numberofcontainerforcustominvoice c
+        WHERE c.loginfirmid = @loginfirmid
+          AND NOT EXISTS (SELECT b.boedetailid FROM tbl_boe_by_custominvoiceno b
+                          WHERE b.loginfirmid = c.loginfirmid AND b.custominvoiceno = c.custominvoiceno)
+        ORDER BY c.custominvoiceid
+    END
+
+    -- Bill of exchange screen: the saved bills with their invoice's buyer and country.
+    IF @mode = 'selectall_boe_detail'
+    BEGIN
+        SELECT b.custominvoiceno, b.boe_date, b.boe_lcdate, b.boe_exchangefoe_admount_Desc,
+               c.cm_buyername, c.cm_countryofdestination
+        FROM tbl_boe_by_custominvoiceno b
+        LEFT JOIN numberofcontainerforcustominvoice c
+            ON c.custominvoiceno = b.custominvoiceno AND c.loginfirmid = b.loginfirmid
+        WHERE b.loginfirmid = @loginfirmid
+        ORDER BY b.boedetailid
+    END
+END
+GO
+
+-- Report data of the export documents (BALcustominvoice.getmainreport_bymode, getboe_bymode,
+-- getcommonreprt_bymode_all, getdocsendingletter_bymode, get_rep_ecgc_monthlydeclaration; each
+-- sends only some of the parameters). @printmode is the copy label printed on the document
+-- ('Origional', 'FIRST', 'SECOND').
+CREATE PROCEDURE SPmanagecustominvoice_report
+    @mode                           nvarchar(100) = NULL,
+    @custominvoiceno                nvarchar(50) = NULL,
+    @loginfirmid                    int = NULL,
+    @printmode                      nvarchar(50) = NULL,
+    @ecgcmonth                      nvarchar(20) = NULL,
+    @ecgcyear                       nvarchar(10) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Annexure C1 of @custominvoiceno (ANNEXUREC1eldazanew.rpt; its container subreport is built
+    -- by the screen): the examination details with the invoice, proforma and firm.
+    IF @mode = 'rep_anexure_detail_by_custominvoiceno'
+    BEGIN
+        SELECT a.anexturedetailid, a.custominvoiceno, a.performainvoiceno,
+               a.anex_manufacturername, a.anex_date_of_examination,
+               CONVERT(varchar(10), a.anex_date_of_examination, 103) AS anex_date_of_examinationinf,
+               a.anex_name_of_examination_officer, a.anex_desig_of_examination_officer,
+               a.anex_name_of_supervising_officcer, a.anex_desg_of_supervising_officcer,
+               a.anex_name_of_commissionarare, a.anex_is_desc_of_goods_as_per_custominvoiceno,
+               a.anex_sample_is_drown_for_forwarded_to_port_of_export,
+               a.anex_no_of_seal_of_sample_package,
+               h.custominvoicedate, CONVERT(varchar(10), h.custominvoicedate, 103) AS custominvoicedateinf,
+               h.numberofcontainer, h.cm_buyername, h.cm_countryofdestination, h.stuffing,
+               h.cm_factoryname, h.govscheme, h.govschemedesc, h.cm_finalgrossweight,
+               p.PortofLoading, p.PortofDischarge, p.FinalDestination,
+               f.mf_firmname, f.mf_printingaddress, f.mf_impexpcode, f.mf_panno,
+               @printmode AS printmode
+        FROM anexture_detail a
+        INNER JOIN numberofcontainerforcustominvoice h
+            ON h.custominvoiceno = a.custominvoiceno AND h.loginfirmid = a.loginfirmid
+        LEFT JOIN performa_invoice p ON p.InvoiceNo = h.performainvoiceno AND p.LoginFirmId = h.loginfirmid
+        LEFT JOIN master_firm f ON f.firmid = a.loginfirmid
+        WHERE a.loginfirmid = @loginfirmid AND a.custominvoiceno = @custominvoiceno
+    END
+
+    -- Export collection covering letter through bank of @custominvoiceno
+    -- (ExportAdvanceCoveringLetterthroughbanknew.rpt): T0 the letter with the invoice, buyer,
+    -- buyer's bank and firm; T1 the documents sent with it and their copies (both subreports).
+    IF @mode = 'rpt_ECCL_bankrocess'
+    BEGIN
+        SELECT e.ECCL_withbankprocess_id, e.custominvoiceno, e.ECCL_withbankprocess_letterdate,
+               CONVERT(varchar(10), e.ECCL_withbankprocess_letterdate, 103) AS letterdateinf,
+               e.ECCL_withbankprocess_lettertoexporterbank, e.ECCL_withbankprocess_tenors,
+               e.ECCL_withbankprocess_AI, e.ECCL_withbankprocess_reasonforlate,
+               h.custominvoicedate, CONVERT(varchar(10), h.custominvoicedate, 103) AS custominvoicedateinf,
+               h.performainvoiceno, h.cm_buyername, h.cm_countryofdestination,
+               h.grandtotalamount_inunit, h.grandtotal_of_custominvoice_inunit_inwords,
+               h.cm_exporterbankname, h.cm_exporterbankaddress,
+               p.BuyerAddress, p.BuyerBankName, p.BuyerBankAddress, p.BuyerBankACNo, p.BankSwiftCode,
+               p.PaymentTerms, p.DeliveryTerms,
+               f.mf_firmname, f.mf_printingaddress, f.mf_signpersonname, f.mf_designation,
+               @printmode AS printmode
+        FROM ECCL_withbankprocess_detail e
+        INNER JOIN numberofcontainerforcustominvoice h
+            ON h.custominvoiceno = e.custominvoiceno AND h.loginfirmid = e.loginfirmid
+        LEFT JOIN performa_invoice p ON p.InvoiceNo = h.performainvoiceno AND p.LoginFirmId = h.loginfirmid
+        LEFT JOIN master_firm f ON f.firmid = e.loginfirmid
+        WHERE e.loginfirmid = @loginfirmid AND e.custominvoiceno = @custominvoiceno
+
+        SELECT ECCL_BP_id, custominvoiceno, documentname, no_of_copy_o_ownerbank,
+               no_of_copy_d_ownerbank, no_of_copy_o_foreinbank, no_of_copy_d_foregnbank
+        FROM ECCL_BP_detail
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY ECCL_BP_id
+    END
+
+    -- Bill of exchange of @custominvoiceno, copy @printmode (FIRST / SECOND)
+    -- (BillOfExchangefirstnew(_withLC).rpt): the bill with the buyer, its bank and the firm.
+    IF @mode = 'rpt_bill_of_exchange_first'
+    BEGIN
+        SELECT b.boedetailid, b.custominvoiceno, b.boe_date,
+               CONVERT(varchar(10), b.boe_date, 103) AS boe_dateinf, b.boe_place, b.boe_lcno,
+               b.boe_lcdate, CONVERT(varchar(10), b.boe_lcdate, 103) AS boe_lcdateinf,
+               b.boe_exchangefor_amount, b.boe_exchangefoe_admount_Desc, b.boe_letter_desc,
+               h.custominvoicedate, CONVERT(varchar(10), h.custominvoicedate, 103) AS custominvoicedateinf,
+               h.performainvoiceno, h.cm_buyername, h.cm_countryofdestination,
+               h.cm_buyerbankname, h.cm_exporterbankname, h.cm_exporterbankaddress,
+               p.BuyerAddress, p.BuyerBankAddress, p.PaymentTerms,
+               f.mf_firmname, f.mf_printingaddress, f.mf_signpersonname, f.mf_designation,
+               @printmode AS printmode
+        FROM tbl_boe_by_custominvoiceno b
+        LEFT JOIN numberofcontainerforcustominvoice h
+            ON h.custominvoiceno = b.custominvoiceno AND h.loginfirmid = b.loginfirmid
+        LEFT JOIN performa_invoice p ON p.InvoiceNo = h.performainvoiceno AND p.LoginFirmId = h.loginfirmid
+        LEFT JOIN master_firm f ON f.firmid = b.loginfirmid
+        WHERE b.loginfirmid = @loginfirmid AND b.custominvoiceno = @custominvoiceno
+    END
+
+    -- Gate pass of @custominvoiceno (Export_GatepassReportashish1.rpt, Export_GatepassReportcover
+    -- .rpt): one row per container with its seals, booking, shipping line, vehicle and vessel,
+    -- its packages and weights, and the invoice, ports and firm.
+    IF @mode = 'rep_getpass_by_custominvoiceno'
+    BEGIN
+        SELECT c.containerid, c.containerno, c.bottalsealno, c.centralexcisesealno, c.cargosize,
+               c.bookingno, c.shippingline, c.vehicalno, c.settemperature, c.vesselandvoyageno,
+               (SELECT ISNULL(SUM(i.cm_no_of_packingmaterial), 0) FROM tb_customcontaineritem_detail i
+                WHERE i.loginfirmid = c.loginfirmid AND i.custominvoiceno = c.custominvoiceno
+                  AND i.containerno = c.containerno) AS noofpackages,
+               (SELECT ISNULL(SUM(CASE WHEN i.cm_item_measured_in_unitname = 'MT'
+                       THEN i.cm_total_item_weight * 1000 ELSE i.cm_total_item_weight END), 0)
+                FROM tb_customcontaineritem_detail i
+                WHERE i.loginfirmid = c.loginfirmid AND i.custominvoiceno = c.custominvoiceno
+                  AND i.containerno = c.containerno) AS netweightkg,
+               h.custominvoiceno, h.custominvoicedate,
+               CONVERT(varchar(10), h.custominvoicedate, 103) AS custominvoicedateinf,
+               h.performainvoiceno, h.numberofcontainer, h.cm_buyername, h.cm_countryofdestination,
+               h.stuffing, h.cm_factoryname, h.cm_finalgrossweight,
+               p.PortofLoading, p.PortofDischarge, p.FinalDestination,
+               f.mf_firmname, f.mf_printingaddress, f.mf_impexpcode,
+               @printmode AS printmode
+        FROM tbl_containerdetailbycustominvoiceno c
+        INNER JOIN numberofcontainerforcustominvoice h
+            ON h.custominvoiceno = c.custominvoiceno AND h.loginfirmid = c.loginfirmid
+        LEFT JOIN performa_invoice p ON p.InvoiceNo = h.performainvoiceno AND p.LoginFirmId = h.loginfirmid
+        LEFT JOIN master_firm f ON f.firmid = c.loginfirmid
+        WHERE c.loginfirmid = @loginfirmid AND c.custominvoiceno = @custominvoiceno
+        ORDER BY c.containerid
+    END
+END
+GO
+
+-- Custom / commercial invoice and packing list print data of @custominvoiceno
+-- (rpt_custominvoice*new3.rpt, rpt_commercialinvoice*new3.rpt; BALcustominvoice.getmainreport
+-- sends no @mode). One row per packed goods line (one row with empty goods columns when nothing
+-- is packed yet), carrying the invoice header, the proforma's buyer, ports and terms and the
+-- firm's particulars.
+CREATE PROCEDURE SPCI_report3
+    @custominvoiceno                nvarchar(50) = NULL,
+    @loginfirmid                    int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    SELECT h.custominvoiceno, h.custominvoicedate,
+           CONVERT(varchar(10), h.custominvoicedate, 103) AS custominvoicedateinf,
+           h.performainvoiceno, p.InvoiceDate AS performainvoicedate,
+           CONVERT(varchar(10), p.InvoiceDate, 103) AS performainvoicedateinf,
+           h.numberofcontainer, h.cm_buyername, p.BuyerAddress, p.Notify, p.BuyerOrderNo,
+           p.BuyerOrderDate, p.OtherReferences, p.CountryofOrigin, p.PortofLoading,
+           h.cm_countryofdestination, p.PortofDischarge, p.FinalDestination, p.PaymentTerms,
+           p.DeliveryTerms, h.cm_buyerbankname, p.BuyerBankAddress, h.cm_exporterbankname,
+           h.cm_exporterbankaddress, h.stuffing, h.cm_factoryname, h.govscheme, h.govschemedesc,
+           h.grandtotalamount_inunit, h.grandtotal_of_custominvoice_inunit_inwords,
+           h.exchangerate, h.totalamount_inrs, h.cm_finalgrossweight,
+           i.customcontaineritemid, i.containerno, i.cm_itemname, i.cm_desc_of_goods,
+           i.cm_marks_and_numbers, i.cm_no_and_kind_of_paking, i.cm_packingmaterial_name,
+           i.cm_no_of_packingmaterial, i.cm_no_of_subpakingmaterial, i.cm_subpacking_materialname,
+           i.cm_itemweight_per_packingmaterial, i.cm_total_item_weight,
+           i.cm_item_measured_in_unitname, i.cm_total_material_weight, i.cm_item_rate_perunit,
+           i.cm_item_rate_measuredin,
+           CONVERT(decimal(18,2), i.cm_total_item_weight * i.cm_item_rate_perunit) AS cm_item_amount,
+           f.mf_firmname, f.mf_printingaddress, f.mf_contactno1, f.mf_emailid, f.mf_impexpcode,
+           f.mf_panno, f.mf_signpersonname, f.mf_designation
+    FROM numberofcontainerforcustominvoice h
+    LEFT JOIN tb_customcontaineritem_detail i
+        ON i.custominvoiceno = h.custominvoiceno AND i.loginfirmid = h.loginfirmid
+    LEFT JOIN performa_invoice p ON p.InvoiceNo = h.performainvoiceno AND p.LoginFirmId = h.loginfirmid
+    LEFT JOIN master_firm f ON f.firmid = h.loginfirmid
+    WHERE h.loginfirmid = @loginfirmid AND h.custominvoiceno = @custominvoiceno
+    ORDER BY i.containerno, i.customcontaineritemid
+END
+GO
+
+-- Payments received at the bank and their use against custom invoices (BALaccount: 22
+-- parameters; rpt_fema also names @adjacentinvoicetype). Read modes return a data set.
+CREATE PROCEDURE SPmanageaccount
+    @loginfirmid                    int = NULL,
+    @paymentreceiveid               int = NULL,
+    @paymentdate                    datetime = NULL,
+    @paymentagainstinvoicetype      nvarchar(50) = NULL,
+    @againstinvoiceno               nvarchar(50) = NULL,
+    @paymenttransferamount          decimal(18,2) = NULL,
+    @paymentreceiptamount           decimal(18,2) = NULL,
+    @paymentinunit                  nvarchar(10) = NULL,
+    @exchangerate                   decimal(18,4) = NULL,
+    @buyername                      nvarchar(200) = NULL,
+    @bankreferenceno                nvarchar(100) = NULL,
+    @exporterbankname               nvarchar(200) = NULL,
+    @isthroughecgc                  bit = NULL,
+    @paymentadjacentid              int = NULL,
+    @custominvoiceno                nvarchar(50) = NULL,
+    @performainvoiceno              nvarchar(50) = NULL,
+    @adajacentamount                decimal(18,2) = NULL,
+    @adjacentinunit                 nvarchar(10) = NULL,
+    @mode                           nvarchar(100) = NULL,
+    @paymentadjacentdate            datetime = NULL,
+    @paymenttallymasterid           int = NULL,
+    @diffexchangerate               decimal(18,4) = NULL,
+    @adjacentinvoicetype            nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Payments received against invoice @againstinvoiceno (a proforma or a custom invoice).
+    IF @mode = 'select_payment_received_detail_at_bank_by_againstinvoiceno'
+    BEGIN
+        SELECT paymentreceiveid, loginfirmid, paymentdate, paymentagainstinvoicetype,
+               againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit,
+               exchangerate, diffexchangerate, buyername, bankreferenceno, exporterbankname,
+               isthroughecgc, paymenttallymasterid
+        FROM payment_receive
+        WHERE loginfirmid = @loginfirmid AND againstinvoiceno = @againstinvoiceno
+        ORDER BY paymentreceiveid
+    END
+
+    -- Payments received from buyer @buyername (advance payments grid of the custom invoice).
+    IF @mode = 'select_payment_received_detail_at_bank_by_againstbuyername_pi_pending'
+    BEGIN
+        SELECT paymentreceiveid, loginfirmid, paymentdate, paymentagainstinvoicetype,
+               againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit,
+               exchangerate, diffexchangerate, buyername, bankreferenceno, exporterbankname,
+               isthroughecgc, paymenttallymasterid
+        FROM payment_receive
+        WHERE loginfirmid = @loginfirmid AND buyername = @buyername
+        ORDER BY paymentdate, paymentreceiveid
+    END
+
+    -- One received payment.
+    IF @mode = 'select_payment_received_detail_at_bank_by_paymentreceivid'
+    BEGIN
+        SELECT paymentreceiveid, loginfirmid, paymentdate, paymentagainstinvoicetype,
+               againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit,
+               exchangerate, diffexchangerate, buyername, bankreferenceno, exporterbankname,
+               isthroughecgc, paymenttallymasterid
+        FROM payment_receive
+        WHERE loginfirmid = @loginfirmid AND paymentreceiveid = @paymentreceiveid
+    END
+
+    -- T0: the uses of received payment @paymentreceiveid; T1: one row, what is left of it
+    -- (remaining_to_adjacent = received amount - amounts used).
+    IF @mode = 'select_payment_adjacent_against_custom_invoice'
+    BEGIN
+        SELECT paymentadjacentid, paymentreceiveid, custominvoiceno, performainvoiceno,
+               adajacentamount, adjacentinunit, paymentadjacentdate, bankreferenceno, exchangerate
+        FROM payment_adjacent
+        WHERE loginfirmid = @loginfirmid AND paymentreceiveid = @paymentreceiveid
+        ORDER BY paymentadjacentid
+
+        SELECT ISNULL((SELECT SUM(r.paymentreceiptamount) FROM payment_receive r
+                       WHERE r.loginfirmid = @loginfirmid AND r.paymentreceiveid = @paymentreceiveid), 0)
+             - ISNULL((SELECT SUM(a.adajacentamount) FROM payment_adjacent a
+                       WHERE a.loginfirmid = @loginfirmid AND a.paymentreceiveid = @paymentreceiveid), 0)
+               AS remaining_to_adjacent
+    END
+
+    -- Uses @adajacentamount of received payment @paymentreceiveid (an advance against proforma
+    -- @performainvoiceno) against custom invoice @custominvoiceno.
+    IF @mode = 'insert_payment_adjacent_against_custom_invoice'
+    BEGIN
+        INSERT INTO payment_adjacent (paymentreceiveid, custominvoiceno, performainvoiceno,
+            adajacentamount, adjacentinunit, paymentadjacentdate, bankreferenceno, exchangerate,
+            diffexchangerate, adjacentinvoicetype, loginfirmid)
+        VALUES (@paymentreceiveid, @custominvoiceno, @performainvoiceno, @adajacentamount,
+            @adjacentinunit, @paymentadjacentdate, @bankreferenceno, @exchangerate,
+            @diffexchangerate, @adjacentinvoicetype, @loginfirmid)
+    END
+
+    IF @mode = 'update_payment_adjacent_against_custom_invoice'
+    BEGIN
+        UPDATE payment_adjacent
+        SET adajacentamount = @adajacentamount, paymentadjacentdate = @paymentadjacentdate,
+            bankreferenceno = @bankreferenceno, exchangerate = @exchangerate
+        WHERE loginfirmid = @loginfirmid AND paymentadjacentid = @paymentadjacentid
+    END
+
+    IF @mode = 'delete_payment_adjacent_against_custom_invoice'
+    BEGIN
+        DELETE FROM payment_adjacent
+        WHERE loginfirmid = @loginfirmid AND paymentadjacentid = @paymentadjacentid
+    END
+
+    -- Payments used against custom invoice @custominvoiceno (bill of exchange screen grid).
+    IF @mode = 'select_payment_adjacent_at_custominvoice_detail'
+    BEGIN
+        SELECT paymentadjacentid, paymentreceiveid, custominvoiceno, performainvoiceno,
+               adajacentamount, adjacentinunit, paymentadjacentdate, bankreferenceno, exchangerate
+        FROM payment_adjacent
+        WHERE loginfirmid = @loginfirmid AND custominvoiceno = @custominvoiceno
+        ORDER BY paymentadjacentid
+    END
+
+    -- The same uses with the received payment's unit and date (advance lines of the bill of
+    -- exchange).
+    IF @mode = 'select_payment_received_detail_at_bank_by_againstinvoiceno1'
+    BEGIN
+        SELECT a.paymentadjacentid, a.paymentreceiveid, r.paymentinunit, a.adajacentamount,
+               r.paymentdate, a.bankreferenceno, a.exchangerate, a.diffexchangerate
+        FROM payment_adjacent a
+        INNER JOIN payment_receive r ON r.paymentreceiveid = a.paymentreceiveid
+        WHERE a.loginfirmid = @loginfirmid AND a.custominvoiceno = @custominvoiceno
+        ORDER BY a.paymentadjacentid
+    END
+END
+GO
