@@ -58,6 +58,7 @@ namespace ExportERP
             Add(invoices, "Quotation", () => new quotation());
             Add(invoices, "Performa Invoice", () => new Performa_Invoice());
             Add(invoices, "Sample Invoice", () => new Sample_Invoice());
+            Add(invoices, "Custom Invoice", () => new Custom_Invoice());
             ToolStripMenuItem lists = Group("Lists");
             Add(lists, "Performa Invoice List", () => new Performa_invoiceList());
             Add(lists, "Custom Invoice List", () => new Custom_InvoiceList());
