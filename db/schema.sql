@@ -4232,3 +4232,777 @@ BEGIN
     END
 END
 GO
+
+
+/* =============================================================================================
+   Market yard and job work: tables purchase_receipt_onion, localsale_receipt_onion,
+   localsale_voucher_onion, jobwork_card_manage, jobwork_item_issue, jobwork_item_received,
+   jobwork_payment; procedures sppurchasedetail (BALPurchase, 54 parameters), splocalsaledetail
+   (BALlocalsale, 53 parameters), splocalsaledetail_rep (BALlocalsale report call, 3 parameters)
+   and spjobwork (BAL_jobwork, 42 parameters).
+   Callers: Purchase_receipt_onion, localsale_receipt_onion, Jobwork_IssueCard (and
+   Common.Generate_localsaleInvoiceNo). The receipt lists compute their amounts with the
+   market-yard scalar functions of section 3 (master_duedays of the firm and item).
+   ============================================================================================= */
+
+-- Onion bought at the market yard: date (no time), item, supplier (alias name), bags, gross
+-- weight in Kg, rate per '20 Kg', 'Kg' or 'Bag'. Counted by the demo limit.
+CREATE TABLE purchase_receipt_onion (
+    pr_id                           int IDENTITY(1,1) PRIMARY KEY,
+    pr_date                         datetime NOT NULL,
+    pr_itemname                     nvarchar(200) NOT NULL,
+    pr_aliasname                    nvarchar(200) NOT NULL,
+    pr_totalbag                     int NOT NULL,
+    pr_quantity                     decimal(18,3) NOT NULL,
+    pr_rate                         decimal(18,2) NOT NULL,
+    pr_quantityunit_name            nvarchar(20) NULL,
+    pr_rate_measuredin              nvarchar(10) NOT NULL,
+    pr_date1                        nvarchar(30) NULL,
+    pr_isstockaffected              bit NOT NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Onion sold locally at the market yard (sr_* mirror the purchase receipt). Counted by the
+-- demo limit.
+CREATE TABLE localsale_receipt_onion (
+    sr_id                           int IDENTITY(1,1) PRIMARY KEY,
+    sr_date                         datetime NOT NULL,
+    sr_itemname                     nvarchar(200) NOT NULL,
+    sr_aliasname                    nvarchar(200) NOT NULL,
+    sr_totalbag                     int NOT NULL,
+    sr_quantity                     decimal(18,3) NOT NULL,
+    sr_rate                         decimal(18,2) NOT NULL,
+    sr_quantityunit_name            nvarchar(20) NULL,
+    sr_rate_measuredin              nvarchar(10) NOT NULL,
+    sr_date1                        nvarchar(30) NULL,
+    sr_isstockaffected              bit NOT NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Local sale vouchers (bills) of a firm and financial year; sv_billno is
+-- <firm short name>/<type>/<fyear>/<number>, read by Common.Generate_localsaleInvoiceNo.
+CREATE TABLE localsale_voucher_onion (
+    sv_id                           int IDENTITY(1,1) PRIMARY KEY,
+    sv_billno                       nvarchar(50) NOT NULL,
+    sv_billname                     nvarchar(200) NULL,
+    sv_date                         datetime NULL,
+    sv_itemname                     nvarchar(200) NULL,
+    sv_aliasname                    nvarchar(200) NULL,
+    sv_totalbag                     int NULL,
+    sv_quantity                     decimal(18,3) NULL,
+    sv_rate                         decimal(18,2) NULL,
+    sv_createdfromid                int NULL,
+    sv_tallyvoucherid               int NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Job-work cards issued to workers: book and card number (numbered per firm, 100 cards to a
+-- book), worker, issue date, status 'open' or 'closed'. Counted by the demo limit; the card grid
+-- shows select * of this table.
+CREATE TABLE jobwork_card_manage (
+    bookno                          int NOT NULL,
+    cardno                          int NOT NULL,
+    workername                      nvarchar(200) NOT NULL,
+    cardissuedate                   datetime NULL,
+    cardstatus                      nvarchar(10) NOT NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Items issued on a card (one row per issue, recordno). "Total receive" records the item and
+-- quantity given back (receiveditemname, receivedquantity); closing the record takes it off the
+-- card's list (receivedclosed).
+CREATE TABLE jobwork_item_issue (
+    recordno                        int IDENTITY(1,1) PRIMARY KEY,
+    bookno                          int NOT NULL,
+    cardno                          int NOT NULL,
+    workername                      nvarchar(200) NULL,
+    itemname                        nvarchar(200) NOT NULL,
+    quantity                        decimal(18,3) NOT NULL,
+    unitname                        nvarchar(20) NULL,
+    itemissuedate                   datetime NULL,
+    isissued                        bit NOT NULL,
+    isreceived                      bit NOT NULL,
+    receiveditemname                nvarchar(200) NULL,
+    receivedquantity                decimal(18,3) NOT NULL,
+    itemreceiveddate                datetime NULL,
+    receivedclosed                  bit NOT NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Processed items received back against an issued record.
+CREATE TABLE jobwork_item_received (
+    itemreceivedid                  int IDENTITY(1,1) PRIMARY KEY,
+    recordno                        int NOT NULL,
+    bookno                          int NOT NULL,
+    cardno                          int NOT NULL,
+    workername                      nvarchar(200) NULL,
+    itemname                        nvarchar(200) NOT NULL,
+    quantity                        decimal(18,3) NOT NULL,
+    unitname                        nvarchar(20) NULL,
+    itemreceiveddate                datetime NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- Payments to a worker.
+CREATE TABLE jobwork_payment (
+    jobworkpaymentid                int IDENTITY(1,1) PRIMARY KEY,
+    workername                      nvarchar(200) NOT NULL,
+    paymentamount                   decimal(18,2) NOT NULL,
+    paymentondate                   datetime NULL,
+    userfirmid                      int NOT NULL,
+    fyear                           nvarchar(10) NULL
+)
+GO
+
+-- BALPurchase sends all 54 parameters for every mode (get -> GetTable, manage -> Update).
+-- @userfirmid is the logged-in firm; the pv_* (voucher) and stock parameters have no mode that
+-- uses them.
+CREATE PROCEDURE sppurchasedetail
+    @mode                           nvarchar(100) = NULL,
+    @pr_id                          int = NULL,
+    @pr_date                        datetime = NULL,
+    @pr_itemname                    nvarchar(200) = NULL,
+    @pr_aliasname                   nvarchar(200) = NULL,
+    @pr_totalbag                    int = NULL,
+    @pr_quantity                    decimal(18,3) = NULL,
+    @pr_rate                        decimal(18,2) = NULL,
+    @pr_quantityunit_name           nvarchar(20) = NULL,
+    @pr_rate_measuredin             nvarchar(10) = NULL,
+    @pr_date1                       nvarchar(30) = NULL,
+    @pr_isstockaffected             bit = NULL,
+    @pv_id                          int = NULL,
+    @pv_date                        datetime = NULL,
+    @pv_itemname                    nvarchar(200) = NULL,
+    @pv_aliasname                   nvarchar(200) = NULL,
+    @pv_totalbag                    int = NULL,
+    @pv_quantity                    decimal(18,3) = NULL,
+    @pv_rate                        decimal(18,2) = NULL,
+    @pv_quantityunit_name           nvarchar(20) = NULL,
+    @pv_rate_measuredin             nvarchar(10) = NULL,
+    @pv_date1                       nvarchar(30) = NULL,
+    @pv_isstockaffected             bit = NULL,
+    @pv_marketfee                   decimal(18,2) = NULL,
+    @pv_ispaidrate                  bit = NULL,
+    @pv_paidrate                    decimal(18,2) = NULL,
+    @pv_ispaidrate2                 bit = NULL,
+    @pv_paidrate2                   decimal(18,2) = NULL,
+    @pv_ispaidrate3                 bit = NULL,
+    @pv_paidrate3                   decimal(18,2) = NULL,
+    @pv_iscommission2               bit = NULL,
+    @pv_commission2                 decimal(18,2) = NULL,
+    @pv_iscommission3               bit = NULL,
+    @pv_commission3                 decimal(18,2) = NULL,
+    @pv_isamount                    bit = NULL,
+    @pv_amount                      decimal(18,2) = NULL,
+    @pv_isamount2                   bit = NULL,
+    @pv_amount2                     decimal(18,2) = NULL,
+    @pv_isamount3                   bit = NULL,
+    @pv_amount3                     decimal(18,2) = NULL,
+    @pv_istotalamount2              bit = NULL,
+    @pv_totalamount2                decimal(18,2) = NULL,
+    @pv_istotalamount3              bit = NULL,
+    @pv_totalamount3                decimal(18,2) = NULL,
+    @pv_billno                      nvarchar(50) = NULL,
+    @pv_billname                    nvarchar(200) = NULL,
+    @pv_createdfromid               int = NULL,
+    @pv_by                          nvarchar(100) = NULL,
+    @pv_ismarketfee                 bit = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @userfirmid                     int = NULL,
+    @sv_itemname                    nvarchar(200) = NULL,
+    @stv_affected_by                nvarchar(100) = NULL,
+    @pv_tallyvoucherid              int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Save: the receipt of the picked date (kept without its time).
+    IF @mode = 'insert_purchase_receipt_onion'
+    BEGIN
+        INSERT INTO purchase_receipt_onion (pr_date, pr_itemname, pr_aliasname, pr_totalbag,
+            pr_quantity, pr_rate, pr_quantityunit_name, pr_rate_measuredin, pr_date1,
+            pr_isstockaffected, userfirmid, fyear)
+        VALUES (CONVERT(datetime, CONVERT(varchar(10), @pr_date, 112)), @pr_itemname,
+            @pr_aliasname, ISNULL(@pr_totalbag, 0), ISNULL(@pr_quantity, 0), ISNULL(@pr_rate, 0),
+            @pr_quantityunit_name, @pr_rate_measuredin, @pr_date1,
+            ISNULL(@pr_isstockaffected, 0), @userfirmid, @fyear)
+    END
+
+    -- Update of the receipt chosen with Edit.
+    IF @mode = 'update_purchase_receipt_onion_byid'
+    BEGIN
+        UPDATE purchase_receipt_onion SET
+            pr_date = CONVERT(datetime, CONVERT(varchar(10), @pr_date, 112)),
+            pr_itemname = @pr_itemname,
+            pr_aliasname = @pr_aliasname,
+            pr_totalbag = ISNULL(@pr_totalbag, 0),
+            pr_quantity = ISNULL(@pr_quantity, 0),
+            pr_rate = ISNULL(@pr_rate, 0),
+            pr_quantityunit_name = @pr_quantityunit_name,
+            pr_rate_measuredin = @pr_rate_measuredin,
+            pr_isstockaffected = ISNULL(@pr_isstockaffected, 0)
+        WHERE pr_id = @pr_id
+          AND userfirmid = @userfirmid
+    END
+
+    -- Called through GetTable; returns no rows.
+    IF @mode = 'delete_purchase_receipt_onion_byid'
+    BEGIN
+        DELETE FROM purchase_receipt_onion
+        WHERE pr_id = @pr_id
+          AND userfirmid = @userfirmid
+    END
+
+    IF @mode = 'select_purchase_receipt_onion_byid'
+    BEGIN
+        SELECT pr_id, pr_date, pr_itemname, pr_aliasname, pr_totalbag, pr_quantity, pr_rate,
+            pr_quantityunit_name, pr_rate_measuredin, pr_isstockaffected
+        FROM purchase_receipt_onion
+        WHERE pr_id = @pr_id
+          AND userfirmid = @userfirmid
+    END
+
+    -- Suppliers already on receipts, starting with the typed text.
+    IF @mode = 'select_distinct_aliasname_from_purchase_receipt'
+    BEGIN
+        SELECT DISTINCT pr_aliasname
+        FROM purchase_receipt_onion
+        WHERE userfirmid = @userfirmid
+          AND (ISNULL(@pr_aliasname, '') = '' OR pr_aliasname LIKE @pr_aliasname + '%')
+        ORDER BY pr_aliasname
+    END
+
+    -- The receipts of one day (@pr_date, or today) with the amounts the search of the form
+    -- computes: net weight (gross less the item's deduction per bag, except for a rate per bag),
+    -- amount at the rate, the rate and amount raised by the due-days 1 and 2 percentages, those
+    -- commissions, the market fee and the totals.
+    IF @mode = 'select_purchase_receipt_onion_by_anydate' OR @mode = 'select_purchase_receipt_onion_by_currentdate'
+    BEGIN
+        DECLARE @day datetime
+        IF @mode = 'select_purchase_receipt_onion_by_currentdate'
+            SET @day = CONVERT(datetime, CONVERT(varchar(10), GETDATE(), 112))
+        ELSE
+            SET @day = CONVERT(datetime, CONVERT(varchar(10), @pr_date, 112))
+
+        SELECT pr_id,
+            pr_aliasname AS [Name of Party],
+            pr_date AS [Date],
+            pr_totalbag AS [Bags],
+            pr_quantity AS [Gross Weight],
+            CAST(netweight AS decimal(18,3)) AS [Net Weight],
+            pr_rate AS [Rate],
+            pr_rate_measuredin AS [Unit],
+            CAST(pr_rate + pr_rate * duedays1 / 100 AS decimal(18,2)) AS [Paid Rate at Duedays1],
+            CAST(pr_rate + pr_rate * duedays2 / 100 AS decimal(18,2)) AS [Paid Rate at Duedays2],
+            CAST(amount AS decimal(18,2)) AS [Amount at Rate],
+            CAST(amount + amount * duedays1 / 100 AS decimal(18,2)) AS [Amount at Duedays1],
+            CAST(amount + amount * duedays2 / 100 AS decimal(18,2)) AS [Amount at Duedays2],
+            CAST(amount * duedays1 / 100 AS decimal(18,2)) AS [Commission at Duedays1],
+            CAST(amount * duedays2 / 100 AS decimal(18,2)) AS [Commission at Duedays2],
+            CAST(amount * marketfee / 100 AS decimal(18,2)) AS [Market Fee],
+            CAST(amount + amount * duedays1 / 100 + amount * marketfee / 100 AS decimal(18,2)) AS [Total Amount at Duedays1],
+            CAST(amount + amount * duedays2 / 100 + amount * marketfee / 100 AS decimal(18,2)) AS [Total Amount at Duedays2],
+            pr_itemname AS [Item Name]
+        FROM (SELECT x.*,
+                  CASE x.pr_rate_measuredin
+                      WHEN '20 Kg' THEN x.netweight * x.pr_rate / 20
+                      WHEN 'Kg' THEN x.netweight * x.pr_rate
+                      WHEN 'Bag' THEN x.pr_totalbag * x.pr_rate
+                      ELSE 0 END AS amount
+              FROM (SELECT r.*,
+                        CASE r.pr_rate_measuredin
+                            WHEN 'Bag' THEN r.pr_quantity
+                            ELSE r.pr_quantity - r.pr_totalbag * dbo.Get_deductionperbag(r.userfirmid, r.pr_itemname) END AS netweight,
+                        dbo.Get_duedays1per(r.userfirmid, r.pr_itemname) AS duedays1,
+                        dbo.Get_duedays2per(r.userfirmid, r.pr_itemname) AS duedays2,
+                        dbo.get_marketfee(r.userfirmid, r.pr_itemname) AS marketfee
+                    FROM purchase_receipt_onion r
+                    WHERE r.userfirmid = @userfirmid
+                      AND r.pr_date >= @day
+                      AND r.pr_date < DATEADD(day, 1, @day)) x) receipts
+        ORDER BY pr_id
+    END
+END
+GO
+
+-- BALlocalsale sends all 53 parameters for every mode (get -> GetTable, manage -> Update).
+-- @userfirmid is the logged-in firm.
+CREATE PROCEDURE splocalsaledetail
+    @mode                           nvarchar(100) = NULL,
+    @sr_id                          int = NULL,
+    @sr_date                        datetime = NULL,
+    @sr_itemname                    nvarchar(200) = NULL,
+    @sr_aliasname                   nvarchar(200) = NULL,
+    @sr_totalbag                    int = NULL,
+    @sr_quantity                    decimal(18,3) = NULL,
+    @sr_rate                        decimal(18,2) = NULL,
+    @sr_quantityunit_name           nvarchar(20) = NULL,
+    @sr_rate_measuredin             nvarchar(10) = NULL,
+    @sr_date1                       nvarchar(30) = NULL,
+    @sr_isstockaffected             bit = NULL,
+    @sv_id                          int = NULL,
+    @sv_date                        datetime = NULL,
+    @sv_itemname                    nvarchar(200) = NULL,
+    @sv_aliasname                   nvarchar(200) = NULL,
+    @sv_totalbag                    int = NULL,
+    @sv_quantity                    decimal(18,3) = NULL,
+    @sv_rate                        decimal(18,2) = NULL,
+    @sv_quantityunit_name           nvarchar(20) = NULL,
+    @sv_rate_measuredin             nvarchar(10) = NULL,
+    @sv_date1                       nvarchar(30) = NULL,
+    @sv_isstockaffected             bit = NULL,
+    @sv_marketfee                   decimal(18,2) = NULL,
+    @sv_ispaidrate                  bit = NULL,
+    @sv_paidrate                    decimal(18,2) = NULL,
+    @sv_ispaidrate2                 bit = NULL,
+    @sv_paidrate2                   decimal(18,2) = NULL,
+    @sv_ispaidrate3                 bit = NULL,
+    @sv_paidrate3                   decimal(18,2) = NULL,
+    @sv_iscommission2               bit = NULL,
+    @sv_commission2                 decimal(18,2) = NULL,
+    @sv_iscommission3               bit = NULL,
+    @sv_commission3                 decimal(18,2) = NULL,
+    @sv_isamount                    bit = NULL,
+    @sv_amount                      decimal(18,2) = NULL,
+    @sv_isamount2                   bit = NULL,
+    @sv_amount2                     decimal(18,2) = NULL,
+    @sv_isamount3                   bit = NULL,
+    @sv_amount3                     decimal(18,2) = NULL,
+    @sv_istotalamount2              bit = NULL,
+    @sv_totalamount2                decimal(18,2) = NULL,
+    @sv_istotalamount3              bit = NULL,
+    @sv_totalamount3                decimal(18,2) = NULL,
+    @sv_billno                      nvarchar(50) = NULL,
+    @sv_billname                    nvarchar(200) = NULL,
+    @sv_createdfromid               int = NULL,
+    @sv_by                          nvarchar(100) = NULL,
+    @sv_ismarketfee                 bit = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @userfirmid                     int = NULL,
+    @stv_itemname                   nvarchar(200) = NULL,
+    @sv_tallyvoucherid              int = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Bill numbers of the firm's local sale vouchers of @fyear, oldest first (the caller
+    -- continues from the last one).
+    IF @mode = 'select_from_localsale_voucher_onion'
+    BEGIN
+        SELECT sv_id, sv_billno
+        FROM localsale_voucher_onion
+        WHERE userfirmid = @userfirmid
+          AND fyear = @fyear
+        ORDER BY sv_id
+    END
+
+    -- Save: the receipt of the picked date (kept without its time).
+    IF @mode = 'insert_localsale_receipt_onion'
+    BEGIN
+        INSERT INTO localsale_receipt_onion (sr_date, sr_itemname, sr_aliasname, sr_totalbag,
+            sr_quantity, sr_rate, sr_quantityunit_name, sr_rate_measuredin, sr_date1,
+            sr_isstockaffected, userfirmid, fyear)
+        VALUES (CONVERT(datetime, CONVERT(varchar(10), @sr_date, 112)), @sr_itemname,
+            @sr_aliasname, ISNULL(@sr_totalbag, 0), ISNULL(@sr_quantity, 0), ISNULL(@sr_rate, 0),
+            @sr_quantityunit_name, @sr_rate_measuredin, @sr_date1,
+            ISNULL(@sr_isstockaffected, 0), @userfirmid, @fyear)
+    END
+
+    -- Update of the receipt chosen with Edit.
+    IF @mode = 'update_localsale_receipt_onion_byid'
+    BEGIN
+        UPDATE localsale_receipt_onion SET
+            sr_date = CONVERT(datetime, CONVERT(varchar(10), @sr_date, 112)),
+            sr_itemname = @sr_itemname,
+            sr_aliasname = @sr_aliasname,
+            sr_totalbag = ISNULL(@sr_totalbag, 0),
+            sr_quantity = ISNULL(@sr_quantity, 0),
+            sr_rate = ISNULL(@sr_rate, 0),
+            sr_quantityunit_name = @sr_quantityunit_name,
+            sr_rate_measuredin = @sr_rate_measuredin,
+            sr_isstockaffected = ISNULL(@sr_isstockaffected, 0),
+            fyear = @fyear
+        WHERE sr_id = @sr_id
+          AND userfirmid = @userfirmid
+    END
+
+    -- Called through GetTable; returns no rows.
+    IF @mode = 'delete_localsale_receipt_onion_byid'
+    BEGIN
+        DELETE FROM localsale_receipt_onion
+        WHERE sr_id = @sr_id
+          AND userfirmid = @userfirmid
+    END
+
+    IF @mode = 'select_localsale_receipt_onion_byid'
+    BEGIN
+        SELECT sr_id, sr_date, sr_itemname, sr_aliasname, sr_totalbag, sr_quantity, sr_rate,
+            sr_quantityunit_name, sr_rate_measuredin, sr_isstockaffected
+        FROM localsale_receipt_onion
+        WHERE sr_id = @sr_id
+          AND userfirmid = @userfirmid
+    END
+
+    -- Buyers already on receipts, starting with the typed text.
+    IF @mode = 'select_distinct_aliasname_from_localsale_receipt'
+    BEGIN
+        SELECT DISTINCT sr_aliasname
+        FROM localsale_receipt_onion
+        WHERE userfirmid = @userfirmid
+          AND (ISNULL(@sr_aliasname, '') = '' OR sr_aliasname LIKE @sr_aliasname + '%')
+        ORDER BY sr_aliasname
+    END
+
+    -- The receipts of one day (@sr_date, or today) with the computed amounts, as for purchases.
+    IF @mode = 'select_localsale_receipt_onion_by_anydate' OR @mode = 'select_localsale_receipt_onion_by_currentdate'
+    BEGIN
+        DECLARE @day datetime
+        IF @mode = 'select_localsale_receipt_onion_by_currentdate'
+            SET @day = CONVERT(datetime, CONVERT(varchar(10), GETDATE(), 112))
+        ELSE
+            SET @day = CONVERT(datetime, CONVERT(varchar(10), @sr_date, 112))
+
+        SELECT sr_id,
+            sr_aliasname AS [Name of Party],
+            sr_date AS [Date],
+            sr_totalbag AS [Bags],
+            sr_quantity AS [Gross Weight],
+            CAST(netweight AS decimal(18,3)) AS [Net Weight],
+            sr_rate AS [Rate],
+            sr_rate_measuredin AS [Unit],
+            CAST(sr_rate + sr_rate * duedays1 / 100 AS decimal(18,2)) AS [Paid Rate at Duedays1],
+            CAST(sr_rate + sr_rate * duedays2 / 100 AS decimal(18,2)) AS [Paid Rate at Duedays2],
+            CAST(amount AS decimal(18,2)) AS [Amount at Rate],
+            CAST(amount + amount * duedays1 / 100 AS decimal(18,2)) AS [Amount at Duedays1],
+            CAST(amount + amount * duedays2 / 100 AS decimal(18,2)) AS [Amount at Duedays2],
+            CAST(amount * duedays1 / 100 AS decimal(18,2)) AS [Commission at Duedays1],
+            CAST(amount * duedays2 / 100 AS decimal(18,2)) AS [Commission at Duedays2],
+            CAST(amount * marketfee / 100 AS decimal(18,2)) AS [Market Fee],
+            CAST(amount + amount * duedays1 / 100 + amount * marketfee / 100 AS decimal(18,2)) AS [Total Amount at Duedays1],
+            CAST(amount + amount * duedays2 / 100 + amount * marketfee / 100 AS decimal(18,2)) AS [Total Amount at Duedays2],
+            sr_itemname AS [Item Name]
+        FROM (SELECT x.*,
+                  CASE x.sr_rate_measuredin
+                      WHEN '20 Kg' THEN x.netweight * x.sr_rate / 20
+                      WHEN 'Kg' THEN x.netweight * x.sr_rate
+                      WHEN 'Bag' THEN x.sr_totalbag * x.sr_rate
+                      ELSE 0 END AS amount
+              FROM (SELECT r.*,
+                        CASE r.sr_rate_measuredin
+                            WHEN 'Bag' THEN r.sr_quantity
+                            ELSE r.sr_quantity - r.sr_totalbag * dbo.Get_deductionperbag(r.userfirmid, r.sr_itemname) END AS netweight,
+                        dbo.Get_duedays1per(r.userfirmid, r.sr_itemname) AS duedays1,
+                        dbo.Get_duedays2per(r.userfirmid, r.sr_itemname) AS duedays2,
+                        dbo.get_marketfee(r.userfirmid, r.sr_itemname) AS marketfee
+                    FROM localsale_receipt_onion r
+                    WHERE r.userfirmid = @userfirmid
+                      AND r.sr_date >= @day
+                      AND r.sr_date < DATEADD(day, 1, @day)) x) receipts
+        ORDER BY sr_id
+    END
+END
+GO
+
+-- BALlocalsale.getlocalsaledetail_rep (GetDataSet): no caller passes a mode yet.
+CREATE PROCEDURE splocalsaledetail_rep
+    @mode                           nvarchar(100) = NULL,
+    @userfirmid                     int = NULL,
+    @sv_billno                      nvarchar(50) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+END
+GO
+
+-- BAL_jobwork sends all 42 parameters for every mode (select -> SelectByPara, manage ->
+-- Update). @firmid is the logged-in firm. Parameters with no mode that uses them (worker
+-- master, purchase and bank fields) are declared only.
+CREATE PROCEDURE spjobwork
+    @mode                           nvarchar(100) = NULL,
+    @jobreceid                      int = NULL,
+    @receivedquantity               decimal(18,3) = NULL,
+    @receiveditemname               nvarchar(200) = NULL,
+    @itemreceiveddate               datetime = NULL,
+    @itemissuedate                  datetime = NULL,
+    @unitname                       nvarchar(20) = NULL,
+    @quantity                       decimal(18,3) = NULL,
+    @itemname                       nvarchar(200) = NULL,
+    @isreceived                     bit = NULL,
+    @isissued                       bit = NULL,
+    @recordno                       int = NULL,
+    @cardissuedate                  datetime = NULL,
+    @issuedby                       nvarchar(100) = NULL,
+    @jobissueid                     int = NULL,
+    @contactno                      nvarchar(50) = NULL,
+    @workeraddress                  nvarchar(500) = NULL,
+    @firmid                         int = NULL,
+    @bookno                         int = NULL,
+    @cardno                         int = NULL,
+    @issuedate                      datetime = NULL,
+    @srno                           int = NULL,
+    @issuecardid                    int = NULL,
+    @workerid                       int = NULL,
+    @workername                     nvarchar(200) = NULL,
+    @paymentdate                    datetime = NULL,
+    @purchasetype                   nvarchar(50) = NULL,
+    @purchasetype1                  nvarchar(50) = NULL,
+    @adjustmentamt                  decimal(18,2) = NULL,
+    @amt                            decimal(18,2) = NULL,
+    @totalamt                       decimal(18,2) = NULL,
+    @dueamt                         decimal(18,2) = NULL,
+    @chequeno                       nvarchar(50) = NULL,
+    @firmbankname                   nvarchar(200) = NULL,
+    @firmbankid                     int = NULL,
+    @firmaccountno                  nvarchar(50) = NULL,
+    @remark                         nvarchar(500) = NULL,
+    @fyear                          nvarchar(10) = NULL,
+    @itemreceivedid                 int = NULL,
+    @jobworkpaymentid               int = NULL,
+    @paymentamount                  decimal(18,2) = NULL,
+    @paymentondate                  datetime = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+
+    -- Workers who have had a card (suggestions for the worker boxes).
+    IF @mode = 'select_all_worker'
+    BEGIN
+        SELECT DISTINCT workername
+        FROM jobwork_card_manage
+        WHERE userfirmid = @firmid
+        ORDER BY workername
+    END
+
+    -- A new open card for @workername: the card after the firm's last one, 100 cards to a book.
+    IF @mode = 'insert_jobwork_card_issue_detail'
+    BEGIN
+        DECLARE @lastbook int, @lastcard int
+        SELECT @lastbook = MAX(bookno) FROM jobwork_card_manage WHERE userfirmid = @firmid
+        SELECT @lastcard = MAX(cardno) FROM jobwork_card_manage WHERE userfirmid = @firmid AND bookno = @lastbook
+        IF @lastbook IS NULL
+        BEGIN
+            SET @lastbook = 1
+            SET @lastcard = 0
+        END
+        IF @lastcard >= 100
+        BEGIN
+            SET @lastbook = @lastbook + 1
+            SET @lastcard = 0
+        END
+        INSERT INTO jobwork_card_manage (bookno, cardno, workername, cardissuedate, cardstatus, userfirmid, fyear)
+        VALUES (@lastbook, @lastcard + 1, @workername, @cardissuedate, 'open', @firmid, @fyear)
+    END
+
+    -- Open cards (the card grid; the same columns as select * of the table).
+    IF @mode = 'select_jobwork_issuecard_opened'
+    BEGIN
+        SELECT bookno, cardno, workername, cardissuedate, cardstatus, userfirmid, fyear
+        FROM jobwork_card_manage
+        WHERE userfirmid = @firmid
+          AND cardstatus = 'open'
+        ORDER BY bookno, cardno
+    END
+
+    -- Open cards of the workers whose name starts with the typed text.
+    IF @mode = 'select_jobwork_issuecard_by_workername_opened'
+    BEGIN
+        SELECT bookno, cardno, workername, cardissuedate, cardstatus, userfirmid, fyear
+        FROM jobwork_card_manage
+        WHERE userfirmid = @firmid
+          AND cardstatus = 'open'
+          AND (ISNULL(@workername, '') = '' OR workername LIKE @workername + '%')
+        ORDER BY bookno, cardno
+    END
+
+    IF @mode = 'select_jobwork_issuecard_detail_by_cardno_bookno'
+    BEGIN
+        SELECT bookno, cardno, workername, cardissuedate, cardstatus, userfirmid, fyear
+        FROM jobwork_card_manage
+        WHERE userfirmid = @firmid
+          AND bookno = @bookno
+          AND cardno = @cardno
+    END
+
+    -- The card goes with the items issued and received on it.
+    IF @mode = 'delete_job_issue_card_by_bookno_cardno'
+    BEGIN
+        DELETE FROM jobwork_item_received
+        WHERE userfirmid = @firmid AND bookno = @bookno AND cardno = @cardno
+        DELETE FROM jobwork_item_issue
+        WHERE userfirmid = @firmid AND bookno = @bookno AND cardno = @cardno
+        DELETE FROM jobwork_card_manage
+        WHERE userfirmid = @firmid AND bookno = @bookno AND cardno = @cardno
+    END
+
+    IF @mode = 'upadte_job_issue_card_to_close'
+    BEGIN
+        UPDATE jobwork_card_manage SET cardstatus = 'closed'
+        WHERE userfirmid = @firmid AND bookno = @bookno AND cardno = @cardno
+    END
+
+    -- Always one row: the number of items issued on the card (more than 100 refuses an issue).
+    IF @mode = 'check_if_exist_issued_by_cardno_bookno'
+    BEGIN
+        SELECT COUNT(recordno) AS issuedcount
+        FROM jobwork_item_issue
+        WHERE userfirmid = @firmid AND bookno = @bookno AND cardno = @cardno
+    END
+
+    IF @mode = 'insert_jobwork_item_issue_detail'
+    BEGIN
+        INSERT INTO jobwork_item_issue (bookno, cardno, workername, itemname, quantity, unitname,
+            itemissuedate, isissued, isreceived, receiveditemname, receivedquantity,
+            itemreceiveddate, receivedclosed, userfirmid, fyear)
+        VALUES (@bookno, @cardno, @workername, @itemname, ISNULL(@quantity, 0), @unitname,
+            @itemissuedate, ISNULL(@isissued, 1), ISNULL(@isreceived, 0), '', 0,
+            NULL, 0, @firmid, @fyear)
+    END
+
+    -- Items issued on the card that are not closed yet (the issued-item grid).
+    IF @mode = 'select_item_issued_not_received'
+    BEGIN
+        SELECT recordno, bookno, cardno, workername, itemname, quantity, unitname, itemissuedate,
+            receivedquantity, isissued, isreceived, receiveditemname, itemreceiveddate,
+            receivedclosed, userfirmid, fyear
+        FROM jobwork_item_issue
+        WHERE userfirmid = @firmid
+          AND bookno = @bookno
+          AND cardno = @cardno
+          AND receivedclosed = 0
+        ORDER BY recordno
+    END
+
+    IF @mode = 'select_issueditem_by_recordno'
+    BEGIN
+        SELECT recordno, bookno, cardno, workername, itemname, quantity, unitname, itemissuedate,
+            receiveditemname, receivedquantity, itemreceiveddate, isreceived
+        FROM jobwork_item_issue
+        WHERE userfirmid = @firmid
+          AND recordno = @recordno
+    END
+
+    -- The issued record and what was received against it go together.
+    IF @mode = 'delete_job_issue_byrecordno'
+    BEGIN
+        DELETE FROM jobwork_item_received
+        WHERE userfirmid = @firmid AND recordno = @recordno
+        DELETE FROM jobwork_item_issue
+        WHERE userfirmid = @firmid AND recordno = @recordno
+    END
+
+    IF @mode = 'update_to_close_job_issued_receipt'
+    BEGIN
+        UPDATE jobwork_item_issue SET receivedclosed = 1
+        WHERE userfirmid = @firmid AND recordno = @recordno
+    END
+
+    -- Total receive: the item and whole quantity given back for the record.
+    IF @mode = 'update_jobwork_item_to_receive_by_orderno'
+    BEGIN
+        UPDATE jobwork_item_issue SET
+            receiveditemname = @receiveditemname,
+            receivedquantity = ISNULL(@receivedquantity, 0),
+            itemreceiveddate = @itemreceiveddate,
+            isreceived = ISNULL(@isreceived, 1)
+        WHERE userfirmid = @firmid AND recordno = @recordno
+    END
+
+    -- A processed item received against the record; card, worker and year are the record's.
+    IF @mode = 'insert_job_received_by_recordno'
+    BEGIN
+        INSERT INTO jobwork_item_received (recordno, bookno, cardno, workername, itemname,
+            quantity, unitname, itemreceiveddate, userfirmid, fyear)
+        SELECT recordno, bookno, cardno, workername, @itemname, ISNULL(@quantity, 0), @unitname,
+            @itemreceiveddate, userfirmid, fyear
+        FROM jobwork_item_issue
+        WHERE userfirmid = @firmid AND recordno = @recordno
+    END
+
+    -- Items received on the card (the received-item grid).
+    IF @mode = 'select_item_received'
+    BEGIN
+        SELECT itemreceivedid, recordno, bookno, cardno, workername, itemname, quantity, unitname,
+            itemreceiveddate, userfirmid, fyear
+        FROM jobwork_item_received
+        WHERE userfirmid = @firmid
+          AND bookno = @bookno
+          AND cardno = @cardno
+        ORDER BY itemreceivedid
+    END
+
+    IF @mode = 'update_received_item_detail_by_itemreceivedid'
+    BEGIN
+        UPDATE jobwork_item_received SET
+            itemname = @itemname,
+            quantity = ISNULL(@quantity, 0),
+            unitname = @unitname,
+            itemreceiveddate = @itemreceiveddate
+        WHERE userfirmid = @firmid AND itemreceivedid = @itemreceivedid
+    END
+
+    IF @mode = 'delete_received_item_detail_by_itemreceivedid'
+    BEGIN
+        DELETE FROM jobwork_item_received
+        WHERE userfirmid = @firmid AND itemreceivedid = @itemreceivedid
+    END
+
+    -- Always one row: the worker's wages (quantity given back on every card times the issued
+    -- item's job-work wage, master_item.itemjobworkmajuri) less the payments made to him.
+    IF @mode = 'select_amount_to_pay_by_workername'
+    BEGIN
+        DECLARE @earned decimal(18,2), @paid decimal(18,2)
+        SELECT @earned = SUM(i.receivedquantity * ISNULL(m.itemjobworkmajuri, 0))
+        FROM jobwork_item_issue i
+        LEFT JOIN master_item m ON m.itemname = i.itemname AND m.firmid = i.userfirmid
+        WHERE i.userfirmid = @firmid
+          AND i.workername = @workername
+        SELECT @paid = SUM(paymentamount)
+        FROM jobwork_payment
+        WHERE userfirmid = @firmid
+          AND workername = @workername
+        SELECT CAST(ISNULL(@earned, 0) - ISNULL(@paid, 0) AS decimal(18,2)) AS amountopayworker
+    END
+
+    IF @mode = 'insert_jobwork_payment'
+    BEGIN
+        INSERT INTO jobwork_payment (workername, paymentamount, paymentondate, userfirmid, fyear)
+        VALUES (@workername, ISNULL(@paymentamount, 0), @paymentondate, @firmid, @fyear)
+    END
+
+    -- The worker's payments (the payment grid, exported to Excel).
+    IF @mode = 'select_jobwork_payment_all_by_worker'
+    BEGIN
+        SELECT jobworkpaymentid, workername, paymentamount, paymentondate, userfirmid
+        FROM jobwork_payment
+        WHERE userfirmid = @firmid
+          AND workername = @workername
+        ORDER BY paymentondate, jobworkpaymentid
+    END
+
+    IF @mode = 'update_jobwork_payment_by_jobworkpaymentid'
+    BEGIN
+        UPDATE jobwork_payment SET
+            paymentamount = ISNULL(@paymentamount, 0),
+            paymentondate = @paymentondate
+        WHERE userfirmid = @firmid AND jobworkpaymentid = @jobworkpaymentid
+    END
+
+    IF @mode = 'delete_jobwork_payment_by_jobworkpaymentid'
+    BEGIN
+        DELETE FROM jobwork_payment
+        WHERE userfirmid = @firmid AND jobworkpaymentid = @jobworkpaymentid
+    END
+END
+GO
