@@ -26,6 +26,14 @@
       8. spmaster_item
       9. spmaster_unit
      10. spmaster_paymentterms
+     11. Proforma invoices      (performa_invoice, exciseintimation, spperforma_invoice)
+     12. Quotations             (quotation, spQuotation)
+     13. Sample invoices        (Sample_Invoice, spSampleinvoice, spsampleinvoice_rep)
+     14. ECGC limits            (spECGCLimit_ToBank, spECGCLimit_ToBuyer)
+     15. Custom invoices and export documents (SPmanagecustominvoice, SPmanagecustominvoice1,
+         SPmanagecustominvoice_report, SPCI_report3, SPmanageaccount)
+     16. Market-yard receipts and job-work cards (sppurchasedetail, splocalsaledetail,
+         splocalsaledetail_rep, spjobwork)
 */
 
 
@@ -1154,7 +1162,6 @@ GO
 -- Excise intimations against a proforma (Export_Exciseintimation_view lists them joined to
 -- performa_invoice on invoiceno; it reads invoicedate unqualified, so no invoicedate here).
 -- ei_exciseintimationno is <prefix>/<...>/<fyear>/<nnn> (Common.Generate_ExciseIntimationNo).
-IF OBJECT_ID('exciseintimation') IS NULL
 CREATE TABLE exciseintimation (
     ei_id                           int IDENTITY(1,1) PRIMARY KEY,
     ei_exciseintimationno           nvarchar(50) NOT NULL,
