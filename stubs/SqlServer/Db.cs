@@ -1,6 +1,6 @@
 // Part of the SQL Server stand-in for ExportERP (a replacement of SQL Server for running here), not the real product.
 // The database: one SQLite file holding the tables, plus the catalog of declared column types and the source text
-// of procedures, functions and views.
+// of procedures and functions.
 using Microsoft.Data.Sqlite;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
@@ -16,19 +16,17 @@ public class TableInfo
 {
     public string Name; public List<ColInfo> Cols = new();
     public ColInfo Find(string n) => Cols.FirstOrDefault(c => c.Name.Equals(n, StringComparison.OrdinalIgnoreCase));
-    public bool HasIdentity => Cols.Any(c => c.Identity);
 }
 
 public class ParamInfo
 {
-    public string Name; public SqlType Type; public ScalarExpression Default; public bool Output;
+    public string Name; public SqlType Type; public ScalarExpression Default;
 }
 
-/// <summary>A stored procedure, scalar function or view: its source and its parsed form.</summary>
+/// <summary>A stored procedure or scalar function: its source and its parsed form.</summary>
 public class Module
 {
-    public string Name, Kind, Text;   // Kind: P, FN, V
-    public TSqlStatement Ast;
+    public string Name, Kind, Text;   // Kind: P, FN
     public List<ParamInfo> Params = new();
     public SqlType Returns;
     public IList<TSqlStatement> Body;
@@ -40,7 +38,6 @@ public class Db
     public readonly object Lock = new();
     public string Path;
     public bool InTx;
-    public int OpenTrans;
     public Dictionary<string, TableInfo> Tables = new(StringComparer.OrdinalIgnoreCase);
     readonly Dictionary<string, Module> modules = new(StringComparer.OrdinalIgnoreCase);
 
@@ -98,12 +95,6 @@ public class Db
         Tables[t.Name] = t;
     }
 
-    public void DropTable(string name)
-    {
-        Run("DELETE FROM __tsql_columns WHERE tbl = @t", ("@t", name));
-        Tables.Remove(name);
-    }
-
     public Module GetModule(string name)
     {
         if (modules.TryGetValue(name, out var m)) return m;
@@ -128,22 +119,13 @@ public class Db
         if (kind == "FN") Functions.RegisterUdf(this, name);
     }
 
-    public void DropModule(string name)
-    {
-        Run("DELETE FROM __tsql_modules WHERE name = @n", ("@n", name));
-        modules.Remove(name);
-    }
-
-    public IEnumerable<(string name, string kind)> ModuleNames() =>
-        Query("SELECT name, kind FROM __tsql_modules").Select(r => ((string)r[0], (string)r[1]));
-
     public static Module Parse(string name, string kind, string text)
     {
         var parser = new TSql160Parser(true);
         var frag = parser.Parse(new StringReader(text), out var errors) as TSqlScript;
         if (errors.Count > 0) throw new SqlError(errors[0].Number, errors[0].Message);
         var st = frag.Batches[0].Statements[0];
-        var m = new Module { Name = name, Kind = kind, Text = text, Ast = st };
+        var m = new Module { Name = name, Kind = kind, Text = text };
         IList<ProcedureParameter> ps = null;
         switch (st)
         {
@@ -157,7 +139,7 @@ public class Db
         }
         if (ps != null)
             foreach (var p in ps)
-                m.Params.Add(new ParamInfo { Name = p.VariableName.Value, Type = Translator.TypeOf(p.DataType, 1), Default = p.Value, Output = p.Modifier == ParameterModifier.Output });
+                m.Params.Add(new ParamInfo { Name = p.VariableName.Value, Type = Translator.TypeOf(p.DataType, 1), Default = p.Value });
         return m;
     }
 

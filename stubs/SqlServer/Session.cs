@@ -1,6 +1,6 @@
 // Part of the SQL Server stand-in for ExportERP (a replacement of SQL Server for running here), not the real product.
-// A client session: runs batches and RPC calls, interpreting the procedural T-SQL (variables, IF/ELSE, WHILE, RETURN,
-// procedures and functions with their parameters and defaults, DDL, BACKUP/RESTORE) and handing queries to SQLite.
+// A client session: runs batches and RPC calls, interpreting the procedural T-SQL (variables, IF/ELSE, RETURN,
+// procedures and functions with their parameters and defaults, CREATE TABLE, USE, BACKUP/RESTORE) and handing queries to SQLite.
 using Microsoft.Data.Sqlite;
 using Microsoft.SqlServer.TransactSql.ScriptDom;
 
@@ -14,7 +14,7 @@ public class Var
 public class Frame
 {
     public Dictionary<string, Var> Vars = new(StringComparer.OrdinalIgnoreCase);
-    public object ScopeIdentity, Ret;
+    public object Ret;
     public SqlType RetType;
     public string Proc;
     public Var Get(string name) =>
@@ -27,7 +27,7 @@ public class Frame
     }
 }
 
-enum Flow { Next, Return, Break, Continue }
+enum Flow { Next, Return }
 
 public class Session
 {
@@ -38,10 +38,7 @@ public class Session
     public readonly int Spid = Interlocked.Increment(ref nextSpid);
     public string Database = "master", LoginDatabase = "master";
     public bool NoCount;
-    public object Identity;
-    public long RowCount;
-    public int LastError, TranCount, Depth;
-    public SqlError CaughtError;
+    public int Depth;
     bool inRpc;
     string curProc;
     int curLine;
@@ -49,46 +46,12 @@ public class Session
 
     public Session(Db db, Sink sink) { Db = db; Out = sink; }
 
-    /// <summary>Transaction manager requests (SqlConnection.BeginTransaction, Commit, Rollback).</summary>
-    public void Transaction(int req)
-    {
-        lock (Db.Lock)
-        {
-            if (req == 5) BeginTran();
-            else EndTran(req == 7);
-            CommitIfIdle();
-        }
-    }
-
-    // Every request runs inside one SQLite transaction, committed at its end unless a T-SQL transaction
-    // (BEGIN TRANSACTION, kept as a savepoint) is still open in some session.
+    // Every request runs inside one SQLite transaction, committed at its end.
     void EnsureTx() { if (!Db.InTx) { Db.Run("BEGIN"); Db.InTx = true; } }
-    void CommitIfIdle() { if (Db.InTx && Db.OpenTrans == 0) { Db.Run("COMMIT"); Db.InTx = false; } }
+    void CommitTx() { if (Db.InTx) { Db.Run("COMMIT"); Db.InTx = false; } }
 
-    void BeginTran()
-    {
-        if (TranCount++ > 0) return;
-        EnsureTx();
-        Db.Run($"SAVEPOINT tsql_{Spid}");
-        Db.OpenTrans++;
-    }
-
-    void EndTran(bool commit)
-    {
-        if (TranCount == 0) return;
-        if (!commit) Db.Run($"ROLLBACK TO tsql_{Spid}");
-        Db.Run($"RELEASE tsql_{Spid}");
-        TranCount = 0;
-        Db.OpenTrans--;
-    }
-
-    /// <summary>The connection closed or was reset by the pool: an open transaction is rolled back.</summary>
-    public void Close()
-    {
-        lock (Db.Lock) { EndTran(false); CommitIfIdle(); }
-    }
-
-    public void Reset() { Close(); Database = LoginDatabase; NoCount = false; Identity = null; RowCount = 0; LastError = 0; }
+    /// <summary>The connection was reset by the pool.</summary>
+    public void Reset() { Database = LoginDatabase; NoCount = false; }
 
     byte DoneTok => Depth > 0 || inRpc ? Sink.DONEINPROC : Sink.DONE;
 
@@ -105,7 +68,7 @@ public class Session
             }
             finally
             {
-                CommitIfIdle();
+                CommitTx();
                 Current = prev;
             }
         }
@@ -136,7 +99,6 @@ public class Session
             {
                 var e = Wrap(ex);
                 ok = false;
-                LastError = e.Number;
                 Out.Error(e, curProc, e.Line > 0 ? e.Line : curLine);
                 Out.Done(Sink.DONE, Sink.ERR, 0, 0);
             }
@@ -160,31 +122,19 @@ public class Session
                     var m = Db.GetModule(pn);
                     if (m == null || m.Kind != "P") throw new SqlError(2812, $"Could not find stored procedure '{pn}'.");
                     var args = ps.Select(p => (p.Name, p.Type, p.Value, p.UseDefault)).ToList();
-                    int rc = CallProc(m, args, out var frame);
-                    Out.ReturnStatus(rc);
-                    for (int i = 0; i < ps.Count; i++)
-                        if (ps[i].Output)
-                        {
-                            var pi = MatchParam(m, ps, i);
-                            if (pi != null && frame.Vars.TryGetValue(pi.Name, out var v)) Out.ReturnValue(i, ps[i].Name, v.T, v.V);
-                        }
+                    Out.ReturnStatus(CallProc(m, args));
                 }
                 Out.Done(Sink.DONEPROC, 0, 0, 0);
             }
             catch (Exception ex)
             {
                 var e = Wrap(ex);
-                LastError = e.Number;
                 Out.Error(e, curProc, e.Line > 0 ? e.Line : curLine);
                 Out.Done(Sink.DONEPROC, Sink.ERR, 0, 0);
             }
             finally { inRpc = false; Depth = 0; }
         });
     }
-
-    static ParamInfo MatchParam(Module m, List<RpcParam> ps, int i) =>
-        ps[i].Name != "" ? m.Params.FirstOrDefault(p => p.Name.Equals(ps[i].Name, StringComparison.OrdinalIgnoreCase))
-                         : i < m.Params.Count ? m.Params[i] : null;
 
     /// <summary>Errors from SQLite (and from the interpreter inside SQLite callbacks) become SQL Server errors.</summary>
     SqlError Wrap(Exception ex)
@@ -217,9 +167,9 @@ public class Session
     public static void Pending(SqlError e) { pending = e; }
 
     // ---------- procedures and functions ----------
-    public int CallProc(Module m, List<(string name, SqlType type, object value, bool useDefault)> args, out Frame frame)
+    public int CallProc(Module m, List<(string name, SqlType type, object value, bool useDefault)> args)
     {
-        frame = new Frame { Proc = m.Name };
+        var frame = new Frame { Proc = m.Name };
         var used = new bool[args.Count];
         for (int pi = 0; pi < m.Params.Count; pi++)
         {
@@ -258,7 +208,7 @@ public class Session
         var frame = new Frame { Proc = m.Name };
         for (int i = 0; i < vals.Length; i++)
             frame.Declare(m.Params[i].Name, m.Params[i].Type, Conv.Convert(vals[i], Conv.Natural(vals[i]), m.Params[i].Type));
-        string saveProc = curProc, saveText = batchText; int saveLine = curLine; long saveRows = RowCount;
+        string saveProc = curProc, saveText = batchText; int saveLine = curLine;
         curProc = m.Name; batchText = m.Text;
         Depth++;
         try
@@ -266,7 +216,7 @@ public class Session
             Run(m.Body, frame);
             return Conv.Convert(frame.Ret, frame.RetType ?? m.Returns, m.Returns);
         }
-        finally { Depth--; curProc = saveProc; batchText = saveText; curLine = saveLine; RowCount = saveRows; }
+        finally { Depth--; curProc = saveProc; batchText = saveText; curLine = saveLine; }
     }
 
     void ExecuteSql(List<RpcParam> ps)
@@ -278,7 +228,7 @@ public class Session
         {
             var st = Parse("CREATE PROCEDURE __sp_executesql " + decl + " AS RETURN");
             foreach (var p in ((ProcedureStatementBody)st[0]).Parameters)
-                decls.Add(new ParamInfo { Name = p.VariableName.Value, Type = Translator.TypeOf(p.DataType, 1), Output = p.Modifier == ParameterModifier.Output });
+                decls.Add(new ParamInfo { Name = p.VariableName.Value, Type = Translator.TypeOf(p.DataType, 1) });
         }
         var rest = ps.Skip(2).ToList();
         for (int i = 0; i < decls.Count; i++)
@@ -293,8 +243,6 @@ public class Session
         Depth++;
         try { Run(Parse(stmt), frame); }
         finally { Depth--; batchText = saveText; }
-        for (int i = 0; i < ps.Count; i++)
-            if (ps[i].Output && frame.Vars.TryGetValue(ps[i].Name, out var v)) Out.ReturnValue(i, ps[i].Name, v.T, v.V);
     }
 
     // ---------- statements ----------
@@ -382,29 +330,15 @@ public class Session
                 return Flow.Next;
             case SetVariableStatement s:
                 {
-                    if (s.Expression == null) throw Unsupported(st);
+                    if (s.Expression == null || s.AssignmentKind != AssignmentKind.Equals) throw Unsupported(st);
                     var v = f.Get(s.Variable.Name);
-                    ScalarExpression e = s.Expression;
-                    if (s.AssignmentKind != AssignmentKind.Equals)
-                        e = new BinaryExpression { FirstExpression = s.Variable, SecondExpression = s.Expression, BinaryExpressionType = Compound(s.AssignmentKind) };
-                    var x = Eval(e, f, out var xt);
+                    var x = Eval(s.Expression, f, out var xt);
                     Assign(v, x, xt);
-                    RowCount = 1;
                     return Flow.Next;
                 }
             case IfStatement i:
                 if (Test(i.Predicate, f)) return Exec(i.ThenStatement, f);
                 return i.ElseStatement != null ? Exec(i.ElseStatement, f) : Flow.Next;
-            case WhileStatement w:
-                while (Test(w.Predicate, f))
-                {
-                    var fl = Exec(w.Statement, f);
-                    if (fl == Flow.Break) break;
-                    if (fl == Flow.Return) return fl;
-                }
-                return Flow.Next;
-            case BreakStatement: return Flow.Break;
-            case ContinueStatement: return Flow.Continue;
             case ReturnStatement r:
                 if (r.Expression != null) { f.Ret = Eval(r.Expression, f, out var rt); f.RetType = rt; }
                 return Flow.Return;
@@ -412,14 +346,7 @@ public class Session
             case InsertStatement ins:
                 {
                     var tr = new Translator(this, f);
-                    var (sql, table) = tr.Insert(ins.InsertSpecification);
-                    int n = RunNonQuery(tr, sql);
-                    if (n > 0 && table.HasIdentity)
-                    {
-                        var id = (decimal)(long)Db.Query("SELECT last_insert_rowid()")[0][0];
-                        f.ScopeIdentity = Identity = id;
-                    }
-                    Count(n, 0xC3);
+                    Count(RunNonQuery(tr, tr.Insert(ins.InsertSpecification)), 0xC3);
                     return Flow.Next;
                 }
             case UpdateStatement u:
@@ -434,59 +361,11 @@ public class Session
                     Count(RunNonQuery(tr, tr.Delete(d.DeleteSpecification)), 0xC4);
                     return Flow.Next;
                 }
-            case TruncateTableStatement tt:
-                {
-                    var t = new Translator(this, f).Table(tt.TableName);
-                    Db.Run("DELETE FROM " + Translator.Q(t.Name));
-                    Db.Run("DELETE FROM sqlite_sequence WHERE name = @n", ("@n", t.Name));
-                    return Flow.Next;
-                }
-            case ExecuteStatement e: Execute(e, f); return Flow.Next;
             case CreateTableStatement ct: CreateTable(ct, f); return Flow.Next;
-            case DropTableStatement dt:
-                foreach (var o in dt.Objects)
-                {
-                    string n = o.BaseIdentifier.Value;
-                    if (!Db.Tables.TryGetValue(n, out var t))
-                    {
-                        if (dt.IsIfExists) continue;
-                        throw new SqlError(3701, $"Cannot drop the table '{n}', because it does not exist or you do not have permission.");
-                    }
-                    Db.Run("DROP TABLE " + Translator.Q(t.Name));
-                    Db.DropTable(t.Name);
-                }
-                return Flow.Next;
-            case CreateIndexStatement ci:
-                {
-                    var t = new Translator(this, f).Table(ci.OnName);
-                    var cols = ci.Columns.Select(c => Translator.Q(c.Column.MultiPartIdentifier.Identifiers[^1].Value));
-                    Db.Run($"CREATE {(ci.Unique ? "UNIQUE " : "")}INDEX {Translator.Q(t.Name + "__" + ci.Name.Value)} ON {Translator.Q(t.Name)} ({string.Join(", ", cols)})");
-                    return Flow.Next;
-                }
-            case AlterTableAddTableElementStatement at: AlterTableAdd(at, f); return Flow.Next;
-            case AlterTableConstraintModificationStatement or AlterTableDropTableElementStatement:
-                throw Unsupported(st);
-            case ProcedureStatementBody p: SaveModule(p.ProcedureReference.Name.BaseIdentifier.Value, "P", st); return Flow.Next;
-            case FunctionStatementBody fn: SaveModule(fn.Name.BaseIdentifier.Value, "FN", st); return Flow.Next;
-            case ViewStatementBody v: SaveModule(v.SchemaObjectName.BaseIdentifier.Value, "V", st); return Flow.Next;
-            case DropProcedureStatement or DropFunctionStatement or DropViewStatement:
-                foreach (var o in ((DropObjectsStatement)st).Objects)
-                {
-                    string n = o.BaseIdentifier.Value;
-                    if (!Db.ModuleExists(n, out _))
-                    {
-                        if (((DropObjectsStatement)st).IsIfExists) continue;
-                        string what = st is DropProcedureStatement ? "procedure" : st is DropFunctionStatement ? "function" : "view";
-                        throw new SqlError(3701, $"Cannot drop the {what} '{n}', because it does not exist or you do not have permission.");
-                    }
-                    Db.DropModule(n);
-                }
-                return Flow.Next;
+            case CreateProcedureStatement p: SaveModule(p.ProcedureReference.Name.BaseIdentifier.Value, "P", st); return Flow.Next;
+            case CreateFunctionStatement fn: SaveModule(fn.Name.BaseIdentifier.Value, "FN", st); return Flow.Next;
             case PredicateSetStatement ps:
                 if ((ps.Options & SetOptions.NoCount) != 0) NoCount = ps.IsOn;
-                return Flow.Next;
-            case SetCommandStatement or SetIdentityInsertStatement or SetTransactionIsolationLevelStatement or SetRowCountStatement
-                or SetErrorLevelStatement or SetStatisticsStatement or SetTextSizeStatement:
                 return Flow.Next;
             case UseStatement us:
                 {
@@ -495,7 +374,7 @@ public class Session
                     Out.EnvDatabase(Database, old);
                     return Flow.Next;
                 }
-            case AlterDatabaseStatement or CreateDatabaseStatement or CreateSchemaStatement or GrantStatement or DenyStatement or RevokeStatement:
+            case AlterDatabaseStatement:
                 return Flow.Next;
             case BackupDatabaseStatement bk:
                 {
@@ -514,47 +393,6 @@ public class Session
                     Out.Info($"RESTORE DATABASE successfully processed (data file copied from '{path}').", curProc, curLine);
                     return Flow.Next;
                 }
-            case PrintStatement pr:
-                Out.Info(Conv.Convert(Eval(pr.Expression, f, out var pt), pt, SqlType.NVarCharMax) as string ?? "", curProc, curLine);
-                return Flow.Next;
-            case RaiseErrorStatement re:
-                {
-                    string msg = Conv.Convert(Eval(re.FirstParameter, f, out var mt), mt, SqlType.NVarCharMax) as string ?? "";
-                    var args = re.OptionalParameters.Select(o => Eval(o, f, out _)).ToList();
-                    int ai = 0;
-                    msg = System.Text.RegularExpressions.Regex.Replace(msg, @"%[-+ 0#]*\d*(?:\.\d+)?(?:h|l)?([sdiuxXo])",
-                        m => ai < args.Count ? Convert.ToString(args[ai++], System.Globalization.CultureInfo.InvariantCulture) : "(null)");
-                    long sev = Convert.ToInt64(Eval(re.SecondParameter, f, out _));
-                    if (sev <= 10) { Out.Info(msg, curProc, curLine); return Flow.Next; }
-                    throw new SqlError(50000, msg, (byte)Math.Min(sev, 16));
-                }
-            case ThrowStatement th:
-                if (th.ErrorNumber == null) throw CaughtError ?? new SqlError(10704, "To rethrow an error, a THROW statement must be used inside a CATCH block.");
-                throw new SqlError((int)Convert.ToInt64(Eval(th.ErrorNumber, f, out _)), Convert.ToString(Eval(th.Message, f, out _)));
-            case TryCatchStatement tc:
-                {
-                    var prev = CaughtError;
-                    try { return ExecList(tc.TryStatements.Statements, f); }
-                    catch (Exception ex) when (ex is SqlError || ex is SqliteException)
-                    {
-                        CaughtError = Wrap(ex);
-                        LastError = CaughtError.Number;
-                        try { return ExecList(tc.CatchStatements.Statements, f); }
-                        finally { CaughtError = prev; }
-                    }
-                }
-            case BeginTransactionStatement:
-                BeginTran();
-                return Flow.Next;
-            case CommitTransactionStatement:
-                if (TranCount == 0) throw new SqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                if (TranCount == 1) EndTran(true); else TranCount--;
-                return Flow.Next;
-            case RollbackTransactionStatement:
-                if (TranCount == 0) throw new SqlError(3903, "The ROLLBACK TRANSACTION request has no corresponding BEGIN TRANSACTION.");
-                EndTran(false);
-                return Flow.Next;
-            case SaveTransactionStatement: return Flow.Next;
         }
         throw Unsupported(st);
     }
@@ -562,23 +400,13 @@ public class Session
     static SqlError Unsupported(TSqlFragment f) =>
         new(50000, $"The SQL Server stand-in does not support the statement {f.GetType().Name.Replace("Statement", "")} (line {f.StartLine}).");
 
-    static BinaryExpressionType Compound(AssignmentKind k) => k switch
-    {
-        AssignmentKind.SubtractEquals => BinaryExpressionType.Subtract,
-        AssignmentKind.MultiplyEquals => BinaryExpressionType.Multiply,
-        AssignmentKind.DivideEquals => BinaryExpressionType.Divide,
-        _ => BinaryExpressionType.Add
-    };
-
     void Count(int n, ushort cmd)
     {
-        RowCount = n;
         Out.Done(DoneTok, (ushort)(Sink.MORE | (NoCount ? 0 : Sink.COUNT)), cmd, n);
     }
 
     void Commit()
     {
-        if (Db.OpenTrans > 0) throw new SqlError(3021, "Cannot perform a backup or restore operation within a transaction.");
         if (Db.InTx) { Db.Run("COMMIT"); Db.Run("BEGIN"); }
     }
 
@@ -591,20 +419,9 @@ public class Session
     void Select(SelectStatement s, Frame f)
     {
         var tr = new Translator(this, f);
-        var q = tr.Select(s);
-        if (s.Into != null)
-        {
-            string name = s.Into.BaseIdentifier.Value;
-            if (Db.Tables.ContainsKey(name)) throw new SqlError(2714, $"There is already an object named '{name}' in the database.");
-            var ti = new TableInfo { Name = name };
-            foreach (var c in q.Cols) ti.Cols.Add(new ColInfo(c.Name, c.Type.K == TK.Null ? SqlType.Int : c.Type));
-            Db.Run("CREATE TABLE " + Translator.Q(name) + " (" + string.Join(", ", ti.Cols.Select(c => Translator.Q(c.Name) + " " + c.Type.StoreAffinity + (c.Type.IsString ? " COLLATE TSQL" : ""))) + ")");
-            Db.SaveTable(ti);
-            Count(RunNonQuery(tr, "INSERT INTO " + Translator.Q(name) + " " + q.Sql), 0xC3);
-            return;
-        }
+        if (s.Into != null || s.WithCtesAndXmlNamespaces != null) throw Unsupported(s);
+        var q = tr.Query(s.QueryExpression, null);
         var rows = RunQuery(tr, q);
-        RowCount = rows.Count;
         if (q.SetVars != null)
         {
             foreach (var row in rows)
@@ -616,72 +433,12 @@ public class Session
         Out.Done(DoneTok, (ushort)(Sink.MORE | (NoCount ? 0 : Sink.COUNT)), 0xC1, rows.Count);
     }
 
-    void Execute(ExecuteStatement e, Frame f)
-    {
-        var spec = e.ExecuteSpecification;
-        switch (spec.ExecutableEntity)
-        {
-            case ExecutableProcedureReference pr:
-                {
-                    string name = pr.ProcedureReference?.ProcedureReference?.Name.BaseIdentifier.Value
-                                  ?? Convert.ToString(f.Get(pr.ProcedureReference.ProcedureVariable.Name).V);
-                    name = Translator.LastPart(name);
-                    var args = new List<(string, SqlType, object, bool)>();
-                    var outs = new List<(string param, string variable)>();
-                    foreach (var p in pr.Parameters)
-                    {
-                        string pn = p.Variable?.Name;
-                        if (p.ParameterValue is DefaultLiteral) { args.Add((pn, SqlType.Null, null, true)); continue; }
-                        object v; SqlType t;
-                        if (p.ParameterValue is ColumnReferenceExpression cr && cr.MultiPartIdentifier?.Count == 1)
-                        { v = cr.MultiPartIdentifier.Identifiers[0].Value; t = SqlType.NVarCharMax; } // bare word: a string
-                        else v = Eval(p.ParameterValue, f, out t);
-                        args.Add((pn, t, v, false));
-                        if (p.IsOutput && p.ParameterValue is VariableReference vr) outs.Add((pn, vr.Name));
-                    }
-                    if (name.Equals("sp_executesql", StringComparison.OrdinalIgnoreCase))
-                    {
-                        var ps = args.Select(a => new RpcParam { Name = a.Item1 ?? "", Type = a.Item2, Value = a.Item3 }).ToList();
-                        ExecuteSql(ps);
-                        return;
-                    }
-                    var m = Db.GetModule(name);
-                    if (m == null || m.Kind != "P") throw new SqlError(2812, $"Could not find stored procedure '{name}'.");
-                    int rc = CallProc(m, args, out var frame);
-                    for (int i = 0; i < outs.Count; i++)
-                    {
-                        int idx = pr.Parameters.IndexOf(pr.Parameters.First(x => x.IsOutput && (x.ParameterValue as VariableReference)?.Name == outs[i].variable));
-                        var pi = outs[i].param != null ? m.Params.FirstOrDefault(x => x.Name.Equals(outs[i].param, StringComparison.OrdinalIgnoreCase)) : idx < m.Params.Count ? m.Params[idx] : null;
-                        if (pi != null && frame.Vars.TryGetValue(pi.Name, out var pv)) Assign(f.Get(outs[i].variable), pv.V, pv.T);
-                    }
-                    if (spec.Variable != null) Assign(f.Get(spec.Variable.Name), (long)rc, SqlType.Int);
-                    return;
-                }
-            case ExecutableStringList sl:
-                {
-                    string sql = string.Concat(sl.Strings.Select(x => Conv.Convert(Eval(x, f, out var t), t, SqlType.NVarCharMax) as string));
-                    string saveText = batchText;
-                    batchText = sql;
-                    Depth++;
-                    try { Run(Parse(sql), new Frame()); }
-                    finally { Depth--; batchText = saveText; }
-                    return;
-                }
-        }
-        throw Unsupported(e);
-    }
-
     void SaveModule(string name, string kind, TSqlStatement st)
     {
-        bool exists = Db.ModuleExists(name, out var k) || Db.Tables.ContainsKey(name);
-        bool create = st is CreateProcedureStatement or CreateFunctionStatement or CreateViewStatement;
-        bool alter = st is AlterProcedureStatement or AlterFunctionStatement or AlterViewStatement;
-        if (create && exists) throw new SqlError(2714, $"There is already an object named '{name}' in the database.");
-        if (alter && !exists) throw new SqlError(208, $"Invalid object name '{name}'.");
+        if (Db.ModuleExists(name, out _) || Db.Tables.ContainsKey(name)) throw new SqlError(2714, $"There is already an object named '{name}' in the database.");
         string text = TextOf(st);
         // check that it parses on its own and its types are known
         Db.Parse(name, kind, text);
-        if (kind == "V") new Translator(this, new Frame()).Query(((ViewStatementBody)st).SelectStatement.QueryExpression, null);
         Db.SaveModule(name, kind, text);
     }
 
@@ -693,10 +450,8 @@ public class Session
         var ti = new TableInfo { Name = name };
         var defs = new List<string>();
         var pk = new List<string>();
-        var uniques = new List<List<string>>();
         string ident = null; long seed = 1;
-        var extraDefaults = ct.Definition.TableConstraints.OfType<DefaultConstraintDefinition>().Where(d => d.Column != null)
-            .ToDictionary(d => d.Column.Value, d => d.Expression, StringComparer.OrdinalIgnoreCase);
+        if (ct.Definition.TableConstraints.Count > 0) throw Unsupported(ct.Definition.TableConstraints[0]);
         foreach (var cd in ct.Definition.ColumnDefinitions)
         {
             string cn = cd.ColumnIdentifier.Value;
@@ -719,41 +474,14 @@ public class Session
                 {
                     case NullableConstraintDefinition n when !n.Nullable && !isId: def += " NOT NULL"; break;
                     case UniqueConstraintDefinition u when u.IsPrimaryKey: if (!isId) pk.Add(cn); break;
-                    case UniqueConstraintDefinition: uniques.Add(new List<string> { cn }); break;
-                    case DefaultConstraintDefinition dd: def += " DEFAULT " + tr.DefaultSql(dd.Expression, t); break;
+                    case UniqueConstraintDefinition: throw Unsupported(c);
                 }
-            var dflt = cd.DefaultConstraint?.Expression ?? (extraDefaults.TryGetValue(cn, out var xd) ? xd : null);
-            if (dflt != null) def += " DEFAULT " + tr.DefaultSql(dflt, t);
+            if (cd.DefaultConstraint != null) def += " DEFAULT " + tr.DefaultSql(cd.DefaultConstraint.Expression, t);
             defs.Add(def);
         }
-        foreach (var tc in ct.Definition.TableConstraints)
-            if (tc is UniqueConstraintDefinition u)
-            {
-                var cols = u.Columns.Select(c => c.Column.MultiPartIdentifier.Identifiers[^1].Value).ToList();
-                foreach (var c in cols) if (ti.Find(c) == null) throw new SqlError(1911, $"Column name '{c}' does not exist in the target table or view.");
-                if (u.IsPrimaryKey && ident == null && pk.Count == 0) pk.AddRange(cols);
-                else if (!(u.IsPrimaryKey && cols.Count == 1 && cols[0].Equals(ident, StringComparison.OrdinalIgnoreCase))) uniques.Add(cols);
-            }
         if (pk.Count > 0) defs.Add("PRIMARY KEY (" + string.Join(", ", pk.Select(Translator.Q)) + ")");
-        foreach (var u in uniques) defs.Add("UNIQUE (" + string.Join(", ", u.Select(Translator.Q)) + ")");
         Db.Run("CREATE TABLE " + Translator.Q(name) + " (" + string.Join(", ", defs) + ")");
         if (ident != null && seed != 1) Db.Run("INSERT INTO sqlite_sequence (name, seq) VALUES (@n, @s)", ("@n", name), ("@s", seed - 1));
-        Db.SaveTable(ti);
-    }
-
-    void AlterTableAdd(AlterTableAddTableElementStatement at, Frame f)
-    {
-        var tr = new Translator(this, f);
-        var ti = tr.Table(at.SchemaObjectName);
-        foreach (var cd in at.Definition.ColumnDefinitions)
-        {
-            var t = Translator.TypeOf(cd.DataType, 1);
-            string def = Translator.Q(cd.ColumnIdentifier.Value) + " " + t.StoreAffinity + (t.IsString ? " COLLATE TSQL" : "");
-            if (cd.DefaultConstraint != null) def += " DEFAULT " + tr.DefaultSql(cd.DefaultConstraint.Expression, t);
-            Db.Run("ALTER TABLE " + Translator.Q(ti.Name) + " ADD COLUMN " + def);
-            ti.Cols.Add(new ColInfo(cd.ColumnIdentifier.Value, t));
-        }
-        // constraints added later (keys, foreign keys, checks) are accepted without effect
         Db.SaveTable(ti);
     }
 }

@@ -1,6 +1,6 @@
 // Part of the SQL Server stand-in for ExportERP (a replacement of SQL Server for running here), not the real product.
 // The TDS protocol (7.4) as System.Data.SqlClient speaks it: PRELOGIN, LOGIN7, SQL batch, RPC, ATTENTION, and the
-// tokens of the answer (LOGINACK, ENVCHANGE, COLMETADATA, ROW, DONE*, RETURNSTATUS, RETURNVALUE, ERROR, INFO).
+// tokens of the answer (LOGINACK, ENVCHANGE, COLMETADATA, ROW, DONE*, RETURNSTATUS, ERROR, INFO).
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
@@ -23,13 +23,12 @@ public class Sink
     public virtual void Error(SqlError e, string proc, int line) { }
     public virtual void Info(string msg, string proc, int line) { }
     public virtual void ReturnStatus(int value) { }
-    public virtual void ReturnValue(int ordinal, string name, SqlType t, object value) { }
     public virtual void EnvDatabase(string newDb, string oldDb) { }
 }
 
 public class RpcParam
 {
-    public string Name; public SqlType Type; public object Value; public bool Output, UseDefault;
+    public string Name; public SqlType Type; public object Value; public bool UseDefault;
 }
 
 public class TdsConnection : Sink
@@ -76,7 +75,6 @@ public class TdsConnection : Sink
                         Flush();
                         break;
                     case 0x06: Done(DONE, ATTN, 0, 0); Flush(); break;
-                    case 0x0E: TransactionManager(msg); Flush(); break;
                     default:
                         Error(new SqlError(4002, $"The incoming tabular data stream (TDS) protocol stream is incorrect (packet type {type})."), "", 0);
                         Done(DONE, ERR, 0, 0); Flush(); break;
@@ -86,7 +84,7 @@ public class TdsConnection : Sink
         catch (IOException) { }
         catch (ObjectDisposedException) { }
         catch (Exception e) { Console.Error.WriteLine("connection error: " + e); }
-        finally { session.Close(); ns.Dispose(); }
+        finally { ns.Dispose(); }
     }
 
     (byte type, byte status, byte[] msg) ReadMessage()
@@ -198,21 +196,6 @@ public class TdsConnection : Sink
         I32(number); B(state); B(cls); USVarChar(msg); BVarChar(server); BVarChar(proc); I32(line);
     }
 
-    void TransactionManager(byte[] msg)
-    {
-        int p = SkipHeaders(msg);
-        int req = BitConverter.ToUInt16(msg, p);
-        try
-        {
-            session.Transaction(req);
-            if (req == 5) { B(0xE3); U16(1 + 1 + 8 + 1); B(8); B(8); I64(session.Spid + 1); B(0); }
-            else if (req == 7) { B(0xE3); U16(1 + 1 + 1 + 8); B(9); B(0); B(8); I64(session.Spid + 1); }
-            else if (req == 8) { B(0xE3); U16(1 + 1 + 1 + 8); B(10); B(0); B(8); I64(session.Spid + 1); }
-            Done(DONE, 0, 0, 0);
-        }
-        catch (SqlError e) { Error(e, "", 0); Done(DONE, ERR, 0, 0); }
-    }
-
     // ---- RPC ----
     void Rpc(byte[] m)
     {
@@ -233,7 +216,7 @@ public class TdsConnection : Sink
             {
                 var p = new RpcParam { Name = r.Str(r.Byte()) };
                 byte st = r.Byte();
-                p.Output = (st & 1) != 0; p.UseDefault = (st & 2) != 0;
+                p.UseDefault = (st & 2) != 0;
                 (p.Type, p.Value) = r.TypedValue();
                 ps.Add(p);
             }
@@ -387,14 +370,6 @@ public class TdsConnection : Sink
     public override void Info(string msg, string proc, int line) => Info2(0, 1, 0, msg, 0xAB, proc ?? "", line);
 
     public override void ReturnStatus(int value) { B(0x79); I32(value); }
-
-    public override void ReturnValue(int ordinal, string name, SqlType t, object value)
-    {
-        B(0xAC); U16(ordinal); BVarChar(name); B(1); I32(0); U16(0x0001);
-        bool plp = (t.IsString || t.IsBinary) && (t.IsMax || t.Len > 4000);
-        TypeInfo(t, plp);
-        Value(t, plp, value);
-    }
 
     public override void EnvDatabase(string newDb, string oldDb) => EnvChangeStr(1, newDb, oldDb);
 }

@@ -1,5 +1,5 @@
 // Part of the SQL Server stand-in for ExportERP (a replacement of SQL Server for running here), not the real product.
-// T-SQL data types, their storage in SQLite, and CONVERT/CAST with SQL Server's rules and date styles.
+// T-SQL data types, their storage in SQLite, and CONVERT/CAST with SQL Server's rules and the date styles used (103, 112).
 using System.Globalization;
 using System.Numerics;
 using System.Text;
@@ -24,7 +24,7 @@ public sealed class SqlType
 
     public static readonly SqlType Null = new(TK.Null), Bit = new(TK.Bit), Int = new(TK.Int), BigInt = new(TK.BigInt),
         Float = new(TK.Float), DateTime = new(TK.DateTime), VarChar30 = new(TK.VarChar, 30), NVarCharMax = new(TK.NVarChar, -1),
-        VarCharMax = new(TK.VarChar, -1), Identity = new(TK.Decimal, 0, 38, 0), VarBinaryMax = new(TK.VarBinary, -1);
+        VarCharMax = new(TK.VarChar, -1), VarBinaryMax = new(TK.VarBinary, -1);
 
     public bool IsInt => K is TK.Bit or TK.TinyInt or TK.SmallInt or TK.Int or TK.BigInt;
     public bool IsExact => K is TK.Decimal or TK.Money;
@@ -146,7 +146,7 @@ public sealed class SqlType
         return a.Rank >= b.Rank ? a : b;
     }
 
-    /// <summary>Result type of decimal + - * / % following SQL Server's precision and scale rules.</summary>
+    /// <summary>Result type of decimal + - * / following SQL Server's precision and scale rules.</summary>
     public static SqlType DecimalOp(char op, SqlType a, SqlType b)
     {
         var (p1, s1) = a.Dec; var (p2, s2) = b.Dec;
@@ -155,7 +155,6 @@ public sealed class SqlType
         {
             case '*': p = p1 + p2 + 1; s = s1 + s2; break;
             case '/': s = Math.Max(6, s1 + p2 + 1); p = p1 - s1 + s2 + s; break;
-            case '%': s = Math.Max(s1, s2); p = Math.Min(p1 - s1, p2 - s2) + s; break;
             default: s = Math.Max(s1, s2); p = Math.Max(p1 - s1, p2 - s2) + s + 1; break;
         }
         if (p > 38)
@@ -234,7 +233,7 @@ public static class Conv
                 decimal d => FormatDecimal(d, from),
                 double f => FormatFloat(f),
                 DateTime dt => FormatDate(dt, style, from),
-                byte[] bytes => style == 0 ? Encoding.Latin1.GetString(bytes) : "0x" + System.Convert.ToHexString(bytes),
+                byte[] bytes => Encoding.Latin1.GetString(bytes),
                 _ => System.Convert.ToString(v, Inv)
             };
             if (to.K == TK.Guid) return s;
@@ -331,7 +330,7 @@ public static class Conv
             switch (v)
             {
                 case DateTime dt: r = dt; break;
-                case string s: r = ParseDate(s, style) ?? throw new SqlError(241, "Conversion failed when converting date and/or time from character string."); break;
+                case string s: r = ParseDate(s) ?? throw new SqlError(241, "Conversion failed when converting date and/or time from character string."); break;
                 case long or int or short or byte or double or decimal when to.K is TK.DateTime or TK.SmallDateTime:
                     r = new DateTime(1900, 1, 1).AddDays(System.Convert.ToDouble(v, Inv)); break;
                 default: throw Fail(v, from, to);
@@ -389,33 +388,15 @@ public static class Conv
     public static string FormatDate(DateTime d, int style, SqlType from = null)
     {
         string f(string fmt) => d.ToString(fmt, Inv);
-        string mon = Mon[d.Month - 1];
-        string ampm = d.Hour < 12 ? "AM" : "PM";
-        int h12 = d.Hour % 12 == 0 ? 12 : d.Hour % 12;
         switch (style)
         {
-            case 0: case 100:
+            case 0:
                 if (from != null && from.K == TK.Date) return f("yyyy-MM-dd");
-                return $"{mon} {d.Day,2} {d.Year} {h12,2}:{d.Minute:00}{ampm}";
-            case 1: return f("MM/dd/yy"); case 101: return f("MM/dd/yyyy");
-            case 2: return f("yy.MM.dd"); case 102: return f("yyyy.MM.dd");
-            case 3: return f("dd/MM/yy"); case 103: return f("dd/MM/yyyy");
-            case 4: return f("dd.MM.yy"); case 104: return f("dd.MM.yyyy");
-            case 5: return f("dd-MM-yy"); case 105: return f("dd-MM-yyyy");
-            case 6: return $"{d:dd} {mon} {d:yy}"; case 106: return $"{d:dd} {mon} {d.Year}";
-            case 7: return $"{mon} {d:dd}, {d:yy}"; case 107: return $"{mon} {d:dd}, {d.Year}";
-            case 8: case 108: case 24: return f("HH:mm:ss");
-            case 9: case 109: return $"{mon} {d.Day,2} {d.Year} {h12,2}:{d.Minute:00}:{d.Second:00}:{d.Millisecond:000}{ampm}";
-            case 10: return f("MM-dd-yy"); case 110: return f("MM-dd-yyyy");
-            case 11: return f("yy/MM/dd"); case 111: return f("yyyy/MM/dd");
-            case 12: return f("yyMMdd"); case 112: return f("yyyyMMdd");
-            case 13: case 113: return $"{d:dd} {mon} {d.Year} {d:HH:mm:ss}:{d.Millisecond:000}";
-            case 14: case 114: return f("HH:mm:ss") + ":" + d.Millisecond.ToString("000");
-            case 20: case 120: return f("yyyy-MM-dd HH:mm:ss");
-            case 21: case 121: case 25: return f("yyyy-MM-dd HH:mm:ss.fff");
-            case 23: return f("yyyy-MM-dd");
-            case 126: case 127: return d.Millisecond == 0 ? f("yyyy-MM-ddTHH:mm:ss") : f("yyyy-MM-ddTHH:mm:ss.fff");
-            case 130: case 131: return f("dd/MM/yyyy HH:mm:ss:fff");
+                string ampm = d.Hour < 12 ? "AM" : "PM";
+                int h12 = d.Hour % 12 == 0 ? 12 : d.Hour % 12;
+                return $"{Mon[d.Month - 1]} {d.Day,2} {d.Year} {h12,2}:{d.Minute:00}{ampm}";
+            case 103: return f("dd/MM/yyyy");
+            case 112: return f("yyyyMMdd");
         }
         throw new SqlError(281, $"{style} is not a valid style number when converting from datetime to a character string.");
     }
@@ -426,8 +407,8 @@ public static class Conv
         return 0;
     }
 
-    /// <summary>Parses a date string as SQL Server does (DATEFORMAT mdy, or the given style).</summary>
-    public static DateTime? ParseDate(string s, int style = 0)
+    /// <summary>Parses a date string as SQL Server does (DATEFORMAT mdy).</summary>
+    public static DateTime? ParseDate(string s)
     {
         s = s.Trim();
         if (s == "") return new DateTime(1900, 1, 1);
@@ -468,9 +449,7 @@ public static class Conv
                 {
                     int[] n = parts.Select(int.Parse).ToArray();
                     bool yearFirst = parts[0].Length == 4;
-                    int st = style % 100;
                     if (yearFirst) { y = n[0]; m = n[1]; d = n[2]; }
-                    else if (st is 3 or 4 or 5 or 13 or 30) { d = n[0]; m = n[1]; y = n[2]; }
                     else { m = n[0]; d = n[1]; y = n[2]; }
                     if (parts[2].Length <= 2 && !yearFirst) y += y < 50 ? 2000 : 1900;
                 }
