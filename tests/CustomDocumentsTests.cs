@@ -116,7 +116,7 @@ public class CustomDocumentsTests
     private static void ClickCell(FormDriver form, string gridname, string column, string keycolumn, string key)
     {
         DataGridView grid = form.Control<DataGridView>(gridname);
-        form.Call(gridname + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, Row(grid, keycolumn, key).Index));
+        form.Raise(gridname, "CellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, Row(grid, keycolumn, key).Index));
     }
 
     private static IEnumerable<Control> AllControls(Control parent)
@@ -160,7 +160,7 @@ public class CustomDocumentsTests
         using (var list = new FormDriver(new Custom_InvoiceList()))
         {
             Assert.Contains(invoice, list.Control<TextBox>("txtcustominvoicenosearch").AutoCompleteCustomSource.Cast<string>());
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             DataGridView grid = list.Control<DataGridView>("gvList");
             DataGridViewRow row = Row(grid, "Custom Invoice No", invoice);
             Assert.Equal(Buyer, row.Cells["Buyer Name"].Value);
@@ -169,13 +169,13 @@ public class CustomDocumentsTests
 
             list.Control<TextBox>("txtcustominvoicenosearch").Text = invoice;
             list.Control<TextBox>("ddlBuyerName").Text = Buyer;
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             Assert.Equal(1, grid.Rows.Count);
 
             ClickCell(list, "gvList", "Print", "Custom Invoice No", invoice);
             Assert.True(list.Control<Panel>("pnlprint").Visible);
             list.Control<RadioButton>("rbcustominvoice").Checked = true;
-            list.Click("btnprintperformaonvoice_withoutheader_Click");
+            list.Click("btnprintperformaonvoice_withoutheader");
             Assert.Empty(list.Messages);
         }
         var report = Viewer();
@@ -193,20 +193,20 @@ public class CustomDocumentsTests
     [Fact]
     public void Commercial_invoice_list_shows_commercial_invoices_only_and_prints_them()
     {
-        using (var list = Search(new Commercial_InvoiceList(), "btnsearch_Click"))
+        using (var list = Search(new Commercial_InvoiceList(), "btnsearch"))
         {
             Execute("update numberofcontainerforcustominvoice set iscommercial = 0 where custominvoiceno = @p0", invoice);
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             Assert.Null(Row(list.Control<DataGridView>("gvList"), "Custom Invoice No", invoice));
 
             // The commercial-documents screen (not in the sources) marks an invoice commercial.
             Execute("update numberofcontainerforcustominvoice set iscommercial = 1 where custominvoiceno = @p0", invoice);
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             Assert.Equal("1", Row(list.Control<DataGridView>("gvList"), "Custom Invoice No", invoice).Cells["No of Container"].Value.ToString());
 
             ClickCell(list, "gvList", "Print", "Custom Invoice No", invoice);
             list.Control<RadioButton>("rbcustominvoicecumpackinglist").Checked = true;
-            list.Click("btnprintperformaonvoice_withoutheader_Click");
+            list.Click("btnprintperformaonvoice_withoutheader");
             Assert.Empty(list.Messages);
         }
         var report = Viewer();
@@ -221,7 +221,7 @@ public class CustomDocumentsTests
     {
         Execute("insert into anexture_detail (custominvoiceno, performainvoiceno, anex_manufacturername, anex_name_of_examination_officer, anex_date_of_examination, loginfirmid) values (@p0, @p1, @p2, @p3, @p4, @p5)",
             invoice, proforma, "Demo Exports", "R. Kulkarni", DateTime.Today, Common.Userfirmid1);
-        using (var list = Search(new AnnextureC1_List(), "btn_search_Click"))
+        using (var list = Search(new AnnextureC1_List(), "btn_search"))
         {
             DataGridView grid = list.Control<DataGridView>("dgannexure");
             Assert.Equal(proforma, Row(grid, "Custom Invoice No", invoice).Cells["Performa Invoiceno"].Value);
@@ -249,7 +249,7 @@ public class CustomDocumentsTests
             invoice, DateTime.Today, "90 days from B/L date", Common.Userfirmid1);
         Execute("insert into ECCL_BP_detail (custominvoiceno, documentname, no_of_copy_o_ownerbank, no_of_copy_d_ownerbank, loginfirmid) values (@p0, @p1, @p2, @p3, @p4)",
             invoice, "Bill of Lading", "3", "2", Common.Userfirmid1);
-        using (var list = Search(new ECCL_with_process_list(), "btnsearch_Click"))
+        using (var list = Search(new ECCL_with_process_list(), "btnsearch"))
         {
             DataGridView grid = list.Control<DataGridView>("gvList");
             Assert.Equal(Buyer, Row(grid, "Custom Invoice No", invoice).Cells["Buyer Name"].Value);
@@ -272,15 +272,15 @@ public class CustomDocumentsTests
     [Fact]
     public void Gate_pass_and_its_cover_print_one_row_per_container()
     {
-        using (var list = Search(new gatepasslist(), "btnsearch_Click"))
+        using (var list = Search(new gatepasslist(), "btnsearch"))
         {
             ClickCell(list, "gvList", "Print", "Custom Invoice No", invoice);
             Assert.True(list.Control<Panel>("pnlprint").Visible);
             list.Control<RadioButton>("rbgatepass").Checked = true;
-            list.Click("btnprintgatepass_Click");
+            list.Click("btnprintgatepass");
             var pass = Viewer();
             list.Control<RadioButton>("rbgatepasscover").Checked = true;
-            list.Click("btnprintgatepass_Click");
+            list.Click("btnprintgatepass");
             var cover = Viewer();
             Assert.Empty(list.Messages);
 
@@ -305,15 +305,15 @@ public class CustomDocumentsTests
         Execute("insert into anexture_detail (custominvoiceno, performainvoiceno, loginfirmid) values (@p0, @p1, @p2)", invoice, proforma, Common.Userfirmid1);
         try
         {
-            using (var list = Search(new gatepasslist(), "btnsearch_Click"))
+            using (var list = Search(new gatepasslist(), "btnsearch"))
             {
                 ClickCell(list, "gvList", "Print", "Custom Invoice No", invoice);
                 list.Control<RadioButton>("rbgatepass").Checked = true;
-                list.Click("btnprintgatepass_Click");
+                list.Click("btnprintgatepass");
                 Assert.Equal(new[] { "Bottal Seal NO, Vehical No , Not Exist" }, list.Messages);
                 Assert.Equal("", Viewer()[0].Value.Rows[0]["vehicalno"]);
             }
-            using (var list = Search(new AnnextureC1_List(), "btn_search_Click"))
+            using (var list = Search(new AnnextureC1_List(), "btn_search"))
             {
                 ClickCell(list, "dgannexure", "Print", "Custom Invoice No", invoice);
                 Assert.Equal(new[] { "You can not print Anexture C1 without Container No or Bottal Seal No or Cargo Size" }, list.Messages);
@@ -339,7 +339,7 @@ public class CustomDocumentsTests
             Assert.Equal("USD", form.Control<Label>("lbl_grandtotal_amount_unit").Text);
             Assert.Contains("PAY TO STATE BANK OF INDIA, NASHIK ROAD OR ORDER", form.Control<TextBox>("txtDescription").Text);
             Assert.Contains("(SEVEN THOUSANDS  AND FIVE HUNDRED  USD ONLY)", form.Control<TextBox>("txtDescription").Text);
-            form.Click("btn_save_boe_bycustominvoiceno_Click");
+            form.Click("btn_save_boe_bycustominvoiceno");
             Assert.Contains("Saved Successfully", form.Messages);
             Assert.Null(Row(form.Control<DataGridView>("gv_commercialinvoce_detail_pending"), "custominvoiceno", invoice));
             Assert.Equal(Buyer, Row(form.Control<DataGridView>("gv_commercialinvoce_detail"), "custominvoiceno", invoice).Cells["cm_buyername"].Value);
@@ -348,12 +348,12 @@ public class CustomDocumentsTests
             Assert.Equal("7500.00", form.Control<TextBox>("txt_custominvoice_boe_amount").Text);
             Assert.Equal(DateTime.Today, form.Control<DateTimePicker>("dtp_boe_date").Value.Date);
             form.Control<TextBox>("txt_boe_place").Text = "NASHIK";
-            form.Click("btn_updt_boe_by_custom_invoiceno_Click");
+            form.Click("btn_updt_boe_by_custom_invoiceno");
             Assert.Contains("Updated Successfully", form.Messages);
 
             ClickCell(form, "gv_commercialinvoce_detail", "Print", "custominvoiceno", invoice);
             form.Control<RadioButton>("rbsecond").Checked = true;
-            form.Click("btnprint_Click");
+            form.Click("btnprint");
             var report = Viewer();
             Assert.Equal("BillOfExchangefirstnew", report[0].Key);
             Assert.Equal("SECOND", report[0].Value.Rows[0]["printmode"]);

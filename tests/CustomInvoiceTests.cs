@@ -47,11 +47,11 @@ public class CustomInvoiceFixture
 
         using (var form = new FormDriver(new Custom_Invoice()))
         {
-            form.Click("btnnew_Click");
+            form.Click("btnnew");
             CustomInvoiceTests.PickProforma(form, Proforma);
             Invoice = form.Control<TextBox>("txtcustomInvNo").Text + form.Control<TextBox>("txtcustomInvNo1").Text;
             form.Control<TextBox>("txtnumberofcontainerforcustom").Text = "5";
-            form.Click("btnsave_Click_1");
+            form.Click("btnsave");
             CustomInvoiceTests.OpenInvoice(form, Proforma, Invoice);
             CustomInvoiceTests.AddContainer(form, Container, "BS1001", "CE1001");
             CustomInvoiceTests.OpenContainer(form, Container);
@@ -82,7 +82,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     {
         ComboBox combo = form.Control<ComboBox>("ddperformalInvNo");
         combo.Text = proforma;
-        form.Call("ddperformalInvNo_SelectedIndexChanged", combo, EventArgs.Empty);
+        form.Raise("ddperformalInvNo", "SelectedIndexChanged", EventArgs.Empty);
     }
 
     private static int Row(DataGridView grid, string column, string value)
@@ -99,7 +99,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     {
         PickProforma(form, proforma);
         DataGridView grid = form.Control<DataGridView>("gvcustominvoicesbyperformainvoice");
-        form.Call("gvcustominvoicesbyperformainvoice_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["custominvoiceno"].Index, Row(grid, "custominvoiceno", invoice)));
+        form.Raise("gvcustominvoicesbyperformainvoice", "CellClick", new DataGridViewCellEventArgs(grid.Columns["custominvoiceno"].Index, Row(grid, "custominvoiceno", invoice)));
     }
 
     public static void AddContainer(FormDriver form, string containerno, string bottalseal, string exciseseal)
@@ -110,26 +110,26 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         form.Control<TextBox>("txtcorgosize").Text = "40 ft reefer";
         form.Control<TextBox>("txt_bookingno").Text = "BK-77";
         form.Control<TextBox>("txt_shippingline").Text = "Maersk";
-        form.Click("btnaddcontainernumber_Click");
+        form.Click("btnaddcontainernumber");
     }
 
     public static void OpenContainer(FormDriver form, string containerno)
     {
         DataGridView grid = form.Control<DataGridView>("ddcontainernumbersbycustominvoice");
-        form.Call("ddcontainernumbersbycustominvoice_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["containerid"].Index, Row(grid, "containerno", containerno)));
+        form.Raise("ddcontainernumbersbycustominvoice", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns["containerid"].Index, Row(grid, "containerno", containerno)));
     }
 
     /// <summary>Packs the proforma's goods line into the open container: bags of 25 Kg.</summary>
     public static void PackItem(FormDriver form, string bags)
     {
         DataGridView items = form.Control<DataGridView>("gvItem");
-        form.Call("gvItem_CellClick", items, new DataGridViewCellEventArgs(items.Columns["performainvoiceitemname"].Index, 0));
+        form.Raise("gvItem", "CellClick", new DataGridViewCellEventArgs(items.Columns["performainvoiceitemname"].Index, 0));
         form.Control<TextBox>("txtnumberofpackingmaterialwithmaterial").Text = bags;
         form.Control<TextBox>("txtpakingmaterialnametoperformamainmaterialname").Text = "PP Bags";
         form.Control<TextBox>("txtinsideitemweight").Text = "25";
         form.Control<TextBox>("txtweightofpackingmaterialwithitemwithmaterial").Text = "0.1";
-        form.Click("btnchangenoandkindofpakingforcustom_Click");
-        form.Click("addpackingmaterialnametocustomwithmaterial_Click");
+        form.Click("btnchangenoandkindofpakingforcustom");
+        form.Click("addpackingmaterialnametocustomwithmaterial");
     }
 
     private static object Header(string invoice, string column)
@@ -148,7 +148,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     {
         using (var form = new FormDriver(new Custom_Invoice()))
         {
-            form.Click("btnnew_Click");
+            form.Click("btnnew");
             string prefix = "DE/EX/" + Common.CurrentFinancialYear(DateTime.Today) + "/";
             Assert.Equal(prefix, form.Control<TextBox>("txtcustomInvNo").Text);
             DAL dal = new DAL();
@@ -179,17 +179,17 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     {
         using (var form = new FormDriver(new Custom_Invoice()))
         {
-            form.Click("btnnew_Click");
+            form.Click("btnnew");
             PickProforma(form, data.Proforma);
             string invoice = form.Control<TextBox>("txtcustomInvNo").Text + form.Control<TextBox>("txtcustomInvNo1").Text;
             form.Control<TextBox>("txtnumberofcontainerforcustom").Text = "1";
-            form.Click("btnsave_Click_1");
+            form.Click("btnsave");
             Assert.Contains("Submitted Successfully", form.Messages);
             DataGridView grid = form.Control<DataGridView>("gvcustominvoicesbyperformainvoice");
             Assert.Contains(invoice, Column(grid, "custominvoiceno"));
             Assert.Equal(CustomInvoiceFixture.Buyer, form.Control<Label>("lblotherfirmname").Text);
 
-            form.Call("gvcustominvoicesbyperformainvoice_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, Row(grid, "custominvoiceno", invoice)));
+            form.Raise("gvcustominvoicesbyperformainvoice", "CellClick", new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, Row(grid, "custominvoiceno", invoice)));
             Assert.Contains("Record Deleted Successfully", form.Messages);
             Assert.DoesNotContain(invoice, Column(grid, "custominvoiceno"));
         }
@@ -204,7 +204,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             form.Control<TextBox>("txtcustomInvNo").Text = data.Invoice.Substring(0, data.Invoice.LastIndexOf('/') + 1);
             form.Control<TextBox>("txtcustomInvNo1").Text = data.Invoice.Substring(data.Invoice.LastIndexOf('/') + 1);
             form.Control<TextBox>("txtnumberofcontainerforcustom").Text = "1";
-            form.Click("btnsave_Click_1");
+            form.Click("btnsave");
             Assert.Contains("This Custom invoice already exist", form.Messages);
         }
     }
@@ -221,7 +221,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             Assert.Equal(DateTime.Today, form.Control<DateTimePicker>("dtpInvDate").Value.Date);
 
             form.Control<TextBox>("txtnumberofcontainerforcustom").Text = "6";
-            form.Click("btnupdate_Click_1");
+            form.Click("btnupdate");
             Assert.Contains("Record Updated", form.Messages);
             DataGridView grid = form.Control<DataGridView>("gvcustominvoicesbyperformainvoice");
             Assert.Equal("6", grid["numberofcontainer", Row(grid, "custominvoiceno", data.Invoice)].Value.ToString());
@@ -261,15 +261,15 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             OpenInvoice(form, data.Proforma, data.Invoice);
             OpenContainer(form, data.Container);
             DataGridView items = form.Control<DataGridView>("gvItem");
-            form.Call("gvItem_CellClick", items, new DataGridViewCellEventArgs(items.Columns["performainvoiceitemname"].Index, 0));
+            form.Raise("gvItem", "CellClick", new DataGridViewCellEventArgs(items.Columns["performainvoiceitemname"].Index, 0));
             form.Control<TextBox>("txtnumberofpackingmaterialwithmaterial").Text = "600";
             form.Control<TextBox>("txtpakingmaterialnametoperformamainmaterialname").Text = "PP Bags";
             form.Control<TextBox>("txtinsideitemweight").Text = "25";
             form.Control<TextBox>("txtweightofpackingmaterialwithitemwithmaterial").Text = "0.1";
-            form.Click("btnchangenoandkindofpakingforcustom_Click");
+            form.Click("btnchangenoandkindofpakingforcustom");
             Assert.Equal("600 PP Bags of 25.00 Kg net. ", form.Control<TextBox>("txtnoandkindofpackinginperforma").Text);
             Assert.Equal("15.00", form.Control<TextBox>("txtgoodsquantityfromperformatocustom").Text);
-            form.Click("addpackingmaterialnametocustomwithmaterial_Click");
+            form.Click("addpackingmaterialnametocustomwithmaterial");
             Assert.Contains("Submitted Successfully", form.Messages);
 
             DataGridView packed = form.Control<DataGridView>("gvperformainvoiceitemdetail");
@@ -288,8 +288,8 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         OpenContainer(form, data.Container);
         TextBox rate = form.Control<TextBox>("txtechangerateforcustominvoice");
         rate.Text = "80";
-        form.Call("txtechangerateforperformainvoice_LostFocus", rate, EventArgs.Empty);
-        form.Click("btnsubmitgrandtotal_Click");
+        form.Raise("txtechangerateforcustominvoice", "LostFocus", EventArgs.Empty);
+        form.Click("btnsubmitgrandtotal");
     }
 
     [Fact]
@@ -336,9 +336,9 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             form.Control<ComboBox>("cbstuffingforcustombycustominvoiceno").Text = "Port";
             ComboBox scheme = form.Control<ComboBox>("cbgovscheme_by_custominvoiceno");
             scheme.Text = "Drawback";
-            form.Call("cbgovscheme_by_custominvoiceno_SelectedIndexChanged", scheme, EventArgs.Empty);
+            form.Raise("cbgovscheme_by_custominvoiceno", "SelectedIndexChanged", EventArgs.Empty);
             Assert.Equal("Shipment Under Drawback", form.Control<TextBox>("txtgovschemedesriptionby_custominvoiceno").Text);
-            form.Click("btnstuffingandgovdetail_Click");
+            form.Click("btnstuffingandgovdetail");
             Assert.Contains("Record Update Successfully", form.Messages);
         }
         using (var form = new FormDriver(new Custom_Invoice()))
@@ -353,12 +353,12 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     private static void PickAdvance(FormDriver form, CustomInvoiceFixture data, string amount)
     {
         OpenInvoice(form, data.Proforma, data.Invoice);
-        form.Click("chkadvpayment_Click");
+        form.Click("chkadvpayment");
         DataGridView advances = form.Control<DataGridView>("dg_advancepayment_list");
-        form.Call("dg_advancepayment_list_CellContentClick", advances, new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-901")));
+        form.Raise("dg_advancepayment_list", "CellContentClick", new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-901")));
         TextBox box = form.Control<TextBox>("txt_adjacent_amount_for_this_custominvoiceno");
         box.Text = amount;
-        form.Call("txt_adjacent_amount_for_this_custominvoiceno_LostFocus", box, EventArgs.Empty);
+        form.Raise("txt_adjacent_amount_for_this_custominvoiceno", "LostFocus", EventArgs.Empty);
     }
 
     [Fact]
@@ -368,11 +368,11 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         {
             PickAdvance(form, data, "150");
             Assert.True(form.Control<Panel>("pnlaccount").Visible);
-            form.Click("btnsave_adjacentamount_against_performa_to_custom_Click");
+            form.Click("btnsave_adjacentamount_against_performa_to_custom");
             Assert.Contains("Payment Utilized Successfully", form.Messages);
 
             DataGridView advances = form.Control<DataGridView>("dg_advancepayment_list");
-            form.Call("dg_advancepayment_list_CellContentClick", advances, new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-901")));
+            form.Raise("dg_advancepayment_list", "CellContentClick", new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-901")));
             DataGridView used = form.Control<DataGridView>("dg_payment_adjacent_against_performa_to_custom");
             Assert.Contains(used.Rows.Cast<DataGridViewRow>(), r => r.Cells["custominvoiceno"].Value.ToString() == data.Invoice && Convert.ToDecimal(r.Cells["adajacentamount"].Value) == 150m);
         }
@@ -384,7 +384,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         using (var form = new FormDriver(new Custom_Invoice()))
         {
             PickAdvance(form, data, "1001");
-            form.Click("btnsave_adjacentamount_against_performa_to_custom_Click");
+            form.Click("btnsave_adjacentamount_against_performa_to_custom");
             Assert.Contains("You can not adjacent amount more than received-pending", form.Messages);
         }
     }
@@ -392,12 +392,12 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     /// <summary>Enters one C-H form (sale form) line for the open invoice.</summary>
     private static void AddChForm(FormDriver form, string seller)
     {
-        form.Click("btnshowhform_Click");
+        form.Click("btnshowhform");
         form.Control<TextBox>("ddlchs_sellername").Text = seller;
         form.Control<TextBox>("txt_chs_goodsname").Text = "Red Onion";
         form.Control<TextBox>("txt_chs_goodsquantity").Text = "10";
         form.Control<ComboBox>("ddl_chs_goodsquantity_inunit").Text = "Kg";
-        form.Click("btnsubmitchsform_Click");
+        form.Click("btnsubmitchsform");
     }
 
     [Fact]
@@ -423,7 +423,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             AddChForm(form, "Lasalgaon Traders");
             Assert.Contains("Record Inserted", form.Messages);
             DataGridView grid = form.Control<DataGridView>("gvcustominvoicesbyperformainvoice");
-            form.Call("gvcustominvoicesbyperformainvoice_CellClick", grid, new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, Row(grid, "custominvoiceno", data.Invoice)));
+            form.Raise("gvcustominvoicesbyperformainvoice", "CellClick", new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, Row(grid, "custominvoiceno", data.Invoice)));
             Assert.Contains("You Can Not delete This Custom Invoice Because C-H Form Detail Exist", form.Messages);
             Assert.Contains(data.Invoice, Column(grid, "custominvoiceno"));
         }
@@ -435,10 +435,10 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         using (var form = new FormDriver(new Custom_Invoice()))
         {
             OpenInvoice(form, data.Proforma, data.Invoice);
-            form.Click("btnprint_custominvoice_Click");
+            form.Click("btnprint_custominvoice");
             Assert.True(form.Control<Panel>("pnlprint").Visible);
             form.Control<RadioButton>("rbcustominvoice").Checked = true;
-            form.Click("btnprintperformaonvoice_withoutheader_Click");
+            form.Click("btnprintperformaonvoice_withoutheader");
             Form viewer = Application.OpenForms.Cast<Form>().Last(f => f is rptViewer);
             try
             {

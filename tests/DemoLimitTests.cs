@@ -36,7 +36,7 @@ public class DemoLimitTests
 
             using (var form = new FormDriver(new quotation()))
             {
-                form.Click("btncreatenewquotationinvoice_Click");
+                form.Click("btncreatenewquotationinvoice");
                 string number = form.Control<TextBox>("txtquotationinvoiceprefixno").Text + form.Control<TextBox>("txtquotationinvoicesuffixno").Text;
                 form.Control<TextBox>("ddlBuyerName").Text = "Gulf Foods LLC";
                 form.Control<ComboBox>("ddlCountryofOrigin").Text = "INDIA";
@@ -44,7 +44,7 @@ public class DemoLimitTests
                 form.Control<ComboBox>("ddlCountryofDestination").Text = "UAE";
                 form.Control<ComboBox>("ddlPortofDischarge").Text = "Jebel Ali";
                 form.Control<ComboBox>("ddlDeliveryTerms").Text = "CIF";
-                form.Click("btnbuyerdetailsave_Click");
+                form.Click("btnbuyerdetailsave");
                 Assert.Contains("Demo Version only manage 10 Records", form.Messages);
                 Assert.Equal(0, bal.selectquotationdetail("checkifexist_quotationinvoiceno_byfirmid", new BO_Quotation { Invoiceno = number }).Rows.Count);
             }

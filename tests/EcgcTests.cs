@@ -137,7 +137,7 @@ public class EcgcTests
             DataGridView pending = form.Control<DataGridView>("dgpendingperforma_ECGC_Tobankdetail");
             int row = RowOf(pending, "InvoiceNo", invoiceno);
             Assert.True(row >= 0);
-            form.Call("dgpendingperforma_ECGC_Tobankdetail_CellContentClick", pending, new DataGridViewCellEventArgs(pending.Columns["InvoiceNo"].Index, row));
+            form.Raise("dgpendingperforma_ECGC_Tobankdetail", "CellContentClick", new DataGridViewCellEventArgs(pending.Columns["InvoiceNo"].Index, row));
             Assert.True(form.Control<Button>("btnSave_ecgctobank").Visible);
 
             form.Control<TextBox>("txtloconhandvalue").Text = "50000";
@@ -149,7 +149,7 @@ public class EcgcTests
             form.Control<TextBox>("txtloccreditlimitrequiredamount").Text = "250000";
             ComboBox terms = form.Control<ComboBox>("ddlPaymentTerms");
             terms.SelectedIndex = terms.FindStringExact(Terms);
-            form.Click("btnSave_ecgctobank_Click");
+            form.Click("btnSave_ecgctobank");
 
             Assert.Equal(-1, RowOf(pending, "InvoiceNo", invoiceno));
             Assert.True(RowOf(form.Control<DataGridView>("dg_pending_for_ecgc_bank_butapplied"), "InvoiceNo", invoiceno) >= 0);
@@ -170,14 +170,14 @@ public class EcgcTests
         using (var form = new FormDriver(new Export_ECGCLimit_ToBank()))
         {
             DataGridView applied = form.Control<DataGridView>("dg_pending_for_ecgc_bank_butapplied");
-            form.Call("dg_pending_for_ecgc_bank_butapplied_CellContentClick", applied, new DataGridViewCellEventArgs(applied.Columns["InvoiceNo"].Index, RowOf(applied, "InvoiceNo", invoiceno)));
+            form.Raise("dg_pending_for_ecgc_bank_butapplied", "CellContentClick", new DataGridViewCellEventArgs(applied.Columns["InvoiceNo"].Index, RowOf(applied, "InvoiceNo", invoiceno)));
             Assert.Equal("100000", form.Control<TextBox>("txtloccreditlimitrequiredamount").Text);
             Assert.Equal(new DateTime(2026, 3, 31), form.Control<DateTimePicker>("dtploconhandlastdate").Value.Date);
             Assert.Equal(Terms, form.Control<ComboBox>("ddlPaymentTerms").Text);
             Assert.True(form.Control<Button>("btnupdate_ecgctobank").Visible);
 
             form.Control<TextBox>("txtloccreditlimitrequiredamount").Text = "175000";
-            form.Click("btnupdate_ecgctobank_Click");
+            form.Click("btnupdate_ecgctobank");
             Assert.Empty(form.Messages);
         }
         Assert.Equal("175000", SavedApplication(invoiceno)["loccreditlimitrequiredamount"]);
@@ -192,8 +192,8 @@ public class EcgcTests
         using (var form = new FormDriver(new Export_ECGCLimit_ToBank()))
         {
             DataGridView applied = form.Control<DataGridView>("dg_pending_for_ecgc_bank_butapplied");
-            form.Call("dg_pending_for_ecgc_bank_butapplied_CellContentClick", applied, new DataGridViewCellEventArgs(applied.Columns["InvoiceNo"].Index, RowOf(applied, "InvoiceNo", invoiceno)));
-            form.Click("btnPrint_Click");
+            form.Raise("dg_pending_for_ecgc_bank_butapplied", "CellContentClick", new DataGridViewCellEventArgs(applied.Columns["InvoiceNo"].Index, RowOf(applied, "InvoiceNo", invoiceno)));
+            form.Click("btnPrint");
             Assert.Empty(form.Messages);
             DataRow row = ShownReport("ECGCbanknew").Single().Rows.Cast<DataRow>().Single();
             Assert.Equal(invoiceno, row["invoiceno"]);
@@ -211,9 +211,9 @@ public class EcgcTests
         using (var form = new FormDriver(new Export_ECGCLimit_ToBank()))
         {
             DataGridView pending = form.Control<DataGridView>("dgpendingperforma_ECGC_Tobankdetail");
-            form.Call("dgpendingperforma_ECGC_Tobankdetail_CellContentClick", pending, new DataGridViewCellEventArgs(pending.Columns["InvoiceNo"].Index, RowOf(pending, "InvoiceNo", invoiceno)));
+            form.Raise("dgpendingperforma_ECGC_Tobankdetail", "CellContentClick", new DataGridViewCellEventArgs(pending.Columns["InvoiceNo"].Index, RowOf(pending, "InvoiceNo", invoiceno)));
             form.Control<TextBox>("txtloccreditlimitrequiredamount").Text = "two lakh";
-            form.Click("btnSave_ecgctobank_Click");
+            form.Click("btnSave_ecgctobank");
             Assert.Contains("Enter Valid Amount Rs.!", form.Messages);
             Assert.True(RowOf(pending, "InvoiceNo", invoiceno) >= 0);
         }
@@ -228,15 +228,15 @@ public class EcgcTests
         using (var form = new FormDriver(new ECGC_to_bank_given_view()))
         {
             DataGridView list = form.Control<DataGridView>("gvList");
-            form.Click("button1_Click");
+            form.Click("button1");
             int row = RowOf(list, "InvoiceNo", invoiceno);
             Assert.True(row >= 0);
             Assert.Equal(Buyer, list["BuyerName", row].Value);
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
             Assert.Equal("90000", ShownReport("ECGCbanknew").Single().Rows[0]["loccreditlimitrequiredamount"]);
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
             Assert.Contains("You want to delete this record?", form.Messages);
             Assert.Equal(-1, RowOf(list, "InvoiceNo", invoiceno));
         }
@@ -254,18 +254,18 @@ public class EcgcTests
         using (var form = new FormDriver(new ECGC_to_buyer_given_view()))
         {
             DataGridView list = form.Control<DataGridView>("gvList");
-            form.Click("btn_searchecgc_tobuyer_Click");
+            form.Click("btn_searchecgc_tobuyer");
             int row = RowOf(list, "InvoiceNo", invoiceno);
             Assert.True(row >= 0);
             Assert.Equal(-1, RowOf(list, "InvoiceNo", earlier));
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
             DataTable[] tables = ShownReport("ECGCtobuyernew");
             Assert.Equal(200000m, tables.Single(t => t.Columns.Contains("creaditlimitamount")).Rows[0]["creaditlimitamount"]);
             DataTable shipments = tables.Single(t => !t.Columns.Contains("creaditlimitamount"));
             Assert.Contains(earlier, shipments.Rows.Cast<DataRow>().Select(r => r["invoiceno"].ToString()));
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
             Assert.Contains("You want to delete this record?", form.Messages);
             Assert.Equal(-1, RowOf(list, "InvoiceNo", invoiceno));
             Assert.DoesNotContain(form.Messages, m => m != "You want to delete this record?");
@@ -281,15 +281,15 @@ public class EcgcTests
         using (var form = new FormDriver(new Export_Exciseintimation_view()))
         {
             DataGridView list = form.Control<DataGridView>("gvList");
-            form.Click("btn_searchecgc_tobuyer_Click");
+            form.Click("btn_searchecgc_tobuyer");
             int row = RowOf(list, "Excise Intimation No", number);
             Assert.True(row >= 0);
             Assert.Equal("MSKU1234567", list["Container", row].Value);
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Print"].Index, row));
             Assert.Equal("Red Onion", ShownReport("Export_Exciseintimation").Single().Rows[0]["ei_itemname"]);
 
-            form.Call("gvList_CellContentClick", list, new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
+            form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
             Assert.Contains("You want to delete this record?", form.Messages);
             Assert.Equal(-1, RowOf(list, "Excise Intimation No", number));
             Assert.DoesNotContain(form.Messages, m => m != "You want to delete this record?");

@@ -40,12 +40,12 @@ public class FirmTests
             Assert.Equal("Demo Exports", grid["mf_firmname", 0].Value);
             Assert.Equal("State Bank", firm.Control<DataGridView>("dgmasterfirmbankdetail")["mfb_bankname", 0].Value);
 
-            firm.Call("dgmasterfirmdetail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["mf_firmname"].Index, 0));
+            firm.Raise("dgmasterfirmdetail", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns["mf_firmname"].Index, 0));
             firm.Control<TextBox>("txt_mf_printingaddress").Text = "12 Market Road, Nashik";
             firm.Control<TextBox>("txt_mf_signpersonname").Text = "R. Patil";
             firm.Control<ComboBox>("ddl_mf_designation").Text = "Partner";
             firm.Control<CheckBox>("chk_pushtotally").Checked = true;
-            firm.Click("btnupdatefirmdetail_Click");
+            firm.Click("btnupdatefirmdetail");
             Assert.Contains("Updated Successfully", firm.Messages);
         }
         Assert.True(Common.Ispushtotally);

@@ -37,17 +37,33 @@ public class FormDriver : IDisposable
 
     public T Control<T>(string name)
     {
-        return (T)Form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).GetValue(Form);
+        FieldInfo field = Form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public);
+        if (field == null)
+        {
+            throw new ArgumentException(Form.GetType().Name + " has no control " + name);
+        }
+        return (T)field.GetValue(Form);
     }
 
-    public void Click(string handler)
+    /// <summary>Clicks a control of the form as a user would: the handlers wired to it run.</summary>
+    public void Click(string control)
     {
-        Call(handler, this, EventArgs.Empty);
+        Raise(control, "Click", EventArgs.Empty);
     }
 
-    public void Call(string handler, params object[] args)
+    /// <summary>Raises an event of a control (the form itself when named "this") through the
+    /// control's own On... method, so only the handlers wired to that event run.</summary>
+    public void Raise(string control, string name, EventArgs args)
     {
-        Form.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public).Invoke(Form, args);
+        object target = control == "this" ? Form : Control<object>(control);
+        if (name == "Click" && target is Button)
+        {
+            ((Button)target).PerformClick();
+        }
+        else
+        {
+            target.GetType().GetMethod("On" + name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Public, null, new[] { args.GetType() }, null).Invoke(target, new object[] { args });
+        }
         Application.DoEvents();
     }
 

@@ -1,9 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using ExportERP;
 using Xunit;
@@ -49,7 +47,7 @@ public class JobworkTests : IDisposable
     private static void Click(FormDriver form, string grid, string column, int row)
     {
         DataGridView view = form.Control<DataGridView>(grid);
-        form.Call(grid + "_CellContentClick", view, new DataGridViewCellEventArgs(view.Columns[column].Index, row));
+        form.Raise(grid, "CellContentClick", new DataGridViewCellEventArgs(view.Columns[column].Index, row));
     }
 
     private static int CardRow(FormDriver form, string worker)
@@ -62,7 +60,7 @@ public class JobworkTests : IDisposable
     {
         form.Control<DateTimePicker>("dtpdate").Value = new DateTime(2025, 2, 3);
         form.Control<TextBox>("txtworkername").Text = worker;
-        form.Click("btnSave_Click");
+        form.Click("btnSave");
     }
 
     /// <summary>A new card for the worker with the quantity of the item issued on it.</summary>
@@ -73,7 +71,7 @@ public class JobworkTests : IDisposable
         form.Control<TextBox>("txtitemname").Text = Item;
         form.Control<TextBox>("txtquantity").Text = quantity;
         form.Control<DateTimePicker>("dtpitemissuedate").Value = new DateTime(2025, 2, 4);
-        form.Click("btnsaveitemissued_Click");
+        form.Click("btnsaveitemissued");
     }
 
     /// <summary>Total receive of the first issued record.</summary>
@@ -81,7 +79,7 @@ public class JobworkTests : IDisposable
     {
         Click(form, "gvissueditem", "totalreceive", 0);
         form.Control<DateTimePicker>("dtpreceiveddate").Value = new DateTime(2025, 2, 10);
-        form.Click("btntotalreceive_Click");
+        form.Click("btntotalreceive");
     }
 
     [Fact]
@@ -134,12 +132,12 @@ public class JobworkTests : IDisposable
             Click(form, "gvissueditem", "Receive", 0);
             Assert.Equal(100m, Convert.ToDecimal(form.Control<TextBox>("txtquantity").Text));
             form.Control<TextBox>("txtitemname").Text = Item.ToUpper();
-            form.Click("btnreceive_Click");
+            form.Click("btnreceive");
             Assert.Contains("Issued Item name Must not be Received Item Name, Record is not Received", form.Messages);
 
             form.Control<TextBox>("txtitemname").Text = "Onion Flakes";
             form.Control<TextBox>("txtquantity").Text = "60";
-            form.Click("btnreceive_Click");
+            form.Click("btnreceive");
             Assert.Contains("Item Received Successfully", form.Messages);
             DataGridView received = form.Control<DataGridView>("gvreceiveditem");
             Assert.Equal(1, received.Rows.Count);
@@ -159,12 +157,12 @@ public class JobworkTests : IDisposable
             Click(form, "gvissueditem", "Receive", 0);
             form.Control<TextBox>("txtitemname").Text = "Onion Flakes";
             form.Control<TextBox>("txtquantity").Text = "60";
-            form.Click("btnreceive_Click");
+            form.Click("btnreceive");
 
             Click(form, "gvreceiveditem", "Edit", 0);
             Assert.Equal(new DateTime(2025, 2, 10), form.Control<DateTimePicker>("dtpreceiveddate").Value);
             form.Control<TextBox>("txtquantity").Text = "55";
-            form.Click("btnitemreceiveupdate_Click");
+            form.Click("btnitemreceiveupdate");
             Assert.Contains("Item Updated Successfully", form.Messages);
             Assert.Equal(55m, Convert.ToDecimal(form.Control<DataGridView>("gvreceiveditem")["quantity", 0].Value));
 
@@ -183,7 +181,7 @@ public class JobworkTests : IDisposable
             Click(form, "gvItem", "Issue", CardRow(form, Workers[4]));
             form.Control<TextBox>("txtitemname").Text = Item;
             form.Control<TextBox>("txtquantity").Text = "40";
-            form.Click("btnsaveitemissued_Click");
+            form.Click("btnsaveitemissued");
             Assert.Equal(2, form.Control<DataGridView>("gvissueditem").Rows.Count);
 
             Click(form, "gvissueditem", "Closeitem", 0);
@@ -210,7 +208,7 @@ public class JobworkTests : IDisposable
 
             form.Control<TextBox>("txtjobworkpaymentamount").Text = "150";
             form.Control<DateTimePicker>("dtpjobworkpaymentdate").Value = new DateTime(2025, 2, 12);
-            form.Click("btnjobworkpayment_Click");
+            form.Click("btnjobworkpayment");
             Assert.Contains("Payment Done Successfully", form.Messages);
             Assert.Equal(50m, Convert.ToDecimal(form.Control<Label>("lbljobworkamounttopay").Text));
             // answered Yes to closing the card
@@ -229,9 +227,9 @@ public class JobworkTests : IDisposable
             Click(form, "gvItem", "workername", CardRow(form, Workers[1]));
             form.Control<TextBox>("txtjobworkpaymentamount").Text = "150";
             form.Control<DateTimePicker>("dtpjobworkpaymentdate").Value = new DateTime(2025, 2, 12);
-            form.Click("btnjobworkpayment_Click");
+            form.Click("btnjobworkpayment");
 
-            form.Click("btnviewpnljobworkpayment_Click");
+            form.Click("btnviewpnljobworkpayment");
             DataGridView payments = form.Control<DataGridView>("dgviewjobworkpaymentdetail");
             Assert.Equal(1, payments.Rows.Count);
             Assert.Equal(150m, Convert.ToDecimal(payments["paymentamount", 0].Value));
@@ -239,21 +237,14 @@ public class JobworkTests : IDisposable
             Click(form, "dgviewjobworkpaymentdetail", "Editjobworkpayment", 0);
             Assert.Equal(new DateTime(2025, 2, 12), form.Control<DateTimePicker>("dtpjobworkpaymentdate").Value);
             form.Control<TextBox>("txtjobworkpaymentamount").Text = "120";
-            form.Click("btnupdatejobworkpayment_Click");
+            form.Click("btnupdatejobworkpayment");
             Assert.Contains("Payment Updated Successfully", form.Messages);
             Assert.Equal(120m, Convert.ToDecimal(payments["paymentamount", 0].Value));
             Assert.Equal(80m, Convert.ToDecimal(form.Control<Label>("lbljobworkamounttopay").Text));
 
             string file = Path.Combine(Application.StartupPath, "jobworkreport", DateTime.Now.ToString("dd-MM-yyyy") + ".xls");
-            try
-            {
-                form.Click("btnpaymentexcellreport_Click");
-            }
-            catch (TargetInvocationException e) when (e.InnerException is Win32Exception)
-            {
-                // no program here to open the folder
-            }
-            Assert.Contains("Exported Successfully", form.Messages);
+            form.Click("btnpaymentexcellreport");
+            Assert.Equal("Exported Successfully", form.Messages.Last());
             string[] lines = File.ReadAllLines(file);
             Assert.Contains("paymentamount", lines[0].Split('\t'));
             Assert.Contains("120.00", lines[1].Split('\t'));
@@ -275,15 +266,15 @@ public class JobworkTests : IDisposable
             Assert.Contains("You want to Close this Card?", form.Messages);
 
             form.Control<TextBox>("txtworkernamesearch").Text = Workers[2];
-            form.Click("btnsearchissuedcards_Click");
+            form.Click("btnsearchissuedcards");
             DataGridView cards = form.Control<DataGridView>("gvItem");
             Assert.Equal(new object[] { "open" }, cards.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cardstatus"].Value).ToArray());
 
             form.Control<CheckBox>("chksearchclosed").Checked = true;
-            form.Click("btnsearchissuedcards_Click");
+            form.Click("btnsearchissuedcards");
             Assert.Equal(new object[] { "open", "closed" }, cards.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["cardstatus"].Value).ToArray());
 
-            form.Click("WorkerDetail_Load");
+            form.Raise("this", "Load", EventArgs.Empty);
             Click(form, "gvItem", "Delete", CardRow(form, Workers[2]));
             Assert.DoesNotContain(form.Control<DataGridView>("gvItem").Rows.Cast<DataGridViewRow>(), r => Workers[2].Equals(r.Cells["workername"].Value));
         }

@@ -68,14 +68,13 @@ public class MarketYardTests : IDisposable
         form.Control<TextBox>("txtActualWeight").Text = weight;
         form.Control<TextBox>("txtRate").Text = rate;
         form.Control<ComboBox>("ddlRate").Text = unit;
-        form.Click("btnsave_Click");
+        form.Click("btnsave");
     }
 
     private static void ClickCell(FormDriver form, string column, int row)
     {
         DataGridView grid = Grid(form);
-        form.Call(form.Form is Purchase_receipt_onion ? "dg_purchasereceipt_CellContentClick" : "dg_localsalereceipt_CellContentClick",
-            grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+        form.Raise(form.Form is Purchase_receipt_onion ? "dg_purchasereceipt" : "dg_localsalereceipt", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
     }
 
     [Fact]
@@ -115,7 +114,7 @@ public class MarketYardTests : IDisposable
             Assert.Equal("Patil Traders", form.Control<TextBox>("txtaliasname").Text);
             Assert.Equal(new DateTime(2025, 1, 11), form.Control<DateTimePicker>("dtp_purchase_receipt_date").Value);
             form.Control<TextBox>("txtRate").Text = "320";
-            form.Click("btnupdate_Click");
+            form.Click("btnupdate");
             Assert.Empty(form.Messages);
             Assert.Equal(4, Grid(form).Rows.Count);
             Assert.Equal(8000m, Grid(form)["Amount at Rate", 0].Value);
@@ -142,7 +141,7 @@ public class MarketYardTests : IDisposable
             Save(form, "Patil Traders", "10", "510", "300", "20 Kg");
             Save(form, "Jadhav Farms", "5", "255", "280", "20 Kg");
             form.Control<TextBox>("txtaliasname").Text = "Jadhav Farms";
-            form.Click("btnviewpr_detail_Click");
+            form.Click("btnviewpr_detail");
             Assert.Empty(form.Messages);
             DataGridView grid = Grid(form);
             Assert.Equal(4, grid.Rows.Count);
@@ -161,7 +160,7 @@ public class MarketYardTests : IDisposable
             form.Control<TextBox>("txtaliasname").Text = "Pat";
             ListBox suppliers = form.Control<ListBox>("listsupplierfilter");
             Assert.Equal("Patil Traders", suppliers.SelectedValue);
-            form.Call("listsupplierfilter_MouseClick", suppliers, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            form.Raise("listsupplierfilter", "MouseClick", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
             Assert.Equal("Patil Traders", form.Control<TextBox>("txtaliasname").Text);
         }
     }
@@ -175,7 +174,7 @@ public class MarketYardTests : IDisposable
             form.Control<TextBox>("txtaliasname").Text = "Patil Traders";
             form.Control<TextBox>("txtBagsTotal").Text = "10";
             form.Control<TextBox>("txtRate").Text = "300";
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
             Assert.Equal(new[] { "Please Select Other Item Or Create First entry on Market Yard Purchase-Sell Master" }, form.Messages);
             Assert.Equal(3, Grid(form).Rows.Count);
         }
@@ -189,8 +188,8 @@ public class MarketYardTests : IDisposable
         {
             Save(form, "Patil Traders", "10", "510", "300", "20 Kg");
             DateTime start = DateTime.Now.AddSeconds(-1);
-            form.Click("button1_Click");
-            Assert.Contains("Exported Successfully", form.Messages);
+            form.Click("button1");
+            Assert.Equal("Exported Successfully", form.Messages.Last());
             string file = new DirectoryInfo(Path.Combine(Application.StartupPath, "purchasereceipt")).GetFiles("*.xls")
                 .Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).Last().FullName;
             string[] lines = File.ReadAllLines(file);
@@ -228,7 +227,7 @@ public class MarketYardTests : IDisposable
             Assert.Equal("Shinde Vegetables", form.Control<TextBox>("txtaliasname").Text);
             form.Control<TextBox>("txtBagsTotal").Text = "20";
             form.Control<ComboBox>("ddlRate").Text = "Bag";
-            form.Click("btnupdate_Click");
+            form.Click("btnupdate");
             Assert.Empty(form.Messages);
             Assert.Equal(6000m, Grid(form)["Amount at Rate", 0].Value);
             Assert.Equal("Avg Rate By Bag:  300.00", Grid(form)["Unit", 2].Value);
@@ -256,15 +255,15 @@ public class MarketYardTests : IDisposable
             Save(form, "Shinde Vegetables", "10", "510", "300", "20 Kg");
             Save(form, "More Brothers", "5", "255", "280", "20 Kg");
             form.Control<TextBox>("txtaliasname").Text = "More Brothers";
-            form.Click("btnviewpr_detail_Click");
+            form.Click("btnviewpr_detail");
             DataGridView grid = Grid(form);
             Assert.Equal(4, grid.Rows.Count);
             Assert.Equal("More Brothers", grid["Name of Party", 0].Value);
             Assert.Equal(3500m, grid["Amount at Rate", 0].Value);
 
             DateTime start = DateTime.Now.AddSeconds(-1);
-            form.Click("button1_Click");
-            Assert.Contains("Exported Successfully", form.Messages);
+            form.Click("button1");
+            Assert.Equal("Exported Successfully", form.Messages.Last());
             string file = new DirectoryInfo(Path.Combine(Application.StartupPath, "localsalereceipt")).GetFiles("*.xls")
                 .Where(f => f.LastWriteTime >= start).OrderBy(f => f.LastWriteTime).Last().FullName;
             Assert.StartsWith("More Brothers\t", File.ReadAllLines(file)[1]);

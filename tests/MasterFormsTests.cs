@@ -26,7 +26,7 @@ public class MasterFormsTests
     {
         using (var form = new FormDriver(new OtherFirmDetail { Otherfirmname = "Gulf Foods LLC", otherfirmtype = "Importer" }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
         }
         DataTable importers = new BAL_master_otherfirm().select_otherfirmdetail("select_otherfirmdetail_byname_importer", new BO_master_otherfirm());
         Assert.Contains("Gulf Foods LLC", Names(importers, "otherfirmname"));
@@ -37,7 +37,7 @@ public class MasterFormsTests
     {
         using (var form = new FormDriver(new country { countryname = "OMAN" }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
         }
         Assert.Contains("OMAN", Names(new BAL_master_country().selectcountrydetail("select_allcountry", new BO_master_country()), "countryname"));
         DataTable search = new BAL_master_country().selectcountrydetail("search_country_byname", new BO_master_country { CountryName = "" });
@@ -49,7 +49,7 @@ public class MasterFormsTests
     {
         using (var form = new FormDriver(new port { countryname = "UAE", portname = "Jebel Ali" }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
         }
         DataTable ports = new BAL_master_port().selectportdetail("select_portname_by_countryname", new BO_master_port { CountryName = "UAE" });
         Assert.Equal(new[] { "Jebel Ali" }, Names(ports, "portname"));
@@ -60,7 +60,7 @@ public class MasterFormsTests
     {
         using (var form = new FormDriver(new item { itemtype = "Finished Good", itemname = "Red Onion" }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
         }
         DataTable items = new BAL_master_item().selectitemdetail("getitemallsearch", new BO_master_item { Itemtype = "Finished Good" });
         Assert.Contains("Red Onion", Names(items, "itemname"));
@@ -71,7 +71,7 @@ public class MasterFormsTests
     {
         using (var form = new FormDriver(new Master_PaymentTerms { paymentterms = "30 days DA" }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
         }
         DataTable terms = new BAL_master_paymentterms().selectpaymenttermsdetail("select_allpaymentterms", new BO_master_paymentterms());
         Assert.Contains("30 days DA", Names(terms, "paymenttermsname"));
@@ -83,7 +83,7 @@ public class MasterFormsTests
         int before = new BAL_master_paymentterms().selectpaymenttermsdetail("select_allpaymentterms", new BO_master_paymentterms()).Rows.Count;
         using (var form = new FormDriver(new Master_PaymentTerms { paymentterms = "  " }))
         {
-            form.Click("btnsave_Click");
+            form.Click("btnsave");
             Assert.Contains("Please Enter Payment Terms", form.Messages);
         }
         Assert.Equal(before, new BAL_master_paymentterms().selectpaymenttermsdetail("select_allpaymentterms", new BO_master_paymentterms()).Rows.Count);

@@ -36,14 +36,14 @@ public class ProformaTests
 
     private static string SaveProforma(FormDriver form, string deliveryterms)
     {
-        form.Click("btncreatenewperformainvoice_Click");
+        form.Click("btncreatenewperformainvoice");
         form.Control<TextBox>("ddlBuyerName").Text = Buyer.ToLower();
-        form.Call("ddlBuyerName_Leave", form, EventArgs.Empty);
+        form.Raise("ddlBuyerName", "Leave", EventArgs.Empty);
         form.Control<ComboBox>("ddlPortofLoading").Text = "Mundra";
         form.Control<ComboBox>("ddlCountryofDestination").Text = "KENYA";
         form.Control<ComboBox>("ddlPortofDischarge").Text = "Mombasa";
         form.Control<ComboBox>("ddlDeliveryTerms").Text = deliveryterms;
-        form.Click("btnbuyerdetailsave_Click");
+        form.Click("btnbuyerdetailsave");
         return form.Control<Label>("lblperforma_invoice_no_editthis").Text;
     }
 
@@ -52,7 +52,7 @@ public class ProformaTests
         form.Control<TextBox>("txtItemName").Text = "Red Onion";
         form.Control<TextBox>("txtQuantity").Text = quantity;
         form.Control<TextBox>("txtRate").Text = rate;
-        form.Click("btnAdditemdetail_Click");
+        form.Click("btnAdditemdetail");
     }
 
     private static DataRow Header(string invoiceno)
@@ -64,14 +64,14 @@ public class ProformaTests
     {
         DataGridView grid = form.Control<DataGridView>(gridname);
         int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells[invoicecolumn].Value.ToString() == invoiceno).Index;
-        form.Call(gridname + "_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+        form.Raise(gridname, "CellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
     }
 
     private static FormDriver SearchList(string invoiceno)
     {
         FormDriver list = new FormDriver(new Performa_invoiceList());
         list.Control<TextBox>("txtinvoicenosearch").Text = invoiceno;
-        list.Click("btnsearch_Click");
+        list.Click("btnsearch");
         return list;
     }
 
@@ -121,11 +121,11 @@ public class ProformaTests
             Assert.Equal("5040.00", form.Control<TextBox>("txtTotalCIF").Text);
 
             DataGridView items = form.Control<DataGridView>("dgperformainvoiceitemdetail");
-            form.Call("dgperformainvoiceitemdetail_CellContentClick", items, new DataGridViewCellEventArgs(items.Columns["ItemName"].Index, 1));
+            form.Raise("dgperformainvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["ItemName"].Index, 1));
             Assert.Equal("3.000", form.Control<TextBox>("txtQuantity").Text);
             form.Control<TextBox>("txtQuantity").Text = "4";
-            form.Click("btnupdateitemdetail_Click");
-            form.Call("dgperformainvoiceitemdetail_CellContentClick", items, new DataGridViewCellEventArgs(items.Columns["Deleteitem"].Index, 0));
+            form.Click("btnupdateitemdetail");
+            form.Raise("dgperformainvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["Deleteitem"].Index, 0));
             Assert.Contains("Record Deleted Successfully", form.Messages);
 
             Assert.Equal(1, items.Rows.Count);
@@ -155,7 +155,7 @@ public class ProformaTests
             Assert.Equal(1, form.Control<DataGridView>("dgperformainvoiceitemdetail").Rows.Count);
             form.Control<TextBox>("txtNotify").Text = "Same as buyer";
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "CNF";
-            form.Click("btnbuyerdetailupdate_Click");
+            form.Click("btnbuyerdetailupdate");
             Assert.Contains("Record Updated Successfully", form.Messages);
         }
         Assert.Equal("Same as buyer", Header(invoiceno)["Notify"]);
@@ -174,7 +174,7 @@ public class ProformaTests
         {
             Assert.Contains("Export Invoice", list.Control<ComboBox>("ddlperformainvoicetype").AutoCompleteCustomSource.Cast<string>());
             Assert.Contains(invoiceno, list.Control<TextBox>("txtinvoicenosearch").AutoCompleteCustomSource.Cast<string>());
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             DataGridView grid = list.Control<DataGridView>("gvList");
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["Performa Invoice No"].Value.ToString() == invoiceno);
 
@@ -182,7 +182,7 @@ public class ProformaTests
             list.Control<TextBox>("ddlBuyerName").Text = Buyer;
             list.Control<TextBox>("txtcountry").Text = "KENYA";
             list.Control<ComboBox>("ddlperformainvoicetype").Text = "Export Invoice";
-            list.Click("btnsearch_Click");
+            list.Click("btnsearch");
             Assert.Equal(1, grid.Rows.Count);
             Assert.Equal("Pending", grid["Status", 0].Value);
         }
@@ -251,7 +251,7 @@ public class ProformaTests
                 ClickCell(list, "gvList", "Print", "Performa Invoice No", printed[i]);
                 Assert.True(list.Control<Panel>("pnlprint").Visible);
                 list.Control<RadioButton>(i == 0 ? "rbwithheader" : "rbwithoutheader").Checked = true;
-                list.Click("btnprintperformaonvoice_withoutheader_Click");
+                list.Click("btnprintperformaonvoice_withoutheader");
                 Form viewer = OpenForms<rptViewer>().Single();
                 Assert.Equal(new string[0], list.Messages);
                 shown[i] = string.Join(",", AllControls(viewer).OfType<Label>().Select(l => l.Text));
@@ -269,9 +269,9 @@ public class ProformaTests
     {
         using (var form = new FormDriver(new Performa_Invoice()))
         {
-            form.Click("btncreatenewperformainvoice_Click");
+            form.Click("btncreatenewperformainvoice");
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "CIF";
-            form.Click("btnbuyerdetailsave_Click");
+            form.Click("btnbuyerdetailsave");
             Assert.Contains("Required Buyer name!", form.Messages);
             Assert.Equal("", form.Control<Label>("lblperforma_invoice_no_editthis").Text);
 

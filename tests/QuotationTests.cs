@@ -59,7 +59,7 @@ public class QuotationTests
     /// <summary>"New", the buyer part filled in as a user would, "Save"; returns the number.</summary>
     private static string SaveNew(FormDriver form, string buyer, string deliveryterms)
     {
-        form.Click("btncreatenewquotationinvoice_Click");
+        form.Click("btncreatenewquotationinvoice");
         string number = form.Control<TextBox>("txtquotationinvoiceprefixno").Text + form.Control<TextBox>("txtquotationinvoicesuffixno").Text;
         form.Control<TextBox>("ddlBuyerName").Text = buyer;
         form.Control<ComboBox>("ddlCountryofOrigin").Text = "INDIA";
@@ -68,7 +68,7 @@ public class QuotationTests
         form.Control<ComboBox>("ddlPortofDischarge").Text = "Jebel Ali";
         form.Control<ComboBox>("ddlPaymentTerms").Text = "Advance";
         form.Control<ComboBox>("ddlDeliveryTerms").Text = deliveryterms;
-        form.Click("btnbuyerdetailsave_Click");
+        form.Click("btnbuyerdetailsave");
         return number;
     }
 
@@ -77,7 +77,7 @@ public class QuotationTests
     {
         DataGridView grid = form.Control<DataGridView>("dgpendingquotationdetail");
         int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["invoiceno"].Value.ToString() == number).Index;
-        form.Call("dgpendingquotationdetail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["invoiceno"].Index, row));
+        form.Raise("dgpendingquotationdetail", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns["invoiceno"].Index, row));
     }
 
     private static void AddItem(FormDriver form, string item, string quantity, string rate)
@@ -86,14 +86,14 @@ public class QuotationTests
         form.Control<TextBox>("txtQuantity").Text = quantity;
         form.Control<TextBox>("txtRate").Text = rate;
         form.Control<TextBox>("txtdescriptionofgoods").Text = "Fresh " + item;
-        form.Click("btnAdditemdetail_Click");
+        form.Click("btnAdditemdetail");
     }
 
     private static void Delete(FormDriver form, string number)
     {
         DataGridView grid = form.Control<DataGridView>("dgpendingquotationdetail");
         int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["invoiceno"].Value.ToString() == number).Index;
-        form.Call("dgpendingquotationdetail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, row));
+        form.Raise("dgpendingquotationdetail", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns["Delete"].Index, row));
     }
 
     [Fact]
@@ -137,7 +137,7 @@ public class QuotationTests
         using (var form = new FormDriver(new quotation()))
         {
             string number = SaveNew(form, "Gulf Foods LLC", "CIF");
-            form.Click("btncreatenewquotationinvoice_Click");
+            form.Click("btncreatenewquotationinvoice");
             form.Control<TextBox>("txtquotationinvoicesuffixno").Text = number.Split('/')[3];
             form.Control<TextBox>("ddlBuyerName").Text = "Other Buyer";
             form.Control<ComboBox>("ddlCountryofOrigin").Text = "INDIA";
@@ -145,7 +145,7 @@ public class QuotationTests
             form.Control<ComboBox>("ddlCountryofDestination").Text = "UAE";
             form.Control<ComboBox>("ddlPortofDischarge").Text = "Jebel Ali";
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "CIF";
-            form.Click("btnbuyerdetailsave_Click");
+            form.Click("btnbuyerdetailsave");
             Assert.Contains("Invoice No. already exist!", form.Messages);
             Assert.Equal("GULF FOODS LLC", Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0]["buyername"]);
             form.Control<TextBox>("ddlBuyerName").Text = "";
@@ -154,14 +154,38 @@ public class QuotationTests
     }
 
     [Fact]
+    public void Entries_picked_again_after_New_are_kept_and_the_quotation_saves()
+    {
+        using (var form = new FormDriver(new quotation()))
+        {
+            string first = SaveNew(form, "Gulf Foods LLC", "CIF");
+            form.Click("btncreatenewquotationinvoice");
+            string second = form.Control<TextBox>("txtquotationinvoiceprefixno").Text + form.Control<TextBox>("txtquotationinvoicesuffixno").Text;
+            form.Control<TextBox>("ddlBuyerName").Text = "Gulf Foods LLC";
+            foreach (var pick in new[] { new[] { "ddlCountryofOrigin", "INDIA" }, new[] { "ddlPortofLoading", "Nhava Sheva" }, new[] { "ddlCountryofDestination", "UAE" },
+                new[] { "ddlPortofDischarge", "Jebel Ali" }, new[] { "ddlPaymentTerms", "Advance" }, new[] { "ddlDeliveryTerms", "CIF" } })
+            {
+                ComboBox box = form.Control<ComboBox>(pick[0]);
+                box.SelectedIndex = box.FindStringExact(pick[1]);
+                Assert.Equal(pick[1], box.Text);
+            }
+            form.Click("btnbuyerdetailsave");
+            Assert.Equal("Record Inserted Successfully", form.Messages.Last());
+            Assert.Equal("INDIA", Select("selectbuyerdetail_byquotationinvoiceno", second).Rows[0]["countryoforigin"]);
+            Delete(form, first);
+            Delete(form, second);
+        }
+    }
+
+    [Fact]
     public void Quotation_without_buyer_is_refused()
     {
         using (var form = new FormDriver(new quotation()))
         {
-            form.Click("btncreatenewquotationinvoice_Click");
+            form.Click("btncreatenewquotationinvoice");
             string number = form.Control<TextBox>("txtquotationinvoiceprefixno").Text + form.Control<TextBox>("txtquotationinvoicesuffixno").Text;
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "CIF";
-            form.Click("btnbuyerdetailsave_Click");
+            form.Click("btnbuyerdetailsave");
             Assert.Equal(new[] { "Required Buyer name!" }, form.Messages);
             Assert.Equal(0, Select("checkifexist_quotationinvoiceno_byfirmid", number).Rows.Count);
         }
@@ -178,7 +202,7 @@ public class QuotationTests
             Assert.Equal("GULF FOODS LLC", form.Control<TextBox>("ddlBuyerName").Text);
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "FOB";
             form.Control<ComboBox>("ddlPaymentTerms").Text = "Advance";
-            form.Click("btnbuyerdetailupdate_Click");
+            form.Click("btnbuyerdetailupdate");
             Assert.Contains("Record Updated Successfully", form.Messages);
             Assert.Equal("FOB", Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0]["DeliveryTerms"]);
             Delete(form, number);
@@ -198,13 +222,13 @@ public class QuotationTests
             Assert.Equal(2, items.Rows.Count);
             Assert.Equal("3005.00", form.Control<TextBox>("txtTotalCIF").Text);
 
-            form.Call("dgquotationinvoiceitemdetail_CellContentClick", items, new DataGridViewCellEventArgs(items.Columns["itemname"].Index, 1));
+            form.Raise("dgquotationinvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["itemname"].Index, 1));
             Assert.Equal("White Onion", form.Control<TextBox>("txtItemName").Text);
             form.Control<TextBox>("txtQuantity").Text = "6";
-            form.Click("btnupdateitemdetail_Click");
+            form.Click("btnupdateitemdetail");
             Assert.Equal("3105.00", form.Control<TextBox>("txtTotalCIF").Text);
 
-            form.Call("dgquotationinvoiceitemdetail_CellContentClick", items, new DataGridViewCellEventArgs(items.Columns["Deleteitem"].Index, 0));
+            form.Raise("dgquotationinvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["Deleteitem"].Index, 0));
             Assert.Contains("Record Deleted Successfully", form.Messages);
             DataTable left = Select("select_quotationitem_by_quotationinvoiceno", number);
             Assert.Equal(new[] { "White Onion" }, Names(left, "ItemName"));
@@ -221,9 +245,9 @@ public class QuotationTests
             string number = SaveNew(form, "Gulf Foods LLC", "CIF");
             Open(form, number);
             AddItem(form, "Red Onion", "10", "250.55");
-            form.Call("txtTotalCIF_LostFocus", form, EventArgs.Empty);
+            form.Raise("txtTotalCIF", "LostFocus", EventArgs.Empty);
             Assert.Equal("2506.00", form.Control<TextBox>("txtGTotalCIF").Text);
-            form.Click("btnsavegrandtotal_Click");
+            form.Click("btnsavegrandtotal");
             Assert.Contains("Saved Successfully", form.Messages);
             DataRow saved = Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0];
             Assert.Equal(2506m, saved["GrandTotalCIF"]);
@@ -240,7 +264,7 @@ public class QuotationTests
             string number = SaveNew(form, "Gulf Foods LLC", "FOB");
             Open(form, number);
             AddItem(form, "Red Onion", "10", "250");
-            form.Click("btnprintquotationinvoice_withheader_Click");
+            form.Click("btnprintquotationinvoice_withheader");
             Form viewer = Application.OpenForms.Cast<Form>().Single(f => f is rptViewer);
             Assert.Equal(new string[0], form.Messages.Where(m => m != "Record Inserted Successfully"));
             Assert.Contains("Quotation_FOBwithheader", Shown(viewer).OfType<Label>().Select(l => l.Text));

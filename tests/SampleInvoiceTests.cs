@@ -42,7 +42,7 @@ public class SampleInvoiceTests : IDisposable
     /// <summary>New, buyer, person, item, the goods descriptions added one by one, Save.</summary>
     private string Save(FormDriver form, string buyer, params string[] goods)
     {
-        form.Click("btncreatenewSampleinvoice_Click");
+        form.Click("btncreatenewSampleinvoice");
         string invoiceno = form.Control<TextBox>("txtSampleinvoiceprefixno").Text + form.Control<TextBox>("txtSampleinvoicesuffixno").Text;
         form.Control<TextBox>("ddlBuyerName").Text = buyer;
         form.Control<TextBox>("txtpersonname").Text = "Mr. Hassan";
@@ -53,9 +53,9 @@ public class SampleInvoiceTests : IDisposable
         foreach (string description in goods)
         {
             form.Control<TextBox>("txtdescriptionofgoods").Text = description;
-            form.Click("button1_Click");
+            form.Click("button1");
         }
-        form.Click("btnbuyerdetailsave_Click");
+        form.Click("btnbuyerdetailsave");
         saved.Add(invoiceno);
         return invoiceno;
     }
@@ -64,7 +64,7 @@ public class SampleInvoiceTests : IDisposable
     {
         DataGridView grid = form.Control<DataGridView>("dgpendingSampledetail");
         int row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["invoiceno"].Value.ToString() == invoiceno).Index;
-        form.Call("dgpendingSampledetail_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
+        form.Raise("dgpendingSampledetail", "CellContentClick", new DataGridViewCellEventArgs(grid.Columns[column].Index, row));
     }
 
     private static string[] Column(DataTable dt, string column)
@@ -109,7 +109,7 @@ public class SampleInvoiceTests : IDisposable
         using (var form = new FormDriver(new Sample_Invoice()))
         {
             string first = Save(form, Buyer, "Onion sample");
-            form.Click("btncreatenewSampleinvoice_Click");
+            form.Click("btncreatenewSampleinvoice");
             string prefix = "DE/SAMPLE/" + Common.CurrentFinancialYear(DateTime.Now) + "/";
             Assert.Equal(prefix, form.Control<TextBox>("txtSampleinvoiceprefixno").Text);
             Assert.StartsWith(prefix, first);
@@ -164,10 +164,10 @@ public class SampleInvoiceTests : IDisposable
             form.Control<TextBox>("txtQuantity").Text = "10 Kg";
             ListBox goods = form.Control<ListBox>("listBox1");
             goods.SelectedIndex = 0;
-            form.Click("btnremovelistitem_Click_1");
+            form.Click("btnremovelistitem");
             form.Control<TextBox>("txtdescriptionofgoods").Text = "Garlic sample";
-            form.Click("button1_Click");
-            form.Click("btnbuyerdetailupdate_Click");
+            form.Click("button1");
+            form.Click("btnbuyerdetailupdate");
             Assert.Contains("Record Updated Successfully", form.Messages);
         }
         DataTable lines = Lines(invoiceno);
@@ -218,7 +218,7 @@ public class SampleInvoiceTests : IDisposable
             foreach (var report in reports)
             {
                 form.Control<RadioButton>(report.Key).Checked = true;
-                form.Click("btnprintperformaonvoice_withoutheader_Click");
+                form.Click("btnprintperformaonvoice_withoutheader");
                 Form viewer = Application.OpenForms.Cast().Single(f => f is rptViewer);
                 Assert.Contains(report.Value, Shown(viewer).OfType<Label>().Select(l => l.Text));
                 DataTable printed = (DataTable)Shown(viewer).OfType<DataGridView>().Single().DataSource;
@@ -251,10 +251,10 @@ public class SampleInvoiceTests : IDisposable
         using (var form = new FormDriver(new Sample_Invoice()))
         {
             string invoiceno = Save(form, Buyer, "Onion sample");
-            form.Click("btncreatenewSampleinvoice_Click");
+            form.Click("btncreatenewSampleinvoice");
             form.Control<TextBox>("txtSampleinvoicesuffixno").Text = invoiceno.Split('/')[3];
             form.Control<TextBox>("ddlBuyerName").Text = Buyer;
-            form.Click("btnbuyerdetailsave_Click");
+            form.Click("btnbuyerdetailsave");
             Assert.Contains("Invoice No. already exist!", form.Messages);
             Assert.Single(ListedInvoices(form), invoiceno);
         }

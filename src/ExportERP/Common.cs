@@ -140,6 +140,18 @@ namespace ExportERP
              return Application.StartupPath.ToString() + "/" + path + "/";
 
         }
+        /// <summary>
+        /// Opens an exported file or folder with the program the desktop has set for it; outside
+        /// Windows (Mono) through xdg-open, since Mono hands no document to the desktop's opener.
+        /// </summary>
+        public static void Open_exported(string path)
+        {
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+                System.Diagnostics.Process.Start("xdg-open", "\"" + path + "\"");
+            else
+                System.Diagnostics.Process.Start(path);
+        }
+
         public static String Generate_SampleInvoiceNo(DateTime InvDate)
         {
             String inv = "001";

@@ -525,6 +525,7 @@ namespace ExportERP
             txt_chs_goodsname.Text = "";
             txt_chs_goodsquantity.Text = "";
             ddl_chs_goodsquantity_inunit.Text = "";
+            ddl_chs_goodsquantity_inunit.SelectedIndex = -1;
         }
 
         /// <summary>

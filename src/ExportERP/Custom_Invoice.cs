@@ -310,8 +310,10 @@ namespace ExportERP
         private void clear_stuffing_detail()
         {
             cbstuffingforcustombycustominvoiceno.Text = "";
+            cbstuffingforcustombycustominvoiceno.SelectedIndex = -1;
             txtfactoryname.Text = "";
             cbgovscheme_by_custominvoiceno.Text = "";
+            cbgovscheme_by_custominvoiceno.SelectedIndex = -1;
             txtgovschemedesriptionby_custominvoiceno.Text = "";
            
         }

@@ -189,6 +189,7 @@ namespace ExportERP {
         private void Clear_Control() {
             txtloconhandvalue.Text = "";
             cbloconhandisatsight.Text = "";
+            cbloconhandisatsight.SelectedIndex = -1;
             txtloconhandususance.Text = "";
             dtploconhabddate.Text = "";
             dtploconhandlastdate.Text = "";

@@ -797,15 +797,14 @@ namespace ExportERP
         }
 
         /// <summary>
-        /// Exports the payment grid exactly as it is shown and opens the file that
-        /// export_datagrid_at_location returns, using the program Windows has set for that file
-        /// type.
+        /// Exports the payment grid exactly as it is shown and opens the folder that
+        /// export_datagrid_at_location returns, using the program the desktop has set for it.
         /// </summary>
         private void btnpaymentexcellreport_Click(object sender, EventArgs e)
         {
             string resfilename;
             resfilename = Common.export_datagrid_at_location(this.dgviewjobworkpaymentdetail, "jobworkreport");
-            System.Diagnostics.Process.Start(resfilename);
+            Common.Open_exported(resfilename);
         }
 
         private void btnviewpnljobworkpayment_Click(object sender, EventArgs e)

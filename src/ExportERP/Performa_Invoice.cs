@@ -295,11 +295,16 @@ namespace ExportERP
             txtBuyerBankName.Text = "";
             ddlCountryofOrigin.Text = "INDIA";
             ddlPortofLoading.Text = "";
+            ddlPortofLoading.SelectedIndex = -1;
             ddlCountryofDestination.Text = "";
+            ddlCountryofDestination.SelectedIndex = -1;
             ddlPortofDischarge.Text = "";
+            ddlPortofDischarge.SelectedIndex = -1;
             txtFinalDestination.Text = "";
             ddlPaymentTerms.Text = "";
+            ddlPaymentTerms.SelectedIndex = -1;
             ddlDeliveryTerms.Text = "";
+            ddlDeliveryTerms.SelectedIndex = -1;
             ddlExporterBank.SelectedIndex = -1;
             chkECGCApplied.Checked = false;
             chkNAFEDApplied.Checked = false;

@@ -1078,7 +1078,7 @@ namespace ExportERP
                 excel.Quit();
 
                 MessageBox.Show("Exported Successfully", "Message");
-                System.Diagnostics.Process.Start(filepath);
+                Common.Open_exported(filepath);
             }
             catch (Exception ex)
             {

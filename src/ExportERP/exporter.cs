@@ -84,9 +84,13 @@ namespace ExportERP
 
 
             ddl_mf_designation.Text = "";
+            ddl_mf_designation.SelectedIndex = -1;
             ddl_mf_designation2.Text = "";
+            ddl_mf_designation2.SelectedIndex = -1;
             ddl_mf_designation3.Text = "";
+            ddl_mf_designation3.SelectedIndex = -1;
             ddl_mf_designation4.Text = "";
+            ddl_mf_designation4.SelectedIndex = -1;
 
 
             txtmf_nafedcommissionrspermt.Text = "";

@@ -790,7 +790,7 @@ namespace ExportERP
                 xlexcel.ActiveWorkbook.Saved = true;
                 xlexcel.Quit();
                 MessageBox.Show("Exported Successfully", "Message");
-                System.Diagnostics.Process.Start(filename);
+                Common.Open_exported(filename);
 
 
             }

@@ -50,12 +50,18 @@ namespace ExportERP
         private void clear_control_buyer_detail()
         {
             ddlCountryofOrigin.Text = "";
+            ddlCountryofOrigin.SelectedIndex = -1;
             ddlCountryofDestination.Text = "";
+            ddlCountryofDestination.SelectedIndex = -1;
             ddlPortofLoading.Text = "";
+            ddlPortofLoading.SelectedIndex = -1;
             ddlPortofDischarge.Text = "";
+            ddlPortofDischarge.SelectedIndex = -1;
             ddlBuyerName.Text = "";
             ddlPaymentTerms.Text = "";
+            ddlPaymentTerms.SelectedIndex = -1;
             ddlDeliveryTerms.Text = "";
+            ddlDeliveryTerms.SelectedIndex = -1;
         }
 
         private void Bind_DestinationCountry()
