@@ -347,6 +347,13 @@ public class CustomDocumentsTests
             ClickCell(form, "gv_commercialinvoce_detail", "custominvoiceno", "custominvoiceno", invoice);
             Assert.Equal("7500.00", form.Control<TextBox>("txt_custominvoice_boe_amount").Text);
             Assert.Equal(DateTime.Today, form.Control<DateTimePicker>("dtp_boe_date").Value.Date);
+            DateTimePicker lcdate = form.Control<DateTimePicker>("dtp_boe_lc_Date");
+            lcdate.Value = new DateTime(2025, 11, 24);
+            form.Control<TextBox>("txt_boe_lcno").Text = "LC-77";
+            form.Raise("txt_boe_lcno", "LostFocus", EventArgs.Empty);
+            Assert.Contains("CREDIT NO LC-77 DATED: " + lcdate.Text + " ISSUED BY", form.Control<TextBox>("txtDescription").Text);
+            form.Raise("txt_custominvoice_boe_amount", "LostFocus", EventArgs.Empty);
+            Assert.Contains("CREDIT NO LC-77 DATED: " + lcdate.Text + " ISSUED BY", form.Control<TextBox>("txtDescription").Text);
             form.Control<TextBox>("txt_boe_place").Text = "NASHIK";
             form.Click("btn_updt_boe_by_custom_invoiceno");
             Assert.Contains("Updated Successfully", form.Messages);
@@ -355,10 +362,10 @@ public class CustomDocumentsTests
             form.Control<RadioButton>("rbsecond").Checked = true;
             form.Click("btnprint");
             var report = Viewer();
-            Assert.Equal("BillOfExchangefirstnew", report[0].Key);
+            Assert.Equal("BillOfExchangefirstnew_withLC", report[0].Key);
             Assert.Equal("SECOND", report[0].Value.Rows[0]["printmode"]);
             Assert.Equal("NASHIK", report[0].Value.Rows[0]["boe_place"]);
-            Assert.Equal("0", report[0].Value.Rows[0]["boe_lcno"]);
+            Assert.Equal("LC-77", report[0].Value.Rows[0]["boe_lcno"]);
 
             ClickCell(form, "gv_commercialinvoce_detail", "Delete", "custominvoiceno", invoice);
             Assert.NotNull(Row(form.Control<DataGridView>("gv_commercialinvoce_detail_pending"), "custominvoiceno", invoice));

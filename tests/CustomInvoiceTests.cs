@@ -254,6 +254,43 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     }
 
     [Fact]
+    public void Container_update_keeps_its_own_seals_and_refuses_another_containers()
+    {
+        using (var form = new FormDriver(new Custom_Invoice()))
+        {
+            OpenInvoice(form, data.Proforma, data.Invoice);
+            AddContainer(form, "CAIU3000003", "BS3003", "CE3003");
+            OpenContainer(form, "CAIU3000003");
+            form.Control<TextBox>("txt_vehicalno").Text = "MH15-XY-9";
+            form.Click("btnupdatecontainernumber");
+            Assert.Equal("Record Updated", form.Messages.Last());
+            DataGridView grid = form.Control<DataGridView>("ddcontainernumbersbycustominvoice");
+            Assert.Equal("MH15-XY-9", grid["vehicalno", Row(grid, "containerno", "CAIU3000003")].Value.ToString());
+
+            OpenContainer(form, "CAIU3000003");
+            form.Control<TextBox>("txtbottalsealno").Text = "BS1001";
+            form.Click("btnupdatecontainernumber");
+            Assert.Equal("Same Bottal Seal No", form.Messages.Last());
+        }
+    }
+
+    [Fact]
+    public void Packed_line_without_sub_packing_is_recalculated_as_entered()
+    {
+        using (var form = new FormDriver(new Custom_Invoice()))
+        {
+            OpenInvoice(form, data.Proforma, data.Invoice);
+            OpenContainer(form, data.Container);
+            DataGridView packed = form.Control<DataGridView>("gvperformainvoiceitemdetail");
+            form.Raise("gvperformainvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(packed.Columns["cm_desc_of_goods"].Index, 0));
+            Assert.Equal("", form.Control<TextBox>("txtsubmaterialnumberforcustom").Text);
+            form.Click("btnchangenoandkindofpakingforcustom");
+            Assert.Equal("400 PP Bags of 25.000 Kg net. ", form.Control<TextBox>("txtnoandkindofpackinginperforma").Text);
+            Assert.Equal("10.000", form.Control<TextBox>("txtgoodsquantityfromperformatocustom").Text);
+        }
+    }
+
+    [Fact]
     public void Goods_packed_into_a_container_give_the_packing_text_quantity_and_weights()
     {
         using (var form = new FormDriver(new Custom_Invoice()))

@@ -239,6 +239,7 @@ public class EcgcTests
             form.Raise("gvList", "CellContentClick", new DataGridViewCellEventArgs(list.Columns["Delete"].Index, row));
             Assert.Contains("You want to delete this record?", form.Messages);
             Assert.Equal(-1, RowOf(list, "InvoiceNo", invoiceno));
+            Assert.False(list.Columns.Contains("ECGCApplied"));
         }
         DataTable pending = new BAL_Performa_Invoice().selectperformadetail("PendingforECGCTOBank_byperformainvoiceno", new BO_Performa_Invoice());
         Assert.Contains(invoiceno, pending.Rows.Cast<DataRow>().Select(r => r["InvoiceNo"].ToString()));

@@ -228,8 +228,10 @@ public class QuotationTests
             form.Click("btnupdateitemdetail");
             Assert.Equal("3105.00", form.Control<TextBox>("txtTotalCIF").Text);
 
+            form.Raise("dgquotationinvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["itemname"].Index, 1));
             form.Raise("dgquotationinvoiceitemdetail", "CellContentClick", new DataGridViewCellEventArgs(items.Columns["Deleteitem"].Index, 0));
             Assert.Contains("Record Deleted Successfully", form.Messages);
+            Assert.True(form.Control<Button>("btnAdditemdetail").Visible);
             DataTable left = Select("select_quotationitem_by_quotationinvoiceno", number);
             Assert.Equal(new[] { "White Onion" }, Names(left, "ItemName"));
             Assert.Equal(6m, left.Rows[0]["QuantityUnit"]);

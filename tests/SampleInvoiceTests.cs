@@ -261,6 +261,33 @@ public class SampleInvoiceTests : IDisposable
     }
 
     [Fact]
+    public void Empty_goods_description_is_refused_before_anything_is_written()
+    {
+        using (var form = new FormDriver(new Sample_Invoice()))
+        {
+            string invoiceno = Save(form, Buyer, "Onion sample");
+            ClickCell(form, "invoiceno", invoiceno);
+            form.Control<TextBox>("txtItemName").Text = "";
+            form.Click("btnbuyerdetailupdate");
+            Assert.Equal("Required Goods Description!", form.Messages.Last());
+            Assert.Equal(1, Lines(invoiceno).Rows.Count);
+
+            form.Click("btncreatenewSampleinvoice");
+            string second = form.Control<TextBox>("txtSampleinvoiceprefixno").Text + form.Control<TextBox>("txtSampleinvoicesuffixno").Text;
+            saved.Add(second);
+            form.Control<TextBox>("ddlBuyerName").Text = Buyer;
+            form.Control<TextBox>("txtdescriptionofgoods").Text = "Onion sample";
+            form.Click("button1");
+            form.Click("btnbuyerdetailsave");
+            Assert.Equal("Required Goods Description!", form.Messages.Last());
+            form.Control<TextBox>("txtItemName").Text = "Red Onion";
+            form.Click("btnbuyerdetailsave");
+            Assert.Equal("Required Goods Description!", form.Messages.Last());
+            Assert.Contains(second, ListedInvoices(form));
+        }
+    }
+
+    [Fact]
     public void A_buyer_missing_from_the_master_is_not_saved()
     {
         using (var form = new FormDriver(new Sample_Invoice()))

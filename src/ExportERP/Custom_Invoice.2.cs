@@ -331,7 +331,8 @@ namespace ExportERP
 
         /// <summary>
         /// Seal-duplicate check used on update. Container-number clashes are left to
-        /// arcontainernobycustominvoice in the caller. Any found reason is appended to
+        /// arcontainernobycustominvoice in the caller. The container being updated is left out of
+        /// the comparison. Any found reason is appended to
         /// msgforcontainerdetailcno, which the caller shows and then clears.
         /// </summary>
         private bool ifcontainernumbereexistbycustominvoiceno_u(string custominvoiceno, string containerno)
@@ -360,6 +361,8 @@ namespace ExportERP
                 {
                     for (int i = 0; i < dtbottalcheck.Rows.Count; i++)
                     {
+                        if (dtbottalcheck.Rows[i]["containerid"].ToString() == obocustuminvoice.Containerid.ToString())
+                            continue;
                         // An empty bottal seal field ends the whole scan with no duplicate. An
                         // empty central excise seal field ends it once the current row's bottal
                         // seal has been compared.

@@ -245,6 +245,12 @@ namespace ExportERP
                     txtpakingmaterialnametoperformamainmaterialname.Text = dtbl_getitemsincontainer.Rows[0]["cm_packingmaterial_name"].ToString();
                     txtsubmaterialnumberforcustom.Text = dtbl_getitemsincontainer.Rows[0]["cm_no_of_subpakingmaterial"].ToString();
                     txtsubpakingmaterialnameprimaryforcustominvoice.Text = dtbl_getitemsincontainer.Rows[0]["cm_subpacking_materialname"].ToString();
+                    // A line stored with no sub-packing (count 0, name "0") loads as empty boxes.
+                    if (txtsubmaterialnumberforcustom.Text == "0")
+                    {
+                        txtsubmaterialnumberforcustom.Text = "";
+                        txtsubpakingmaterialnameprimaryforcustominvoice.Text = "";
+                    }
                     txtinsideitemweight.Text = dtbl_getitemsincontainer.Rows[0]["cm_itemweight_per_packingmaterial"].ToString();
                     txtweightofpackingmaterialwithitemwithmaterial.Text = dtbl_getitemsincontainer.Rows[0]["cm_weight_of_packingmaterial_only"].ToString();
                     // The stored flag must be text that Boolean parsing accepts, such as "True" or

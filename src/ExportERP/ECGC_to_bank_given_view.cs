@@ -260,7 +260,7 @@ namespace ExportERP
                         oboecgclimittobank.Invoiceno = gvList["InvoiceNo", e.RowIndex].Value.ToString();
                         obalecgclimittobank.manageECGCLimit_ToBankDetail("update_to_not_in_Ecgctobank", oboecgclimittobank);
                         EventArgs eve = new EventArgs();
-                        btnsearch_Click(null, null);
+                        button1_Click(null, null);
                     }
                     catch (Exception Ex)
                     {

@@ -371,9 +371,7 @@ namespace ExportERP
                 }
                 if (txt_boe_lcno.Text != "")
                 {
-                    // The credit line shows the date from the bill-of-exchange picker, not the LC
-                    // date picker.
-                    lcstring = "Drown under DOCUMENTARY CREDIT NO " + txt_boe_lcno.Text + " DATED: " + dtp_boe_date.Text + " ISSUED BY  " + get_buyer_bank_name();
+                    lcstring = "Drown under DOCUMENTARY CREDIT NO " + txt_boe_lcno.Text + " DATED: " + dtp_boe_lc_Date.Text + " ISSUED BY  " + get_buyer_bank_name();
                     // Runs of spaces, not line breaks, separate the credit line from the letter
                     // text here. The LC-number handler uses two line breaks for this.
                     lcstring += "                                                                                                        ";
@@ -442,7 +440,7 @@ namespace ExportERP
                     // This handler writes the credit line in capitals and uppercases the whole
                     // letter, so leaving either box produces the same words apart from the
                     // separator.
-                    lcstring = "DROWN UNDER DOCUMENTARY CREDIT NO " + txt_boe_lcno.Text + " DATED: " + dtp_boe_date.Text + " ISSUED BY  " + get_buyer_bank_name();
+                    lcstring = "DROWN UNDER DOCUMENTARY CREDIT NO " + txt_boe_lcno.Text + " DATED: " + dtp_boe_lc_Date.Text + " ISSUED BY  " + get_buyer_bank_name();
                     lcstring += System.Environment.NewLine;
                     lcstring += System.Environment.NewLine;
                     // An empty amount box makes this conversion throw. The catch then reports it

@@ -335,7 +335,7 @@ namespace ExportERP
             // is attempted.
             if (Common.chekifmorethantencommon("Sample_Invoice") == false)
             {
-                if (Validations())
+                if (Validations() && Validationsforitem())
                 {
                     try
                     {
@@ -367,8 +367,8 @@ namespace ExportERP
                         oboSample.Finaldestination = oboSample.Countryofdestination.ToUpper();
                         oboSample.Status = "Pending";
                         oboSample.Personname = txtpersonname.Text;
-                        // The header row is written here, before the item check. The items are
-                        // written separately afterwards.
+                        // The header row is written here. The items are written separately
+                        // afterwards.
                         obalSample.manageSampledetail("insertSamplebuyerdetail", oboSample);
 
                         //Save Sample invoice item detail............
@@ -628,7 +628,7 @@ namespace ExportERP
         /// </summary>
         private void btnbuyerdetailupdate_Click(object sender, EventArgs e)
         {
-            if (Validationsforupdate())
+            if (Validationsforupdate() && Validationsforitem())
             {
                 try
                 {
@@ -642,8 +642,8 @@ namespace ExportERP
                     oboSample.Status = "Pending";
                     obalSample.manageSampledetail("upateSamplebuyerdetail_byperfromainvoiceno", oboSample);
 
-                    // The items are removed before the item check. If the check then fails, or the
-                    // list is empty, the invoice is left with no item rows.
+                    // The items are removed and rebuilt from the list. If the list is empty, the
+                    // invoice is left with no item rows.
                     obalSample.manageSampledetail("delete_sampleinvoice_item_by_sampleinvoiceno_as_update", oboSample);
                     if (Validationsforitem())
                     {

@@ -920,7 +920,7 @@ namespace ExportERP
                     // The grand total is blanked after a delete so it cannot be saved against the
                     // old item set. The running total is recomputed by the rebind below.
                     txtGTotalCIF.Text = "";
-                    btnadditemname.Visible = true;
+                    btnAdditemdetail.Visible = true;
                     bind_quotationinvoice_itemdetail_togrid(lblquotation_invoice_no_editthis.Text);
                 }
                
