@@ -588,6 +588,75 @@ BEGIN
         ORDER BY x.mf_FactoryId
     END
 
+    -- Bank tab of the firm screen: a bank account of the firm added, edited (@mfb_bankid) and
+    -- deleted.
+    IF @mode = 'insert_masterfirm_bankdetail'
+    BEGIN
+        INSERT INTO master_firm_bank (firmid, mfb_bankname, mfb_branchname, mfb_branchcode,
+               mfb_accountno, mfb_accounttype, mfb_address, mfb_phoneno, mfb_faxno, mfb_ifscode,
+               mfb_adcode, mfb_swiftcode, mfb_usdaccountno, mfb_euroaccountno)
+        VALUES (@fid, @mfb_bankname, @mfb_branchname, @mfb_branchcode, @mfb_accountno,
+               @mfb_accounttype, @mfb_address, @mfb_phoneno, @mfb_faxno, @mfb_ifscode, @mfb_adcode,
+               @mfb_swiftcode, @mfb_usdaccountno, @mfb_euroaccountno)
+    END
+
+    IF @mode = 'update_masterfirm_bankdetail'
+    BEGIN
+        UPDATE master_firm_bank SET
+            mfb_bankname = @mfb_bankname, mfb_branchname = @mfb_branchname,
+            mfb_branchcode = @mfb_branchcode, mfb_accountno = @mfb_accountno,
+            mfb_accounttype = @mfb_accounttype, mfb_address = @mfb_address,
+            mfb_phoneno = @mfb_phoneno, mfb_faxno = @mfb_faxno, mfb_ifscode = @mfb_ifscode,
+            mfb_adcode = @mfb_adcode, mfb_swiftcode = @mfb_swiftcode,
+            mfb_usdaccountno = @mfb_usdaccountno, mfb_euroaccountno = @mfb_euroaccountno
+        WHERE mfb_bankid = @mfb_bankid AND firmid = @fid
+    END
+
+    IF @mode = 'delete_masterfirm_bankdetail'
+    BEGIN
+        DELETE FROM master_firm_bank WHERE mfb_bankid = @mfb_bankid AND firmid = @fid
+    END
+
+    -- Factory tab of the firm screen: a factory of the firm added, edited (@mf_factoryid) and
+    -- deleted.
+    IF @mode = 'insert_masterfirm_factorydetail'
+    BEGIN
+        INSERT INTO master_firm_factory (firmid, mf_FactoryName, mf_FactoryAddress,
+               mf_FactoryRegistrationNo, mf_FactoryRegistrationDate)
+        VALUES (@fid, @mf_factoryname, @mf_factoryaddress, @mf_factoryregistrationno,
+               @mf_factoryregistrationdate)
+    END
+
+    IF @mode = 'update_masterfirm_factorydetail'
+    BEGIN
+        UPDATE master_firm_factory SET
+            mf_FactoryName = @mf_factoryname, mf_FactoryAddress = @mf_factoryaddress,
+            mf_FactoryRegistrationNo = @mf_factoryregistrationno,
+            mf_FactoryRegistrationDate = @mf_factoryregistrationdate
+        WHERE mf_FactoryId = @mf_factoryid AND firmid = @fid
+    END
+
+    IF @mode = 'delete_masterfirm_factorydetail'
+    BEGIN
+        DELETE FROM master_firm_factory WHERE mf_FactoryId = @mf_factoryid AND firmid = @fid
+    END
+
+    -- The letterhead, signature and stamp pictures of the logged-in firm, each saved on its own.
+    IF @mode = 'update_masterfirm_latterhead'
+    BEGIN
+        UPDATE master_firm SET mf_latterhead = @mf_latterhead WHERE firmid = @firmid
+    END
+
+    IF @mode = 'update_masterfirm_signature'
+    BEGIN
+        UPDATE master_firm SET mf_signature = @mf_signature WHERE firmid = @firmid
+    END
+
+    IF @mode = 'update_masterfirm_stamp'
+    BEGIN
+        UPDATE master_firm SET mf_stamp = @mf_stamp WHERE firmid = @firmid
+    END
+
 END
 GO
 

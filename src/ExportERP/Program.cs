@@ -21,12 +21,14 @@ namespace ExportERP
             catch (Exception ex)
             {
                 MessageBox.Show(ex.Message, "Message");
+                return;
             }
             Application.Run(new MainWindow());
         }
 
         /// <summary>
-        /// The firm named in App.config, read from master_firm, and the financial year of today.
+        /// The firm named in App.config, read from master_firm with its push-to-Tally flag, and the
+        /// financial year of today.
         /// </summary>
         public static void SetFirmSession()
         {
@@ -40,6 +42,7 @@ namespace ExportERP
             }
             Common.Userfirmid1 = Convert.ToInt32(dt.Rows[0]["firmid"]);
             Common.Userfirmname1 = dt.Rows[0]["mf_firmname"].ToString();
+            Common.Ispushtotally = dt.Rows[0]["mf_ispushtotally"].ToString() != "" && Convert.ToBoolean(dt.Rows[0]["mf_ispushtotally"]);
         }
     }
 

@@ -1987,6 +1987,18 @@ namespace ExportERP
             this.Name = "exporter";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Firm Detail";
+            this.btnsave_mfb.Click += new System.EventHandler(this.btnsave_mfb_Click);
+            this.btnupdate_mfb.Click += new System.EventHandler(this.btnupdate_mfb_Click);
+            this.dgmasterfirmbankdetail.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgmasterfirmbankdetail_CellContentClick);
+            this.btnsave_mf_factory.Click += new System.EventHandler(this.btnsave_mf_factory_Click);
+            this.btnupdate_mf_factory.Click += new System.EventHandler(this.btnupdate_mf_factory_Click);
+            this.dgmasterfirmfactorydetail.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgmasterfirmfactorydetail_CellContentClick);
+            this.bntselectlatterhead.Click += new System.EventHandler(this.bntselectlatterhead_Click);
+            this.btnsavelatterhead.Click += new System.EventHandler(this.btnsavelatterhead_Click);
+            this.btnsignature.Click += new System.EventHandler(this.btnsignature_Click);
+            this.btnsavesignature.Click += new System.EventHandler(this.btnsavesignature_Click);
+            this.btnselectstamp.Click += new System.EventHandler(this.btnselectstamp_Click);
+            this.btnsavestamp.Click += new System.EventHandler(this.btnsavestamp_Click);
             this.Load += new System.EventHandler(this.exporter_Load);
             this.panel1.ResumeLayout(false);
             this.tabmsterfirmdetail.ResumeLayout(false);

@@ -826,5 +826,307 @@ namespace ExportERP
             }
         }
         #endregion
+        #region master firm bank and factory
+        /// <summary>
+        /// Copies the bank boxes into the shared business object for the insert and update modes.
+        /// </summary>
+        private void Set_masterfirm_bankdetail()
+        {
+            obomasterfirm.mf_firmname = txt_mf_firmname.Text;
+            obomasterfirm.mfb_bankname = txt_mfb_bankname.Text.Trim();
+            obomasterfirm.mfb_branchname = txt_mfb_branchname.Text.Trim();
+            obomasterfirm.mfb_branchcode = txt_mfb_branchcode.Text.Trim();
+            obomasterfirm.mfb_accounttype = txt_mfb_accounttype.Text.Trim();
+            obomasterfirm.mfb_accountno = txt_mfb_accountno.Text.Trim();
+            obomasterfirm.mfb_usdaccountno = txt_mfb_usdaccountno.Text.Trim();
+            obomasterfirm.mfb_euroaccountno = txt_mfb_euroaccountno.Text.Trim();
+            obomasterfirm.mfb_phoneno = txt_mfb_phoneno.Text.Trim();
+            obomasterfirm.mfb_faxno = txt_mfb_faxno.Text.Trim();
+            obomasterfirm.mfb_address = txt_mfb_address.Text.Trim();
+            obomasterfirm.mfb_ifscode = txt_mfb_ifscode.Text.Trim();
+            obomasterfirm.mfb_adcode = txt_mfb_adcode.Text.Trim();
+            obomasterfirm.mfb_swiftcode = txt_mfb_swiftcode.Text.Trim();
+        }
+        /// <summary>
+        /// Adds a bank account to the firm. The bank name is required and may not already be one
+        /// of the firm's banks.
+        /// </summary>
+        private void btnsave_mfb_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Validation_for_masterfirm_bankdetail_insert() == true)
+                {
+                    if (checkif_exist_masterfirm_bankname(txt_mf_firmname.Text, txt_mfb_bankname.Text.Trim()) == false)
+                    {
+                        Set_masterfirm_bankdetail();
+                        obalmasterfirm.manage_masterfirmdetail("insert_masterfirm_bankdetail", obomasterfirm);
+                        MessageBox.Show("Saved Successfully", "Message");
+                        Clear_Control_masterfirmbanks();
+                        bindmasterfirm_bankdetail_togrid(txt_mf_firmname.Text);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Record Name Already Exist!! Can Not Make Duplicate Entry");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        /// <summary>
+        /// Saves the bank loaded from the grid, under its own name or a name the firm has not used.
+        /// </summary>
+        private void btnupdate_mfb_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Validation_for_masterfirm_bankdetail_insert() == true)
+                {
+                    if (checkif_exist_masterbankname_for_update() == false)
+                    {
+                        Set_masterfirm_bankdetail();
+                        obalmasterfirm.manage_masterfirmdetail("update_masterfirm_bankdetail", obomasterfirm);
+                        MessageBox.Show("Updated Successfully", "Message");
+                        btnsave_mfb.Visible = true;
+                        btnupdate_mfb.Visible = false;
+                        Clear_Control_masterfirmbanks();
+                        bindmasterfirm_bankdetail_togrid(txt_mf_firmname.Text);
+                    }
+                    else
+                    {
+                        MessageBox.Show("Record Name Already Exist!! Can Not Make Duplicate Entry");
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        /// <summary>
+        /// A click on the bank name loads that bank for update; the Delete column deletes it after
+        /// the question.
+        /// </summary>
+        private void dgmasterfirmbankdetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.ColumnIndex == dgmasterfirmbankdetail.Columns["mfb_bankname"].Index && e.RowIndex >= 0)
+                {
+                    btnsave_mfb.Visible = false;
+                    btnupdate_mfb.Visible = true;
+                    obomasterfirm.mfb_bankid = Convert.ToInt32(dgmasterfirmbankdetail["mfb_bankid", e.RowIndex].Value);
+                    // The update check skips the lookup while both names are the loaded ones.
+                    temp_firmname_check_update = txt_mf_firmname.Text;
+                    temp_mfb_bankname_check_update = dgmasterfirmbankdetail["mfb_bankname", e.RowIndex].Value.ToString();
+                    txt_mfb_bankname.Text = temp_mfb_bankname_check_update;
+                    txt_mfb_branchname.Text = dgmasterfirmbankdetail["mfb_branchname", e.RowIndex].Value.ToString();
+                    txt_mfb_branchcode.Text = dgmasterfirmbankdetail["mfb_branchcode", e.RowIndex].Value.ToString();
+                    txt_mfb_accounttype.Text = dgmasterfirmbankdetail["mfb_accounttype", e.RowIndex].Value.ToString();
+                    txt_mfb_accountno.Text = dgmasterfirmbankdetail["mfb_accountno", e.RowIndex].Value.ToString();
+                    txt_mfb_usdaccountno.Text = dgmasterfirmbankdetail["mfb_usdaccountno", e.RowIndex].Value.ToString();
+                    txt_mfb_euroaccountno.Text = dgmasterfirmbankdetail["mfb_euroaccountno", e.RowIndex].Value.ToString();
+                    txt_mfb_phoneno.Text = dgmasterfirmbankdetail["mfb_phoneno", e.RowIndex].Value.ToString();
+                    txt_mfb_faxno.Text = dgmasterfirmbankdetail["mfb_faxno", e.RowIndex].Value.ToString();
+                    txt_mfb_address.Text = dgmasterfirmbankdetail["mfb_address", e.RowIndex].Value.ToString();
+                    txt_mfb_ifscode.Text = dgmasterfirmbankdetail["mfb_ifscode", e.RowIndex].Value.ToString();
+                    txt_mfb_adcode.Text = dgmasterfirmbankdetail["mfb_adcode", e.RowIndex].Value.ToString();
+                    txt_mfb_swiftcode.Text = dgmasterfirmbankdetail["mfb_swiftcode", e.RowIndex].Value.ToString();
+                }
+                if (e.ColumnIndex == dgmasterfirmbankdetail.Columns["Deletebank"].Index && e.RowIndex >= 0)
+                {
+                    if (DialogResult.Yes == MessageBox.Show("You want to delete this record?", "Delete Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
+                    {
+                        obomasterfirm.mf_firmname = txt_mf_firmname.Text;
+                        obomasterfirm.mfb_bankid = Convert.ToInt32(dgmasterfirmbankdetail["mfb_bankid", e.RowIndex].Value);
+                        obalmasterfirm.manage_masterfirmdetail("delete_masterfirm_bankdetail", obomasterfirm);
+                        MessageBox.Show("Record Deleted Successfully");
+                        btnsave_mfb.Visible = true;
+                        btnupdate_mfb.Visible = false;
+                        Clear_Control_masterfirmbanks();
+                        bindmasterfirm_bankdetail_togrid(txt_mf_firmname.Text);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        /// <summary>
+        /// Factory name is the only required factory field, and a firm's factory names are unique;
+        /// on update the name loaded from the grid passes.
+        /// </summary>
+        private Boolean Validation_for_masterfirm_factorydetail()
+        {
+            string name = txt_mf_FactoryName.Text.Trim();
+            if (name == "")
+            {
+                MessageBox.Show("Required Factory name!", "Message");
+                txt_mf_FactoryName.Focus();
+                return false;
+            }
+            foreach (DataGridViewRow row in dgmasterfirmfactorydetail.Rows)
+            {
+                if (name == row.Cells["mf_FactoryName"].Value.ToString() && !(btnupdate_mf_factory.Visible && name == temp_mf_factoryname_check_update))
+                {
+                    MessageBox.Show("Record Name Already Exist!! Can Not Make Duplicate Entry");
+                    return false;
+                }
+            }
+            obomasterfirm.mf_firmname = txt_mf_firmname.Text;
+            obomasterfirm.mf_FactoryName = name;
+            obomasterfirm.mf_FactoryAddress = txt_mf_FactoryAddress.Text.Trim();
+            obomasterfirm.mf_FactoryRegistrationNo = txt_mf_FactoryRegistrationNo.Text.Trim();
+            obomasterfirm.mf_FactoryRegistrationDate = dtp_mf_FactoryRegistrationDate.Value.Date;
+            return true;
+        }
+        private void btnsave_mf_factory_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Validation_for_masterfirm_factorydetail() == true)
+                {
+                    obalmasterfirm.manage_masterfirmdetail("insert_masterfirm_factorydetail", obomasterfirm);
+                    MessageBox.Show("Saved Successfully", "Message");
+                    Clear_Control_masterfirmfactory();
+                    bindmasterfirm_factorydetail_togrid(txt_mf_firmname.Text);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        private void btnupdate_mf_factory_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (Validation_for_masterfirm_factorydetail() == true)
+                {
+                    obalmasterfirm.manage_masterfirmdetail("update_masterfirm_factorydetail", obomasterfirm);
+                    MessageBox.Show("Updated Successfully", "Message");
+                    btnsave_mf_factory.Visible = true;
+                    btnupdate_mf_factory.Visible = false;
+                    Clear_Control_masterfirmfactory();
+                    bindmasterfirm_factorydetail_togrid(txt_mf_firmname.Text);
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        /// <summary>
+        /// A click on the factory name loads that factory for update; the Delete column deletes it
+        /// after the question.
+        /// </summary>
+        private void dgmasterfirmfactorydetail_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.ColumnIndex == dgmasterfirmfactorydetail.Columns["mf_FactoryName"].Index && e.RowIndex >= 0)
+                {
+                    btnsave_mf_factory.Visible = false;
+                    btnupdate_mf_factory.Visible = true;
+                    obomasterfirm.mf_FactoryId = Convert.ToInt32(dgmasterfirmfactorydetail["mf_FactoryId", e.RowIndex].Value);
+                    temp_mf_factoryname_check_update = dgmasterfirmfactorydetail["mf_FactoryName", e.RowIndex].Value.ToString();
+                    txt_mf_FactoryName.Text = temp_mf_factoryname_check_update;
+                    txt_mf_FactoryAddress.Text = dgmasterfirmfactorydetail["mf_FactoryAddress", e.RowIndex].Value.ToString();
+                    txt_mf_FactoryRegistrationNo.Text = dgmasterfirmfactorydetail["mf_FactoryRegistrationNo", e.RowIndex].Value.ToString();
+                    if (dgmasterfirmfactorydetail["mf_FactoryRegistrationDate", e.RowIndex].Value.ToString() != "")
+                        dtp_mf_FactoryRegistrationDate.Value = Convert.ToDateTime(dgmasterfirmfactorydetail["mf_FactoryRegistrationDate", e.RowIndex].Value);
+                }
+                if (e.ColumnIndex == dgmasterfirmfactorydetail.Columns["Deletefactory"].Index && e.RowIndex >= 0)
+                {
+                    if (DialogResult.Yes == MessageBox.Show("You want to delete this record?", "Delete Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
+                    {
+                        obomasterfirm.mf_firmname = txt_mf_firmname.Text;
+                        obomasterfirm.mf_FactoryId = Convert.ToInt32(dgmasterfirmfactorydetail["mf_FactoryId", e.RowIndex].Value);
+                        obalmasterfirm.manage_masterfirmdetail("delete_masterfirm_factorydetail", obomasterfirm);
+                        MessageBox.Show("Record Deleted Successfully");
+                        btnsave_mf_factory.Visible = true;
+                        btnupdate_mf_factory.Visible = false;
+                        Clear_Control_masterfirmfactory();
+                        bindmasterfirm_factorydetail_togrid(txt_mf_firmname.Text);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        #endregion
+        #region master firm images
+        /// <summary>
+        /// Lets the user pick a picture file and shows it in the given box; only the box's Save
+        /// button stores it.
+        /// </summary>
+        private void Select_masterfirm_image(PictureBox pb)
+        {
+            OpenFileDialog dialog = new OpenFileDialog();
+            dialog.Filter = "Images|*.jpg;*.jpeg;*.png;*.bmp;*.gif";
+            if (dialog.ShowDialog() == DialogResult.OK)
+            {
+                pb.Image = Image.FromFile(dialog.FileName);
+            }
+        }
+        /// <summary>
+        /// The picture shown in a box, as the PNG bytes stored in the firm row.
+        /// </summary>
+        public byte[] imageToByteArray(System.Drawing.Image image)
+        {
+            System.IO.MemoryStream ms = new System.IO.MemoryStream();
+            image.Save(ms, System.Drawing.Imaging.ImageFormat.Png);
+            return ms.ToArray();
+        }
+        /// <summary>
+        /// Stores the picture the caller put in the business object and shows the stored pictures.
+        /// </summary>
+        private void Save_masterfirm_image(string mode)
+        {
+            try
+            {
+                obalmasterfirm.manage_masterfirmdetail(mode, obomasterfirm);
+                MessageBox.Show("Saved Successfully", "Message");
+                Bind_masterfirm_images();
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message, "Message");
+            }
+        }
+        private void bntselectlatterhead_Click(object sender, EventArgs e)
+        {
+            Select_masterfirm_image(pblatterhead);
+        }
+        private void btnsavelatterhead_Click(object sender, EventArgs e)
+        {
+            obomasterfirm.Mf_latterhead = imageToByteArray(pblatterhead.Image);
+            Save_masterfirm_image("update_masterfirm_latterhead");
+        }
+        private void btnsignature_Click(object sender, EventArgs e)
+        {
+            Select_masterfirm_image(pbsignature);
+        }
+        private void btnsavesignature_Click(object sender, EventArgs e)
+        {
+            obomasterfirm.Mf_signature = imageToByteArray(pbsignature.Image);
+            Save_masterfirm_image("update_masterfirm_signature");
+        }
+        private void btnselectstamp_Click(object sender, EventArgs e)
+        {
+            Select_masterfirm_image(pbstamp);
+        }
+        private void btnsavestamp_Click(object sender, EventArgs e)
+        {
+            obomasterfirm.Mf_stamp = imageToByteArray(pbstamp.Image);
+            Save_masterfirm_image("update_masterfirm_stamp");
+        }
+        #endregion
     }
 }
