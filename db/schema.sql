@@ -34,6 +34,7 @@
          SPmanagecustominvoice_report, SPCI_report3, SPmanageaccount)
      16. Market-yard receipts and job-work cards (sppurchasedetail, splocalsaledetail,
          splocalsaledetail_rep, spjobwork)
+     17. database_utility       (backup of the database)
 */
 
 
@@ -795,8 +796,7 @@ BEGIN
     END
 
     -- Master screen: the name, address, registration and contact-person columns of firm
-    -- @otherfirmid. The ECGC columns and addressforsampleinvoice, which that screen does not
-    -- show, keep their values.
+    -- @otherfirmid. The ECGC columns, which that screen does not show, keep their values.
     IF @mode = 'update_otherfirmdetail_byid'
     BEGIN
         UPDATE master_otherfirm SET
@@ -804,6 +804,7 @@ BEGIN
             otherfirmalias = @otherfirmalias,
             otherfirmtype = @otherfirmtype,
             otherfirmaddress = @otherfirmaddress,
+            addressforsampleinvoice = @addressforsampleinvoice,
             countryname = @countryname,
             statename = @statename,
             cityname = @cityname,
@@ -5080,5 +5081,25 @@ BEGIN
         DELETE FROM jobwork_payment
         WHERE userfirmid = @firmid AND jobworkpaymentid = @jobworkpaymentid
     END
+END
+GO
+
+
+/* =============================================================================================
+   17. database_utility: ExportPro.BAL_Utility.Backup_Database backs up the database @database
+   to the file @fpath + @fname on the server's disk (the restore runs RESTORE DATABASE itself).
+   ============================================================================================= */
+
+CREATE PROCEDURE database_utility
+    @mode                           nvarchar(50) = NULL,
+    @fpath                          nvarchar(400) = NULL,
+    @fname                          nvarchar(200) = NULL,
+    @database                       nvarchar(128) = NULL
+AS
+BEGIN
+    SET NOCOUNT ON
+    DECLARE @file nvarchar(600)
+    SET @file = @fpath + @fname
+    BACKUP DATABASE @database TO DISK = @file
 END
 GO

@@ -138,6 +138,25 @@ public class ProformaTests
     }
 
     [Fact]
+    public void Goods_lines_after_the_first_keep_its_rate_unit()
+    {
+        using (var form = new FormDriver(new Performa_Invoice()))
+        {
+            string invoiceno = SaveProforma(form, "CIF");
+            ComboBox rateunit = form.Control<ComboBox>("ddlrate_measuredin_unitname");
+            rateunit.SelectedIndex = rateunit.FindStringExact("EURO");
+            AddItem(form, "20", "250");
+            Assert.False(rateunit.Enabled);
+            AddItem(form, "3", "10");
+            DataGridView items = form.Control<DataGridView>("dgperformainvoiceitemdetail");
+            Assert.Equal(new object[] { "EURO", "EURO" }, items.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["RateUnit"].Value).ToArray());
+            Assert.EndsWith("EURO ONLY", Header(invoiceno)["GrandTotalWords"].ToString());
+            form.Click("btncreatenewperformainvoice");
+            Assert.True(rateunit.Enabled);
+        }
+    }
+
+    [Fact]
     public void Open_proforma_is_picked_for_editing_and_its_header_updated()
     {
         string invoiceno;

@@ -233,6 +233,39 @@ public class SampleInvoiceTests : IDisposable
         }
     }
 
+    [Fact]
+    public void Sample_address_entered_on_the_buyer_screen_is_printed_on_the_buyer_address_report()
+    {
+        const string buyer = "DELTA AGRO IMPORTS";
+        using (var firm = new FormDriver(new OtherFirmDetail()))
+        {
+            firm.Control<TextBox>("txtotherfirmname").Text = buyer;
+            firm.Control<ComboBox>("ddlotherfirmtype").Text = "Importer";
+            firm.Control<TextBox>("txtcountryname").Text = "EGYPT";
+            firm.Control<TextBox>("txtaddressforsampleinvoice").Text = "7 Dock Street, Port Said";
+            firm.Click("btnsave");
+            DataGridView grid = firm.Control<DataGridView>("gvotherfirm");
+            int row = grid.Rows.Cast<DataGridViewRow>().Single(r => buyer.Equals(r.Cells["otherfirmname"].Value)).Index;
+            firm.Raise("gvotherfirm", "CellClick", new DataGridViewCellEventArgs(grid.Columns["otherfirmname"].Index, row));
+            Assert.Equal("7 Dock Street, Port Said", firm.Control<TextBox>("txtaddressforsampleinvoice").Text);
+            firm.Control<TextBox>("txtaddressforsampleinvoice").Text = "9 Dock Street, Port Said";
+            firm.Click("btnupdate");
+            Assert.Equal("", firm.Control<TextBox>("txtaddressforsampleinvoice").Text);
+        }
+        using (var form = new FormDriver(new Sample_Invoice()))
+        {
+            string invoiceno = Save(form, buyer, "Onion sample");
+            ClickCell(form, "Print", invoiceno);
+            form.Control<RadioButton>("rbsa").Checked = true;
+            form.Click("btnprintperformaonvoice_withoutheader");
+            Form viewer = Application.OpenForms.Cast().Single(f => f is rptViewer);
+            DataTable printed = (DataTable)Shown(viewer).OfType<DataGridView>().Single().DataSource;
+            Assert.Equal("9 Dock Street, Port Said", printed.Rows[0]["addressforsampleinvoice"]);
+            viewer.Close();
+            viewer.Dispose();
+        }
+    }
+
     private static IEnumerable<Control> Shown(Control parent)
     {
         foreach (Control c in parent.Controls)

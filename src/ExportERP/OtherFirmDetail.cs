@@ -118,6 +118,7 @@ namespace ExportERP
             txtotherfirmname.Text = "";
             txtotherfirmalias.Text = "";
             txtotherfirmaddress.Text = "";
+            txtaddressforsampleinvoice.Text = "";
             txtcountryname.Text = "";
             txtstatename.Text = "";
             txtcityname.Text = "";
@@ -198,6 +199,7 @@ namespace ExportERP
             obootherfirm.Otherfirmtype = ddlotherfirmtype.Text.Trim();
             obootherfirm.Otherfirmalias = txtotherfirmalias.Text.Trim();
             obootherfirm.Otherfirmaddress = txtotherfirmaddress.Text.Trim();
+            obootherfirm.addressforsampleinvoice = txtaddressforsampleinvoice.Text.Trim();
             obootherfirm.Countryname = txtcountryname.Text.Trim();
             obootherfirm.Statename = txtstatename.Text.Trim();
             obootherfirm.Cityname = txtcityname.Text.Trim();
@@ -319,6 +321,7 @@ namespace ExportERP
                     ddlotherfirmtype.Text = Cell("otherfirmtype", e.RowIndex);
                     txtotherfirmalias.Text = Cell("otherfirmalias", e.RowIndex);
                     txtotherfirmaddress.Text = Cell("otherfirmaddress", e.RowIndex);
+                    txtaddressforsampleinvoice.Text = Cell("addressforsampleinvoice", e.RowIndex);
                     txtcountryname.Text = Cell("countryname", e.RowIndex);
                     txtstatename.Text = Cell("statename", e.RowIndex);
                     txtcityname.Text = Cell("cityname", e.RowIndex);

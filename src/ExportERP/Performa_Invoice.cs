@@ -250,10 +250,17 @@ namespace ExportERP
                 dgperformainvoiceitemdetail.Columns["ItemName"].DefaultCellStyle.BackColor = Color.Blue;
                 dgperformainvoiceitemdetail.Columns["ItemName"].DefaultCellStyle.ForeColor = Color.White;
                 dgperformainvoiceitemdetail.AutoResizeColumns();
+                // As on the quotation, the goods lines keep the units of the first line.
+                ddlitemquantity_measuresinunit.Text = dt.Rows[0]["ItemUnit"].ToString();
+                ddlrate_measuredin_unitname.Text = dt.Rows[0]["RateUnit"].ToString();
+                ddlitemquantity_measuresinunit.Enabled = false;
+                ddlrate_measuredin_unitname.Enabled = false;
             }
             else
             {
                 dgperformainvoiceitemdetail.DataSource = null;
+                ddlitemquantity_measuresinunit.Enabled = true;
+                ddlrate_measuredin_unitname.Enabled = true;
             }
             txtTotalCIF.Text = Common.gettwodecimal(TotalCIF).ToString();
             txtGTotalCIF.Text = Math.Round(TotalCIF).ToString() + ".00";
@@ -545,6 +552,8 @@ namespace ExportERP
         {
             clear_control_buyer_detail();
             clear_controll_itemdetail();
+            ddlitemquantity_measuresinunit.Enabled = true;
+            ddlrate_measuredin_unitname.Enabled = true;
             show_buttons(false);
             ddlBuyerName.Focus();
         }
@@ -726,6 +735,9 @@ namespace ExportERP
                     txtdescriptionofgoods.Text = dt.Rows[0]["GoodsDescription"].ToString();
                     btnAdditemdetail.Visible = false;
                     btnupdateitemdetail.Visible = true;
+                    // The only line may change its units.
+                    ddlitemquantity_measuresinunit.Enabled = dgperformainvoiceitemdetail.Rows.Count == 1;
+                    ddlrate_measuredin_unitname.Enabled = dgperformainvoiceitemdetail.Rows.Count == 1;
                 }
             }
         }
