@@ -320,6 +320,8 @@ namespace ExportERP
             lblgrandtotalwords.Text = "";
             oboperformainvoice.Buyerid = 0;
             dgperformainvoiceitemdetail.DataSource = null;
+            ddlitemquantity_measuresinunit.Enabled = true;
+            ddlrate_measuredin_unitname.Enabled = true;
         }
 
         private void clear_controll_itemdetail()
@@ -552,8 +554,6 @@ namespace ExportERP
         {
             clear_control_buyer_detail();
             clear_controll_itemdetail();
-            ddlitemquantity_measuresinunit.Enabled = true;
-            ddlrate_measuredin_unitname.Enabled = true;
             show_buttons(false);
             ddlBuyerName.Focus();
         }
