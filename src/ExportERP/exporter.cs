@@ -977,12 +977,19 @@ namespace ExportERP
                     return false;
                 }
             }
+            return true;
+        }
+        /// <summary>
+        /// Copies the factory boxes into the shared business object for the insert and update
+        /// modes.
+        /// </summary>
+        private void Set_masterfirm_factorydetail()
+        {
             obomasterfirm.mf_firmname = txt_mf_firmname.Text;
-            obomasterfirm.mf_FactoryName = name;
+            obomasterfirm.mf_FactoryName = txt_mf_FactoryName.Text.Trim();
             obomasterfirm.mf_FactoryAddress = txt_mf_FactoryAddress.Text.Trim();
             obomasterfirm.mf_FactoryRegistrationNo = txt_mf_FactoryRegistrationNo.Text.Trim();
             obomasterfirm.mf_FactoryRegistrationDate = dtp_mf_FactoryRegistrationDate.Value.Date;
-            return true;
         }
         private void btnsave_mf_factory_Click(object sender, EventArgs e)
         {
@@ -990,6 +997,7 @@ namespace ExportERP
             {
                 if (Validation_for_masterfirm_factorydetail() == true)
                 {
+                    Set_masterfirm_factorydetail();
                     obalmasterfirm.manage_masterfirmdetail("insert_masterfirm_factorydetail", obomasterfirm);
                     MessageBox.Show("Saved Successfully", "Message");
                     Clear_Control_masterfirmfactory();
@@ -1007,6 +1015,7 @@ namespace ExportERP
             {
                 if (Validation_for_masterfirm_factorydetail() == true)
                 {
+                    Set_masterfirm_factorydetail();
                     obalmasterfirm.manage_masterfirmdetail("update_masterfirm_factorydetail", obomasterfirm);
                     MessageBox.Show("Updated Successfully", "Message");
                     btnsave_mf_factory.Visible = true;
