@@ -74,7 +74,7 @@ public class BALlocalsale
         sqlpara[35] = objPara.GetPara("@sv_amount", obolocalsale.Sv_amount);
         sqlpara[36] = objPara.GetPara("@sv_isamount2", obolocalsale.Sv_isamount2);
         sqlpara[37] = objPara.GetPara("@sv_amount2", obolocalsale.Sv_amount2);
-        sqlpara[38] = objPara.GetPara("@sv_isamount3", obolocalsale.Sv_ispaidrate3);
+        sqlpara[38] = objPara.GetPara("@sv_isamount3", obolocalsale.Sv_isamount3);
         sqlpara[39] = objPara.GetPara("@sv_amount3", obolocalsale.Sv_amount3);
 
         sqlpara[40] = objPara.GetPara("@sv_istotalamount2", obolocalsale.Sv_istotalamount2);
@@ -186,7 +186,7 @@ public class BALlocalsale
         sqlpara[35] = objPara.GetPara("@sv_amount", obolocalsale.Sv_amount);
         sqlpara[36] = objPara.GetPara("@sv_isamount2", obolocalsale.Sv_isamount2);
         sqlpara[37] = objPara.GetPara("@sv_amount2", obolocalsale.Sv_amount2);
-        sqlpara[38] = objPara.GetPara("@sv_isamount3", obolocalsale.Sv_ispaidrate3);
+        sqlpara[38] = objPara.GetPara("@sv_isamount3", obolocalsale.Sv_isamount3);
         sqlpara[39] = objPara.GetPara("@sv_amount3", obolocalsale.Sv_amount3);
 
         sqlpara[40] = objPara.GetPara("@sv_istotalamount2", obolocalsale.Sv_istotalamount2);
