@@ -38,29 +38,32 @@ public class DAL
             while (dr.Read())
             {
                 string paras = "";
+                string vals = "";
                 SqlParameter[] arr;
                 arr = new SqlParameter[dr.FieldCount];
                 for (int i = 0; i < dr.FieldCount; i++)
                 {
-                    arr[i] = ob.GetPara("@" + dr[i].ToString(), dr[i].ToString());
+                    arr[i] = ob.GetPara("@p" + i, dr[i].ToString());
 
-                    string column = "[" + dr[i].ToString().Replace("]", "]]") + "]";
+                    string column = "[" + dr.GetName(i).Replace("]", "]]") + "]";
                     if (paras == "")
                     {
                         paras += column;
+                        vals += "@p" + i;
                     }
                     else
                     {
                         paras += "," + column;
+                        vals += ",@p" + i;
                     }
                 }
 
                 SqlCommand myCommand = new SqlCommand();
                 myCommand.Connection = conn;
 
-                myCommand.CommandText = "insert into master_port (" + paras + ") values(@emailid)";
+                myCommand.CommandText = "insert into master_port (" + paras + ") values(" + vals + ")";
 
-                myCommand.Parameters.Add("@emailid", SqlDbType.NVarChar).Value = emailid;
+                myCommand.Parameters.AddRange(arr);
 
                 myCommand.CommandType = CommandType.Text;
                 conn.Open();
@@ -74,6 +77,8 @@ public class DAL
         }
         finally
         {
+            oconn.Close();
+            conn.Close();
         }
         return true;
 
