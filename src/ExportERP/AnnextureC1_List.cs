@@ -348,7 +348,7 @@ namespace ExportERP
             try
             {
                 // The query always starts with the join and the current firm's filter. The "and"
-                // clauses follow it, and the "or" clauses for empty fields come last.
+                // clauses follow it. The "or" clauses for empty fields are not appended.
                 string query = "select distinct ci.custominvoiceno as [Custom Invoice No], ci.cm_buyername as [Buyer Name], ci.cm_countryofdestination as [Country], custominvoicedate as [Custom Invoice Date],ci.performainvoiceno as [Performa Invoiceno], numberofcontainer as [No. of Container]   from anexture_detail anx  inner join numberofcontainerforcustominvoice ci on anx.custominvoiceno = ci.custominvoiceno  and  anx.performainvoiceno = ci.performainvoiceno  where anx.loginfirmid = '" + Common.Userfirmid1 + "' ";
                 string or = " or ";
                 string and = " and ";
@@ -385,8 +385,8 @@ namespace ExportERP
                     perfomainvoice = and + " anx.performainvoiceno = '" + SqlText(this.txtperformainvoicenosearch.Text) + "'";
                     whereSecond += perfomainvoice;
                 }
-                // An empty field is not skipped. It adds an "or column = ''" term, which is part
-                // of the trailing or-group.
+                // An empty field adds an "or column = ''" term to the or-group, which is not
+                // appended to the query.
                 if (this.txtperformainvoicenosearch.Text == "")
                 {
                     perfomainvoice = or + " anx.performainvoiceno='" + SqlText(this.txtperformainvoicenosearch.Text) + "'";
@@ -431,10 +431,9 @@ namespace ExportERP
                     whereSecond += countryname;
                 }
 
-                // The order matters. SQL binds AND tighter than OR, so the firm and date filters
-                // group with the "and" clauses only, and each trailing "or" term can match a row
-                // by itself.
-                query = query + whereSecond + wheremonthly;
+                // Only the "and" clauses are appended, so the firm and date filters apply to
+                // every row.
+                query = query + whereSecond;
                 DataTable dtexportcustom = new DataTable();
                 dtexportcustom = odalcommon.selecttablebyquery(query);
                 // With no rows the grid is unbound, so results from the previous search do not
@@ -529,7 +528,7 @@ namespace ExportERP
                         // Seal and cargo details come from the first matching row for the
                         // container. If no row matches, Rows[0] throws, and the catch below shows
                         // the message instead of printing.
-                        dtdetail = odalcommon.selecttablebyquery("select * from tbl_containerdetailbycustominvoiceno where containerno = '" + SqlText(arlist[j].ToString()) + "'");
+                        dtdetail = odalcommon.selecttablebyquery("select * from tbl_containerdetailbycustominvoiceno where containerno = '" + SqlText(arlist[j].ToString()) + "' and custominvoiceno = '" + SqlText(obocustominvoice.Custominvoiceno) + "'");
                         dr["bottalsealno"] = dtdetail.Rows[0]["bottalsealno"].ToString();
                         dr["cargosize"] = dtdetail.Rows[0]["cargosize"].ToString();
                         dr["centralexcisesealno"] = dtdetail.Rows[0]["centralexcisesealno"].ToString();
