@@ -39,7 +39,7 @@ namespace ExportERP.App_Code
             if (number > 9999999)
             {
                 decimal croreAmount = (long)number / 10000000;
-                gross.Append(GetNumberAsWords(croreAmount) + (croreAmount == 1 ? " crore" : " crores "));
+                gross.Append(GetNumberAsWords(croreAmount) + (croreAmount == 1 ? " crore " : " crores "));
                 number = number % 10000000;
             }
 
