@@ -237,7 +237,7 @@ namespace ExportERP
                     Buyercountryquery = secondquery + "cm_countryofdestination = '" + SqlSafe(txtcountry.Text) + "'";
                     secondquerwithallquery += Buyercountryquery;
                 }
-                str = str + secondquerwithallquery + HAVINGPerformaquery;
+                str = str + secondquerwithallquery;
                 DataTable dt = new DataTable();
                 dt = odalcommon.selecttablebyquery(str);
                 gvList.DataSource = dt;
