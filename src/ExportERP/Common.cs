@@ -124,9 +124,8 @@ namespace ExportERP
 
                 for (int j = 0; j < row.Cells.Count; j++)
                 {
-                    // Every cell needs a non-null Value, because ToString is called on it
-                    // directly.
-                    Excel.Cells[i + 2, j + 1] = row.Cells[j].Value.ToString();
+                    // A cell with a null Value is written as empty text.
+                    Excel.Cells[i + 2, j + 1] = Convert.ToString(row.Cells[j].Value);
                 }
             }
 
@@ -546,7 +545,7 @@ namespace ExportERP
                 {
                     years--;
                     months = 11;
-                    days = (dat.Day - DateTime.Now.Day);
+                    days = (DateTime.DaysInMonth(DateTime.Now.AddMonths(-1).Year, DateTime.Now.AddMonths(-1).Month) - dat.Day) + DateTime.Now.Day;
                 }
                 else if (DateTime.Now.Day >= dat.Day)
                 {
@@ -649,9 +648,9 @@ namespace ExportERP
             {
                 enddate = dat.AddDays(364);
                 // In other years, 364 days are added first, and one more day when the end falls
-                // after February. For example, 1 January 2023 gives 31 December 2023 and then 1
-                // January 2024.
-                if (enddate.Month > 2)
+                // after February of a year divisible by 4. For example, 1 January 2023 gives 31
+                // December 2023, and 1 June 2023 gives 31 May 2024.
+                if (enddate.Month > 2 && (enddate.Year % 4) == 0)
                 {
                     enddate = enddate.AddDays(1);
                 }
@@ -701,9 +700,9 @@ namespace ExportERP
 
         public static bool isDecimal(string Str)
         {
-            // The pattern is not anchored, so any text that contains a digit matches. For example,
-            // "abc12" returns true.
-            Regex r = new Regex(@"((\b[0-9]+)?\.)?[0-9]+\b");
+            // The pattern is anchored, so the whole text must be an optional sign and a number
+            // with an optional point. For example, "abc12" returns false.
+            Regex r = new Regex(@"^[-+]?((\b[0-9]+)?\.)?[0-9]+\b$");
             return r.IsMatch(Str);
         }
         public static bool isDigit(string Str)
