@@ -318,6 +318,27 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         }
     }
 
+    [Fact]
+    public void Sub_packing_count_without_its_name_is_refused()
+    {
+        using (var form = new FormDriver(new Custom_Invoice()))
+        {
+            OpenInvoice(form, data.Proforma, data.Invoice);
+            OpenContainer(form, data.Container);
+            DataGridView items = form.Control<DataGridView>("gvItem");
+            form.Raise("gvItem", "CellClick", new DataGridViewCellEventArgs(items.Columns["performainvoiceitemname"].Index, 0));
+            form.Control<TextBox>("txtnumberofpackingmaterialwithmaterial").Text = "30";
+            form.Control<TextBox>("txtpakingmaterialnametoperformamainmaterialname").Text = "Cartons";
+            form.Control<TextBox>("txtsubmaterialnumberforcustom").Text = "20";
+            form.Control<TextBox>("txtinsideitemweight").Text = "1";
+            form.Control<TextBox>("txtweightofpackingmaterialwithitemwithmaterial").Text = "0.5";
+            form.Click("btnchangenoandkindofpakingforcustom");
+            form.Click("addpackingmaterialnametocustomwithmaterial");
+            Assert.Equal("Please Enter both No. of Sub Paking material and Sub Paking Material Name", form.Messages.Last());
+            Assert.DoesNotContain(form.Control<DataGridView>("gvperformainvoiceitemdetail").Rows.Cast<DataGridViewRow>(), r => r.Cells["cm_packingmaterial_name"].Value.ToString() == "Cartons");
+        }
+    }
+
     /// <summary>Opens the invoice and its container, so the totals are worked out, and submits them at 80.</summary>
     private static void SubmitTotal(FormDriver form, CustomInvoiceFixture data)
     {

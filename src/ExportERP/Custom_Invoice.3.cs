@@ -203,7 +203,7 @@ namespace ExportERP
                     obocustuminvoice.Cm_packingmaterial_name = txtpakingmaterialnametoperformamainmaterialname.Text;
                     // Sub-packing count and name are taken only when both are filled in, and both
                     // become zero values only when both are empty; if just one is filled, the
-                    // values already held on obocustuminvoice are kept.
+                    // user is asked to enter both and nothing is saved.
                     if (txtsubmaterialnumberforcustom.Text != "" && txtsubpakingmaterialnameprimaryforcustominvoice.Text != "")
                     {
                         obocustuminvoice.Cm_no_of_subpackingmaterial = Convert.ToInt32(txtsubmaterialnumberforcustom.Text);
@@ -215,6 +215,11 @@ namespace ExportERP
                         // The string "0" stands for "no sub-packing material" in the stored row,
                         // in the same way that the count is zero.
                         obocustuminvoice.Cm_subpacking_materialname = "0";
+                    }
+                    else
+                    {
+                        MessageBox.Show("Please Enter both No. of Sub Paking material and Sub Paking Material Name", "Invalid");
+                        return;
                     }
                     obocustuminvoice.Cm_itemweight_per_packingmaterial = Convert.ToDecimal(txtinsideitemweight.Text);
                     obocustuminvoice.Cm_weight_of_packingmaterial_only = Convert.ToDecimal(txtweightofpackingmaterialwithitemwithmaterial.Text);
