@@ -408,12 +408,12 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     }
 
     /// <summary>Opens the buyer's advance payment against the proforma and types an amount to use.</summary>
-    private static void PickAdvance(FormDriver form, CustomInvoiceFixture data, string amount)
+    private static void PickAdvance(FormDriver form, CustomInvoiceFixture data, string amount, string reference = "ADV-901")
     {
         OpenInvoice(form, data.Proforma, data.Invoice);
         form.Click("chkadvpayment");
         DataGridView advances = form.Control<DataGridView>("dg_advancepayment_list");
-        form.Raise("dg_advancepayment_list", "CellContentClick", new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-901")));
+        form.Raise("dg_advancepayment_list", "CellContentClick", new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", reference)));
         TextBox box = form.Control<TextBox>("txt_adjacent_amount_for_this_custominvoiceno");
         box.Text = amount;
         form.Raise("txt_adjacent_amount_for_this_custominvoiceno", "LostFocus", EventArgs.Empty);
@@ -434,6 +434,36 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
             DataGridView used = form.Control<DataGridView>("dg_payment_adjacent_against_performa_to_custom");
             Assert.Contains(used.Rows.Cast<DataGridViewRow>(), r => r.Cells["custominvoiceno"].Value.ToString() == data.Invoice && Convert.ToDecimal(r.Cells["adajacentamount"].Value) == 150m);
         }
+    }
+
+    [Fact]
+    public void Used_advance_is_updated_with_its_own_payments_reference_and_rate()
+    {
+        DAL dal = new DAL();
+        SqlCommand payment = new SqlCommand("insert into payment_receive (loginfirmid, paymentdate, paymentagainstinvoicetype, againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit, exchangerate, diffexchangerate, buyername, bankreferenceno) values (@firmid, @date, 'Performa Invoice', @proforma, 500, 500, 'USD', 2, 2, @buyer, 'ADV-902')", dal.conn);
+        payment.Parameters.AddWithValue("@firmid", Common.Userfirmid1);
+        payment.Parameters.AddWithValue("@date", DateTime.Today.AddDays(1));
+        payment.Parameters.AddWithValue("@proforma", data.Proforma);
+        payment.Parameters.AddWithValue("@buyer", CustomInvoiceFixture.Buyer);
+        dal.conn.Open();
+        payment.ExecuteNonQuery();
+        dal.conn.Close();
+        using (var form = new FormDriver(new Custom_Invoice()))
+        {
+            PickAdvance(form, data, "100", "ADV-902");
+            form.Click("btnsave_adjacentamount_against_performa_to_custom");
+            DataGridView advances = form.Control<DataGridView>("dg_advancepayment_list");
+            form.Raise("dg_advancepayment_list", "CellContentClick", new DataGridViewCellEventArgs(advances.Columns["againstinvoiceno"].Index, Row(advances, "bankreferenceno", "ADV-902")));
+            DataGridView used = form.Control<DataGridView>("dg_payment_adjacent_against_performa_to_custom");
+            form.Raise("dg_payment_adjacent_against_performa_to_custom", "CellContentClick", new DataGridViewCellEventArgs(used.Columns["custominvoiceno"].Index, 0));
+            form.Control<TextBox>("txt_adjacent_amount_for_this_custominvoiceno").Text = "80";
+            form.Raise("txt_adjacent_amount_for_this_custominvoiceno", "LostFocus", EventArgs.Empty);
+            form.Click("btnupdate_adjacentamount_against_performa_to_custom");
+            Assert.Contains("Payment Updated Successfully", form.Messages);
+        }
+        DataRow updated = new DAL().selecttablebyquery("select a.* from payment_adjacent a inner join payment_receive r on a.paymentreceiveid = r.paymentreceiveid where r.bankreferenceno = 'ADV-902'").Rows[0];
+        Assert.Equal("ADV-902", updated["bankreferenceno"]);
+        Assert.Equal(2m, Convert.ToDecimal(updated["exchangerate"]));
     }
 
     [Fact]

@@ -319,10 +319,9 @@ namespace ExportERP
 
 
                 DataSet dslist = new DataSet();
-                // This lookup is keyed by invoice number, while the save handler looks the payment
-                // up by receive id; both read bankreferenceno and exchangerate from the first row
-                // returned.
-                dslist = obalaccount.selectaccountdetail("select_payment_received_detail_at_bank_by_againstinvoiceno", oboaccount);
+                // Like the save handler, this lookup is keyed by receive id; both read
+                // bankreferenceno and exchangerate from the first row returned.
+                dslist = obalaccount.selectaccountdetail("select_payment_received_detail_at_bank_by_paymentreceivid", oboaccount);
                 if (dslist.Tables[0].Rows.Count > 0)
                 {
                     oboaccount.Bankreferenceno = dslist.Tables[0].Rows[0]["bankreferenceno"].ToString();
