@@ -497,11 +497,14 @@ namespace ExportERP
                 DataTable dt = new DataTable();
                 obocustuminvoice.Custominvoiceno = custominvoiceno_global;
                 dt = obalcustominvoice.getcontainernumberbycustominvoice("get_other_firm_shortname_from_custominvoice_by_PIno", obocustuminvoice);
-                // With no matching row, the box keeps its previous short name, and the next
-                // LostFocus writes that name back.
+                // With no matching row, the box is cleared.
                 if (dt.Rows.Count > 0)
                 {
                     txtbuyershortname.Text = dt.Rows[0]["cm_otherfirmshortname"].ToString();
+                }
+                else
+                {
+                    txtbuyershortname.Text = "";
                 }
 
 
