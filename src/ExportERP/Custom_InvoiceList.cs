@@ -226,7 +226,7 @@ namespace ExportERP
                 }
 
 
-                sqlitemsearch = sqlitemsearch + common + noncommon;
+                sqlitemsearch = sqlitemsearch + common;
                 DataTable dt = new DataTable();
                 dt = odalcommon.selecttablebyquery(sqlitemsearch);
                 gvList.DataSource = dt;
