@@ -2,6 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Management;
+using System.Globalization;
 
 
 namespace ExportERP
@@ -288,7 +289,7 @@ namespace ExportERP
                 }
                 if (lblinvoicedatefrom.Text != "" && lblinvoicedateto.Text != "")
                 {
-                    sDocSelect = strand + " (SELECT CONVERT(VARCHAR(10), invoicedate, 103))>='" + dtpInvDateFrom.Text + "' and (SELECT CONVERT(VARCHAR(10), invoicedate, 103)) <= '" + dtpInvDateTo.Text + "'";
+                    sDocSelect = strand + " invoicedate >= '" + dtpInvDateFrom.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and invoicedate < '" + dtpInvDateTo.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                     query2 = query2 + sDocSelect;
                 }
 
@@ -437,16 +438,16 @@ namespace ExportERP
                 string ssqL5 = "";
                 if ( txtcountry.Text == "")
                 {
-                    ssqL4 = strOr + "b.countryname = '" + txtcountry.Text + "' ) ";
+                    ssqL4 = strOr + "b.countryname = '" + txtcountry.Text + "'";
                     query1 = query1 + ssqL4;
                 }
                 if (txtcountry.Text != "")
                 {
-                    ssqL4 = strand  + "b.countryname = '" + txtcountry.Text.Replace("'", "''") + "' ) ";
+                    ssqL4 = strand  + "b.countryname = '" + txtcountry.Text.Replace("'", "''") + "'";
                     query2 = query2 + ssqL4;
                 }
 
-                query = query + query2 + query1 + " order by buyername";
+                query = query + query2 + " ) order by buyername";
                 DataTable dt = new DataTable();
                 dt = odalcommon.selecttablebyquery(query);
                 gvList.DataSource = dt;
