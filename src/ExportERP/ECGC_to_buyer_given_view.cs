@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Windows.Forms;
 namespace ExportERP
 {
@@ -155,12 +156,12 @@ namespace ExportERP
                 string condition = "";
                 if ((lblinvoicedatefrom.Text == "") || (lblinvoicedateto.Text == ""))
                 {
-                    condition = or_condt + "(SELECT CONVERT(VARCHAR(10), invoicedate, 103))  >='" + dtpInvDateFrom.Text + "' and " + " (SELECT CONVERT(VARCHAR(10), invoicedate, 103)) <= '" + dtpInvDateTo.Text + "'";
-                    condt = condt + condition;
+                    condition = and_condt + " invoicedate >= '" + dtpInvDateFrom.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and invoicedate < '" + dtpInvDateTo.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
+                    and_condt1 = and_condt1 + condition;
                 }
                 if ((lblinvoicedatefrom.Text != "") && (lblinvoicedateto.Text != ""))
                 {
-                    condition = and_condt + " (SELECT CONVERT(VARCHAR(10), invoicedate, 103))>='" + dtpInvDateFrom.Text + "' and " + "(SELECT CONVERT(VARCHAR(10), invoicedate, 103)) <= '" + dtpInvDateTo.Text + "'";
+                    condition = and_condt + " invoicedate >= '" + dtpInvDateFrom.Value.Date.ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "' and invoicedate < '" + dtpInvDateTo.Value.Date.AddDays(1).ToString("yyyyMMdd", CultureInfo.InvariantCulture) + "'";
                     and_condt1 = and_condt1 + condition;
                 }
                 string invtyp = "";
@@ -207,7 +208,7 @@ namespace ExportERP
                     countryname = and_condt + "b.countryname = '" + EscapeSql(txtcountry.Text) + "'";
                     and_condt1 = and_condt1 + countryname;
                 }
-                query = query + and_condt1 + condt;
+                query = query + and_condt1;
                 DataTable dtrow = new DataTable();
                 dtrow = odalcommon.selecttablebyquery(query);
                 gvList.DataSource = (DataTable)dtrow;
@@ -378,10 +379,10 @@ namespace ExportERP
                 }
                 if (txtcountry.Text != "")
                 {
-                    countryname = and_condt + "b.countryname = '" + EscapeSql(txtcountry.Text) + "' ) ";
+                    countryname = and_condt + "b.countryname = '" + EscapeSql(txtcountry.Text) + "'";
                     and_condt1 = and_condt1 + countryname;
                 }
-                query = query + and_condt1 + condt + "order by i.buyername";
+                query = query + and_condt1 + " ) order by i.buyername";
                 DataTable dtrow = new DataTable();
                 dtrow = odalcommon.selecttablebyquery(query);
                 gvList.DataSource = (DataTable)dtrow;
