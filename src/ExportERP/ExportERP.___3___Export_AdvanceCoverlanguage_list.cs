@@ -203,7 +203,7 @@ namespace ExportERP
                     concountrysearch = oppor2 + "ci.cm_countryofdestination = '" + SqlText(this.txtcountry.Text) + "'";
                     query = query + concountrysearch;
                 }
-                strselectquery = strselectquery + query + SQry1;
+                strselectquery = strselectquery + query;
                 DataTable table = new DataTable();
                 table = this.odalcommon.selecttablebyquery(strselectquery);
                 this.gvList.DataSource = table;
