@@ -179,6 +179,8 @@ public class EcgcTests
             form.Control<TextBox>("txtloccreditlimitrequiredamount").Text = "175000";
             form.Click("btnupdate_ecgctobank");
             Assert.Empty(form.Messages);
+            // Save waits for a pending proforma to be picked, so the updated one is not saved twice.
+            Assert.False(form.Control<Button>("btnSave_ecgctobank").Visible);
         }
         Assert.Equal("175000", SavedApplication(invoiceno)["loccreditlimitrequiredamount"]);
         Assert.Equal(new DateTime(2026, 3, 31), SavedApplication(invoiceno)["loconhandlastdate"]);

@@ -366,7 +366,7 @@ namespace ExportERP {
                     Bind_Pending_Performainvoiceno_for_ECGC_To_bank_togrid();
                     Bind_Pending_Performainvoiceno_but_applied_for_ECGC_To_bank_togrid();
                     btnupdate_ecgctobank.Visible = false;
-                    btnSave_ecgctobank.Visible = true;
+                    btnSave_ecgctobank.Visible = false;
                     Clear_Control();
                     btnPrint.Visible = false;
                     lblperforma_invoice_no_editthis.Text = "";
