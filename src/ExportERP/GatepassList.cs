@@ -649,7 +649,7 @@ namespace ExportERP
                 }
 
 
-                sqlcmd = sqlcmd + finalwhere + where;
+                sqlcmd = sqlcmd + finalwhere;
                 DataTable dtgatepass = new DataTable();
                 dtgatepass = odalcommon.selecttablebyquery(sqlcmd);
                 gvList.DataSource = dtgatepass;
