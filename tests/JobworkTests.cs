@@ -206,6 +206,10 @@ public class JobworkTests : IDisposable
             Click(form, "gvItem", "workername", CardRow(form, Workers[0]));
             Assert.Equal(200m, Convert.ToDecimal(form.Control<Label>("lbljobworkamounttopay").Text));
 
+            form.Control<TextBox>("txtjobworkpaymentamount").Text = "";
+            form.Click("btnjobworkpayment");
+            Assert.Equal("Required Payment Amount!", form.Messages.Last());
+
             form.Control<TextBox>("txtjobworkpaymentamount").Text = "150";
             form.Control<DateTimePicker>("dtpjobworkpaymentdate").Value = new DateTime(2025, 2, 12);
             form.Click("btnjobworkpayment");

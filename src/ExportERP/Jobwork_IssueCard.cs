@@ -520,6 +520,7 @@ namespace ExportERP
                 }
                 else
                 {
+                    this.btnreceive.Visible = false;
                     int num = (int)MessageBox.Show("Please Receive Total Quantity First");
                 }
             }
@@ -644,7 +645,7 @@ namespace ExportERP
             }
 
 
-            query = query + whereclause + whereclauseOR;
+            query = query + whereclause;
             DataTable dtall = new DataTable();
             dtall = odalcommon.selecttablebyquery(query);
             this.gvItem.DataSource = (object)dtall;
@@ -733,8 +734,14 @@ namespace ExportERP
         /// </summary>
         private void btnjobworkpayment_Click(object sender, EventArgs e)
         {
-            // The amount box accepts digits and at most one dot, but an empty box makes
-            // Convert.ToDecimal throw. For example, "250.50" is saved as 250.50.
+            // The amount box accepts digits and at most one dot, and an empty box is refused
+            // with a message. For example, "250.50" is saved as 250.50.
+            if (this.txtjobworkpaymentamount.Text.Trim() == "")
+            {
+                int num0 = (int)MessageBox.Show("Required Payment Amount!");
+                this.txtjobworkpaymentamount.Focus();
+                return;
+            }
             this.obojobwork.Paymentamount = Convert.ToDecimal(this.txtjobworkpaymentamount.Text);
             this.obojobwork.Paymentondate = Convert.ToDateTime(this.dtpjobworkpaymentdate.Text);
             // As with cards, the financial year follows the chosen payment date.
@@ -860,6 +867,12 @@ namespace ExportERP
         /// </summary>
         private void btnupdatejobworkpayment_Click(object sender, EventArgs e)
         {
+            if (this.txtjobworkpaymentamount.Text.Trim() == "")
+            {
+                int num0 = (int)MessageBox.Show("Required Payment Amount!");
+                this.txtjobworkpaymentamount.Focus();
+                return;
+            }
             this.obojobwork.Paymentondate = Convert.ToDateTime(this.dtpjobworkpaymentdate.Text);
             this.obojobwork.Paymentamount = Convert.ToDecimal(this.txtjobworkpaymentamount.Text);
             this.obaljobwork.manage_jobworkisssuedetail("update_jobwork_payment_by_jobworkpaymentid", this.obojobwork);
