@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -189,6 +190,15 @@ public class ProformaTests
         {
             invoiceno = SaveProforma(form, "CIF");
         }
+        // Another firm's proforma, for a buyer with no country, is not listed by a search with
+        // the country left empty.
+        DAL dal = new DAL();
+        SqlCommand other = new SqlCommand("insert into master_otherfirm (firmid, otherfirmname, countryname) values (@firmid, 'OTHER FIRM BUYER', ''); insert into performa_invoice (InvoiceNo, InvoiceDate, InvoiceType, BuyerName, LoginFirmId) values ('OT/PI/1', @date, 'Export Invoice', 'OTHER FIRM BUYER', @firmid)", dal.conn);
+        other.Parameters.AddWithValue("@firmid", Common.Userfirmid1 + 1);
+        other.Parameters.AddWithValue("@date", DateTime.Now.Date);
+        dal.conn.Open();
+        other.ExecuteNonQuery();
+        dal.conn.Close();
         using (var list = new FormDriver(new Performa_invoiceList()))
         {
             Assert.Contains("Export Invoice", list.Control<ComboBox>("ddlperformainvoicetype").AutoCompleteCustomSource.Cast<string>());
@@ -196,6 +206,7 @@ public class ProformaTests
             list.Click("btnsearch");
             DataGridView grid = list.Control<DataGridView>("gvList");
             Assert.Contains(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["Performa Invoice No"].Value.ToString() == invoiceno);
+            Assert.DoesNotContain(grid.Rows.Cast<DataGridViewRow>(), r => r.Cells["Performa Invoice No"].Value.ToString() == "OT/PI/1");
 
             list.Control<TextBox>("txtinvoicenosearch").Text = invoiceno;
             list.Control<TextBox>("ddlBuyerName").Text = Buyer;

@@ -249,7 +249,7 @@ namespace ExportERP
                 }
 
 
-                strquery = strquery + strwhereclouse + strwhereclouse_or;
+                strquery = strquery + strwhereclouse;
                 DataTable dtbank = new DataTable();
                 dtbank = odalcommon.selecttablebyquery(strquery);
                 gvList.DataSource = dtbank;
