@@ -582,7 +582,7 @@ namespace ExportERP
                     osecondwhereclause = osecondwhereclause + whererate;
                 }
 
-                oshowquery = oshowquery + osecondwhereclause + ofirstwhereclause;
+                oshowquery = oshowquery + osecondwhereclause;
 
                 DataTable dt = new DataTable();
                 dt = odalcommon.selecttablebyquery(oshowquery);
