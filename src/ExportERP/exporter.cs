@@ -103,7 +103,8 @@ namespace ExportERP
         /// <summary>
         /// Checks run in a fixed order and stop at the first failure: the two NAFED commission
         /// fields must be decimals, then firm name, printing address, short name, first signatory
-        /// and first designation must be non-blank. Returns true only when every check passes; an
+        /// and first designation must be non-blank, then maximum liability must be a decimal.
+        /// Returns true only when every check passes; an
         /// exception shows its message and returns false.
         /// </summary>
         private Boolean Validation_for_master_firmdetail()
@@ -159,6 +160,11 @@ namespace ExportERP
                                         {
                                             MessageBox.Show("Required Designation!", "Error...");
                                             ddl_mf_designation.Focus();
+                                        }
+                                        else if (Common.isDecimal(txt_mf_ecgcpolicymaxliability.Text.Trim()) != true)
+                                        {
+                                            txt_mf_ecgcpolicymaxliability.Focus();
+                                            MessageBox.Show("Required Decimal Value for ECGC Maximum Liability!", "Error...");
                                         }
                                         else
                                         {
@@ -434,8 +440,8 @@ namespace ExportERP
                         obomasterfirm.mf_pannodate = Convert.ToDateTime(dtp_mf_pannodate.Text.ToString());
 
                         obomasterfirm.mf_ecgcpolicyno = txt_mf_ecgcpolicyno.Text.ToString().Trim();
-                        // Convert.ToDecimal throws on blank text. Maximum liability is not checked
-                        // by validation, so a blank value reaches the catch and nothing is saved.
+                        // Convert.ToDecimal throws on blank text. Validation checks all three
+                        // decimal fields, so a blank value never reaches these conversions.
                         obomasterfirm.mf_nafedcommissionpercentage = Convert.ToDecimal(txt_mf_nafedcommissionpercentage.Text);
                         obomasterfirm.mf_nafedcommissionrspermt= Convert.ToDecimal(txtmf_nafedcommissionrspermt.Text);
                         obomasterfirm.mf_ecgcpolicymaxliability=Convert.ToDecimal(txt_mf_ecgcpolicymaxliability.Text);
