@@ -42,6 +42,9 @@ namespace ExportPro
                         SqlConnectionStringBuilder sqlBuilder = new SqlConnectionStringBuilder();
                         sqlBuilder.ConnectionString = objDAL.conn.ConnectionString;
                         string server_name = sqlBuilder.DataSource;
+                        SqlConnectionStringBuilder masterBuilder = new SqlConnectionStringBuilder(connection.ConnectionString);
+                        masterBuilder.DataSource = server_name;
+                        connection.ConnectionString = masterBuilder.ConnectionString;
                         // Doubling "]" keeps the name inside the bracketed identifier below, so
                         // "a]b" becomes "[a]]b]".
                         string databasename = sqlBuilder.InitialCatalog.Replace("]", "]]");
@@ -64,12 +67,19 @@ namespace ExportPro
                         // every 10 percent.
                         SqlQuery = "RESTORE DATABASE [" + databasename + "] FROM DISK = @fpath WITH  FILE = 1,  NOUNLOAD,  STATS = 10";
                         SqlCommand cmd3 = new SqlCommand(SqlQuery, connection);
+                        cmd3.CommandTimeout = cmd.CommandTimeout;
                         cmd3.Parameters.AddWithValue("@fpath", fpath);
-                        cmd3.ExecuteNonQuery();
+                        try
+                        {
+                            cmd3.ExecuteNonQuery();
         
-                        SqlQuery = "ALTER DATABASE [" + databasename + "] SET Multi_User";
-                        SqlCommand cmd4 = new SqlCommand(SqlQuery, connection);
-                        cmd4.ExecuteNonQuery();
+                        }
+                        finally
+                        {
+                            SqlQuery = "ALTER DATABASE [" + databasename + "] SET Multi_User";
+                            SqlCommand cmd4 = new SqlCommand(SqlQuery, connection);
+                            cmd4.ExecuteNonQuery();
+                        }
                     }
                     catch (Exception Ex)
                     {
