@@ -61,6 +61,8 @@ public class RS_N2W1 {
             {
                 wholeNo = numb.Substring(0, decimalPlace);
                 points = numb.Substring(decimalPlace + 1);
+                if (isCurrency && points.Length == 1)
+                    points += "0";
                 if (points.Length > 0 && points != "00")
                 {
                     if (currencytype == "USD")
@@ -81,9 +83,9 @@ public class RS_N2W1 {
                         endStr = (isCurrency) ? ("Paisa " + endStr) : "";
 
                     }
-                    // The fraction digits are worded as one whole number, so "12.5" words 5 and
-                    // "12.50" words 50. If currencytype matches none of the three, andStr stays
-                    // empty and whole and fraction words run together.
+                    // The fraction digits are worded as one whole number, a single digit taken as
+                    // tens, so "12.5" and "12.50" both word 50. If currencytype matches none of the
+                    // three, andStr stays empty and whole and fraction words run together.
                     pointStr = translateWholeNumber(points);
                     //points -> to Words
                 }
@@ -140,6 +142,8 @@ public class RS_N2W1 {
             {
                 wholeNo = numb.Substring(0, decimalPlace);
                 points = numb.Substring(decimalPlace + 1);
+                if (isCurrency && points.Length == 1)
+                    points += "0";
                 // Convert.ToInt32 throws on a fraction beyond Int32.MaxValue, and the catch then
                 // returns ""; an all-zero fraction adds no cent words.
                 if (Convert.ToInt32(points) > 0)
@@ -153,7 +157,7 @@ public class RS_N2W1 {
             else
             {
 
-                endStr = "rupees only";
+                endStr = (isCurrency) ? ("rupees only") : "";
 
             }
 
