@@ -81,7 +81,7 @@ public class BALPurchase
         para[35] = objPara.GetPara("@pv_amount", obopurchase.Pv_amount);
         para[36] = objPara.GetPara("@pv_isamount2", obopurchase.Pv_isamount2);
         para[37] = objPara.GetPara("@pv_amount2", obopurchase.Pv_amount2);
-        para[38] = objPara.GetPara("@pv_isamount3", obopurchase.Pv_ispaidrate3);
+        para[38] = objPara.GetPara("@pv_isamount3", obopurchase.Pv_isamount3);
         para[39] = objPara.GetPara("@pv_amount3", obopurchase.Pv_amount3);
         para[40] = objPara.GetPara("@pv_istotalamount2", obopurchase.Pv_istotalamount2);
         para[41] = objPara.GetPara("@pv_totalamount2", obopurchase.Pv_totalamount2);
@@ -163,7 +163,7 @@ public class BALPurchase
         para[35] = objPara.GetPara("@pv_amount", obopurchase.Pv_amount);
         para[36] = objPara.GetPara("@pv_isamount2", obopurchase.Pv_isamount2);
         para[37] = objPara.GetPara("@pv_amount2", obopurchase.Pv_amount2);
-        para[38] = objPara.GetPara("@pv_isamount3", obopurchase.Pv_ispaidrate3);
+        para[38] = objPara.GetPara("@pv_isamount3", obopurchase.Pv_isamount3);
         para[39] = objPara.GetPara("@pv_amount3", obopurchase.Pv_amount3);
         para[40] = objPara.GetPara("@pv_istotalamount2", obopurchase.Pv_istotalamount2);
         para[41] = objPara.GetPara("@pv_totalamount2", obopurchase.Pv_totalamount2);
