@@ -317,8 +317,8 @@ namespace ExportERP
                     obocustuminvoice.Cm_packingmaterial_name = txtpakingmaterialnametoperformamainmaterialname.Text;
 
                     // Sub-packing count and name are taken together: both filled or both empty.
-                    // Both empty stores 0 and the name "0". If only one is filled, the values
-                    // already on the shared object are kept.
+                    // Both empty stores 0 and the name "0". If only one is filled, the user is
+                    // asked to enter both and nothing is saved.
                     if (txtsubmaterialnumberforcustom.Text != "" && txtsubpakingmaterialnameprimaryforcustominvoice.Text != "")
                     {
                         obocustuminvoice.Cm_no_of_subpackingmaterial = Convert.ToInt32(txtsubmaterialnumberforcustom.Text);
@@ -328,6 +328,11 @@ namespace ExportERP
                     {
                         obocustuminvoice.Cm_no_of_subpackingmaterial = 0;
                         obocustuminvoice.Cm_subpacking_materialname = "0";
+                    }
+                    else
+                    {
+                        MessageBox.Show("Please Enter both No. of Sub Paking material and Sub Paking Material Name", "Invalid");
+                        return;
                     }
                     obocustuminvoice.Cm_itemweight_per_packingmaterial = Convert.ToDecimal(txtinsideitemweight.Text);
                     obocustuminvoice.Cm_weight_of_packingmaterial_only = Convert.ToDecimal(txtweightofpackingmaterialwithitemwithmaterial.Text);
