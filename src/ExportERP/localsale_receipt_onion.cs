@@ -361,7 +361,7 @@ namespace ExportERP
             }
 
 
-            query = query + addcondition1 + addcondition;
+            query = query + addcondition1;
             DataTable dtem = new DataTable();
             dtem = odalcommon.selecttablebyquery(query);
             DataRow drnew = dtem.NewRow();
