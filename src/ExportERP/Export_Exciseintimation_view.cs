@@ -421,7 +421,7 @@ namespace ExportERP
                     wherestring1 += wherestring6;   
                 }
 
-                query = query + wherestring1 + wherestring;
+                query = query + wherestring1;
                 DataTable dt = new DataTable();
                 dt = odalcommon.selecttablebyquery(query);
 
