@@ -2696,7 +2696,7 @@ GO
    chform_sell_detail (C-H form), payment_receive / payment_adjacent (advance payments and their
    use against custom invoices); procedures SPmanagecustominvoice (153 parameters),
    SPmanagecustominvoice1 (183), SPmanagecustominvoice_report, SPCI_report3, SPmanageaccount.
-   Callers: Custom_Invoice (.cs, .2-.5), Custom_InvoiceList, Commercial_InvoiceList,
+   Callers: Custom_Invoice (all its partial files), Custom_InvoiceList, Commercial_InvoiceList,
    AnnextureC1_List, ECCL_with_process_list, gatepasslist, Export_BillOfExchangeashishfinal,
    Common.Generate_CustomInvoiceNo. Reads performa_invoice / performa_invoice_item (proforma
    section), master_firm, master_firm_factory, master_otherfirm (master section).
