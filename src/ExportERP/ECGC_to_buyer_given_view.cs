@@ -211,7 +211,7 @@ namespace ExportERP
                 query = query + and_condt1;
                 DataTable dtrow = new DataTable();
                 dtrow = odalcommon.selecttablebyquery(query);
-                gvList.DataSource = (DataTable)dtrow;
+                gvList.DataSource = dtrow;
                  dtrow = null;
             }
             catch (System.Exception ex)
@@ -385,7 +385,7 @@ namespace ExportERP
                 query = query + and_condt1 + " ) order by i.buyername";
                 DataTable dtrow = new DataTable();
                 dtrow = odalcommon.selecttablebyquery(query);
-                gvList.DataSource = (DataTable)dtrow;
+                gvList.DataSource = dtrow;
                 gvList.Columns["countryname"].HeaderText = "Country";
                 gvList.Columns["BuyerName"].HeaderText = "Buyer Name";
                 gvList.Columns["InvoiceNo"].HeaderText = "Performa Invoice No";

@@ -137,7 +137,7 @@ namespace ExportERP
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message, "Message");
+                MessageBox.Show(ex.Message, "Message");
             }
         }
 
@@ -145,7 +145,7 @@ namespace ExportERP
         {
             DataTable dataTable = new DataTable();
             dataTable = this.obaljobwork.select_jobworkdetail("select_jobwork_issuecard_opened", this.obojobwork);
-            this.gvItem.DataSource = (object)dataTable;
+            this.gvItem.DataSource = dataTable;
             this.gvItem.Columns["userfirmid"].Visible = false;
             this.gvItem.Columns["fyear"].Visible = false;
             this.gvItem.Columns["workername"].HeaderText = "Worker Name";
@@ -175,12 +175,12 @@ namespace ExportERP
             {
                 if (this.dtpdate.Text.Trim() == "")
                 {
-                    int num = (int)MessageBox.Show("Required Issue date!");
+                    MessageBox.Show("Required Issue date!");
                     this.dtpdate.Focus();
                 }
                 else if (this.txtworkername.Text.Trim() == "")
                 {
-                    int num = (int)MessageBox.Show("Required Worker Name!");
+                    MessageBox.Show("Required Worker Name!");
                     this.txtworkername.Focus();
                 }
                 else
@@ -188,7 +188,7 @@ namespace ExportERP
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message, "Message");
+                MessageBox.Show(ex.Message, "Message");
             }
             return flag;
         }
@@ -204,12 +204,12 @@ namespace ExportERP
             {
                 if (this.txtitemname.Text.Trim() == "")
                 {
-                    int num = (int)MessageBox.Show("Required Item Name!");
+                    MessageBox.Show("Required Item Name!");
                     this.txtitemname.Focus();
                 }
                 else if (this.txtquantity.Text.Trim() == "")
                 {
-                    int num = (int)MessageBox.Show("Required Quantity!");
+                    MessageBox.Show("Required Quantity!");
                     this.txtquantity.Focus();
                 }
                 else
@@ -217,7 +217,7 @@ namespace ExportERP
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message, "Message");
+                MessageBox.Show(ex.Message, "Message");
             }
             return flag;
         }
@@ -286,7 +286,7 @@ namespace ExportERP
                 }
                 catch (Exception ex)
                 {
-                    int num = (int)MessageBox.Show(ex.Message, "Message");
+                    MessageBox.Show(ex.Message, "Message");
                 }
             }
             else
@@ -312,7 +312,7 @@ namespace ExportERP
             DataTable dataTable = new DataTable();
             this.obojobwork.Workername = this.txtworkername.Text;
             dataTable = this.obaljobwork.select_jobworkdetail("select_jobwork_issuecard_by_workername_opened", this.obojobwork);
-            this.gvItem.DataSource = (object)dataTable;
+            this.gvItem.DataSource = dataTable;
         }
 
         private void gvItem_CellContentClick(object sender, DataGridViewCellEventArgs e)
@@ -376,7 +376,7 @@ namespace ExportERP
             dataTable = this.obaljobwork.select_jobworkdetail("select_item_received", this.obojobwork);
             if (dataTable.Rows.Count > 0)
             {
-                this.gvreceiveditem.DataSource = (object)dataTable;
+                this.gvreceiveditem.DataSource = dataTable;
                 this.gvreceiveditem.Columns["userfirmid"].Visible = false;
                 this.gvreceiveditem.Columns["fyear"].Visible = false;
                 this.gvreceiveditem.Columns["itemreceiveddate"].HeaderText = "Item Received Date";
@@ -392,7 +392,7 @@ namespace ExportERP
                 this.gvreceiveditem.Columns["recordno"].CellTemplate.Style.ForeColor = Color.White;
             }
             else
-                this.gvreceiveditem.DataSource = (object)null;
+                this.gvreceiveditem.DataSource = null;
         }
 
         /// <summary>
@@ -403,7 +403,7 @@ namespace ExportERP
         {
             DataTable dataTable = new DataTable();
             dataTable = this.obaljobwork.select_jobworkdetail("select_item_issued_not_received", this.obojobwork);
-            this.gvissueditem.DataSource = (object)dataTable;
+            this.gvissueditem.DataSource = dataTable;
             this.gvissueditem.Columns["userfirmid"].Visible = false;
             this.gvissueditem.Columns["fyear"].Visible = false;
             this.gvissueditem.Columns["isissued"].Visible = false;
@@ -446,7 +446,7 @@ namespace ExportERP
             }
             catch (Exception ex)
             {
-                int num = (int)MessageBox.Show(ex.Message, "Message");
+                MessageBox.Show(ex.Message, "Message");
             }
         }
 
@@ -473,7 +473,7 @@ namespace ExportERP
                     this.obaljobwork.manage_jobworkisssuedetail("insert_jobwork_item_issue_detail", this.obojobwork);
                     this.bind_issued_items();
                     this.btnsaveitemissued.Visible = false;
-                    int num = (int)MessageBox.Show("Item Issued Successfully", "Issued");
+                    MessageBox.Show("Item Issued Successfully", "Issued");
                 }
             }
         }
@@ -484,13 +484,13 @@ namespace ExportERP
             {
                 this.obojobwork.Recordno = Convert.ToInt32(this.gvissueditem["recordno", e.RowIndex].Value.ToString());
                 this.obaljobwork.manage_jobworkisssuedetail("delete_job_issue_byrecordno", this.obojobwork);
-                int num = (int)MessageBox.Show("Item Deleted Successfully", "Deleted");
+                MessageBox.Show("Item Deleted Successfully", "Deleted");
             }
             if (e.ColumnIndex == this.gvissueditem.Columns["Closeitem"].Index && e.RowIndex >= 0 && MessageBox.Show("You want to Close this record?", "Close Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 this.obojobwork.Recordno = Convert.ToInt32(this.gvissueditem["recordno", e.RowIndex].Value.ToString());
                 this.obaljobwork.manage_jobworkisssuedetail("update_to_close_job_issued_receipt", this.obojobwork);
-                int num = (int)MessageBox.Show("Item Closed Successfully", "Closed");
+                MessageBox.Show("Item Closed Successfully", "Closed");
             }
             // Receive works only when the stored receivedquantity is not zero. The quantity box is
             // filled with that received amount, and the item name is cleared so the returned item
@@ -521,7 +521,7 @@ namespace ExportERP
                 else
                 {
                     this.btnreceive.Visible = false;
-                    int num = (int)MessageBox.Show("Please Receive Total Quantity First");
+                    MessageBox.Show("Please Receive Total Quantity First");
                 }
             }
             // Total Receive hides the item name box and fills the boxes with the issued item and
@@ -569,11 +569,11 @@ namespace ExportERP
                     this.bind_issued_items();
                     this.bind_received_item();
                     this.btnreceive.Visible = false;
-                    int num = (int)MessageBox.Show("Item Received Successfully", "Message");
+                    MessageBox.Show("Item Received Successfully", "Message");
                 }
                 else
                 {
-                    int num = (int)MessageBox.Show("Issued Item name Must not be Received Item Name, Record is not Received", "Message");
+                    MessageBox.Show("Issued Item name Must not be Received Item Name, Record is not Received", "Message");
                 }
             }
         }
@@ -648,7 +648,7 @@ namespace ExportERP
             query = query + whereclause;
             DataTable dtall = new DataTable();
             dtall = odalcommon.selecttablebyquery(query);
-            this.gvItem.DataSource = (object)dtall;
+            this.gvItem.DataSource = dtall;
             this.gvItem.Columns["userfirmid"].Visible = false;
             this.gvItem.Columns["fyear"].Visible = false;
             this.gvItem.Columns["workername"].HeaderText = "Worker Name";
@@ -675,7 +675,7 @@ namespace ExportERP
             {
                 this.obojobwork.Itemreceivedid = Convert.ToInt32(this.gvreceiveditem["itemreceivedid", e.RowIndex].Value.ToString());
                 this.obaljobwork.manage_jobworkisssuedetail("delete_received_item_detail_by_itemreceivedid", this.obojobwork);
-                int num = (int)MessageBox.Show("Item Deleted Successfully", "Deleted");
+                MessageBox.Show("Item Deleted Successfully", "Deleted");
                 this.bind_issued_items();
                 this.bind_received_item();
             }
@@ -697,7 +697,7 @@ namespace ExportERP
                 this.bind_issued_items();
                 this.bind_received_item();
                 this.btnitemreceiveupdate.Visible = false;
-                int num = (int)MessageBox.Show("Item Updated Successfully", "message");
+                MessageBox.Show("Item Updated Successfully", "message");
             }
         }
 
@@ -738,7 +738,7 @@ namespace ExportERP
             // with a message. For example, "250.50" is saved as 250.50.
             if (this.txtjobworkpaymentamount.Text.Trim() == "")
             {
-                int num0 = (int)MessageBox.Show("Required Payment Amount!");
+                MessageBox.Show("Required Payment Amount!");
                 this.txtjobworkpaymentamount.Focus();
                 return;
             }
@@ -750,7 +750,7 @@ namespace ExportERP
             this.bind_payment_to_worker();
             this.txtjobworkpaymentamount.Text = "";
             this.lbljobworkamounttopay.Text = this.obaljobwork.select_jobworkdetail("select_amount_to_pay_by_workername", this.obojobwork).Rows[0]["amountopayworker"].ToString();
-            int num = (int)MessageBox.Show("Payment Done Successfully", "Payment");
+            MessageBox.Show("Payment Done Successfully", "Payment");
             if (MessageBox.Show("You want to Close this Card?", "Close Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 this.obaljobwork.manage_jobworkisssuedetail("upadte_job_issue_card_to_close", this.obojobwork);
@@ -830,11 +830,11 @@ namespace ExportERP
             datatable = this.obaljobwork.select_jobworkdetail("select_jobwork_payment_all_by_worker", this.obojobwork);
             if (datatable.Rows.Count > 0)
             {
-                this.dgviewjobworkpaymentdetail.DataSource = (object)datatable;
+                this.dgviewjobworkpaymentdetail.DataSource = datatable;
                 this.dgviewjobworkpaymentdetail.Columns["userfirmid"].Visible = false;
             }
             else
-                this.dgviewjobworkpaymentdetail.DataSource = (object)null;
+                this.dgviewjobworkpaymentdetail.DataSource = null;
         }
 
         /// <summary>
@@ -869,7 +869,7 @@ namespace ExportERP
         {
             if (this.txtjobworkpaymentamount.Text.Trim() == "")
             {
-                int num0 = (int)MessageBox.Show("Required Payment Amount!");
+                MessageBox.Show("Required Payment Amount!");
                 this.txtjobworkpaymentamount.Focus();
                 return;
             }
@@ -877,7 +877,7 @@ namespace ExportERP
             this.obojobwork.Paymentamount = Convert.ToDecimal(this.txtjobworkpaymentamount.Text);
             this.obaljobwork.manage_jobworkisssuedetail("update_jobwork_payment_by_jobworkpaymentid", this.obojobwork);
             this.bind_payment_to_worker();
-            int num = (int)MessageBox.Show("Payment Updated Successfully", "Updated");
+            MessageBox.Show("Payment Updated Successfully", "Updated");
             this.txtjobworkpaymentamount.Text = "";
             this.lbljobworkamounttopay.Text = this.obaljobwork.select_jobworkdetail("select_amount_to_pay_by_workername", this.obojobwork).Rows[0]["amountopayworker"].ToString();
             this.btnupdatejobworkpayment.Visible = false;
