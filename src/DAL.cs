@@ -33,7 +33,6 @@ public class DAL
             oconn.Open();
             OleDbDataReader dr = cmd.ExecuteReader();
             OleDbDataAdapter ad = new OleDbDataAdapter("select * from [Sheet1$]", oconn);
-            string emailid = "";
             BAL_GetPara ob = new BAL_GetPara();
             while (dr.Read())
             {
