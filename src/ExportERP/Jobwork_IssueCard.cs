@@ -728,6 +728,21 @@ namespace ExportERP
         }
 
         /// <summary>
+        /// The payment amount is only checked for being non-empty, as the quantity is in
+        /// Validation_item.
+        /// </summary>
+        private bool Validation_payment()
+        {
+            if (this.txtjobworkpaymentamount.Text.Trim() == "")
+            {
+                MessageBox.Show("Required Payment Amount!");
+                this.txtjobworkpaymentamount.Focus();
+                return false;
+            }
+            return true;
+        }
+
+        /// <summary>
         /// Saves a payment for the selected card and worker, refreshes the payment list and the
         /// amount owed, and then offers to close the card. Closing uses the book and card numbers
         /// still held in obojobwork.
@@ -736,12 +751,8 @@ namespace ExportERP
         {
             // The amount box accepts digits and at most one dot, and an empty box is refused
             // with a message. For example, "250.50" is saved as 250.50.
-            if (this.txtjobworkpaymentamount.Text.Trim() == "")
-            {
-                MessageBox.Show("Required Payment Amount!");
-                this.txtjobworkpaymentamount.Focus();
+            if (!this.Validation_payment())
                 return;
-            }
             this.obojobwork.Paymentamount = Convert.ToDecimal(this.txtjobworkpaymentamount.Text);
             this.obojobwork.Paymentondate = Convert.ToDateTime(this.dtpjobworkpaymentdate.Text);
             // As with cards, the financial year follows the chosen payment date.
@@ -867,12 +878,8 @@ namespace ExportERP
         /// </summary>
         private void btnupdatejobworkpayment_Click(object sender, EventArgs e)
         {
-            if (this.txtjobworkpaymentamount.Text.Trim() == "")
-            {
-                MessageBox.Show("Required Payment Amount!");
-                this.txtjobworkpaymentamount.Focus();
+            if (!this.Validation_payment())
                 return;
-            }
             this.obojobwork.Paymentondate = Convert.ToDateTime(this.dtpjobworkpaymentdate.Text);
             this.obojobwork.Paymentamount = Convert.ToDecimal(this.txtjobworkpaymentamount.Text);
             this.obaljobwork.manage_jobworkisssuedetail("update_jobwork_payment_by_jobworkpaymentid", this.obojobwork);
