@@ -20,6 +20,23 @@ public class CustomInvoiceFixture
     public readonly string Container = "MSKU1000001";
     public const string Buyer = "Gulf Foods LLC";
 
+    /// <summary>Records an advance payment received in USD against the proforma.</summary>
+    public static void AddAdvance(string proforma, string reference, decimal amount, decimal rate, DateTime date)
+    {
+        DAL dal = new DAL();
+        SqlCommand payment = new SqlCommand("insert into payment_receive (loginfirmid, paymentdate, paymentagainstinvoicetype, againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit, exchangerate, diffexchangerate, buyername, bankreferenceno) values (@firmid, @date, 'Performa Invoice', @proforma, @amount, @amount, 'USD', @rate, @rate, @buyer, @reference)", dal.conn);
+        payment.Parameters.AddWithValue("@firmid", Common.Userfirmid1);
+        payment.Parameters.AddWithValue("@date", date);
+        payment.Parameters.AddWithValue("@proforma", proforma);
+        payment.Parameters.AddWithValue("@amount", amount);
+        payment.Parameters.AddWithValue("@rate", rate);
+        payment.Parameters.AddWithValue("@buyer", Buyer);
+        payment.Parameters.AddWithValue("@reference", reference);
+        dal.conn.Open();
+        payment.ExecuteNonQuery();
+        dal.conn.Close();
+    }
+
     public CustomInvoiceFixture()
     {
         Program.SetFirmSession();
@@ -35,15 +52,7 @@ public class CustomInvoiceFixture
             Invoiceno = Proforma, Invoicedate = DateTime.Today, Buyerorderdate = DateTime.Today, ItemName1 = "Red Onion", Quantityi = 25,
             UnitItemName1 = "MT", Rateperunit = 300, Rateunit1 = "USD", GoodsDesc1 = "Fresh Indian Red Onion", Marks = "GFL/DXB", Kindofpacking = "PP bags"
         });
-        DAL dal = new DAL();
-        SqlCommand payment = new SqlCommand("insert into payment_receive (loginfirmid, paymentdate, paymentagainstinvoicetype, againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit, exchangerate, diffexchangerate, buyername, bankreferenceno) values (@firmid, @date, 'Performa Invoice', @proforma, 1000, 1000, 'USD', 1, 1, @buyer, 'ADV-901')", dal.conn);
-        payment.Parameters.AddWithValue("@firmid", Common.Userfirmid1);
-        payment.Parameters.AddWithValue("@date", DateTime.Today);
-        payment.Parameters.AddWithValue("@proforma", Proforma);
-        payment.Parameters.AddWithValue("@buyer", Buyer);
-        dal.conn.Open();
-        payment.ExecuteNonQuery();
-        dal.conn.Close();
+        AddAdvance(Proforma, "ADV-901", 1000, 1, DateTime.Today);
 
         using (var form = new FormDriver(new Custom_Invoice()))
         {
@@ -439,15 +448,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     [Fact]
     public void Used_advance_is_updated_with_its_own_payments_reference_and_rate()
     {
-        DAL dal = new DAL();
-        SqlCommand payment = new SqlCommand("insert into payment_receive (loginfirmid, paymentdate, paymentagainstinvoicetype, againstinvoiceno, paymenttransferamount, paymentreceiptamount, paymentinunit, exchangerate, diffexchangerate, buyername, bankreferenceno) values (@firmid, @date, 'Performa Invoice', @proforma, 500, 500, 'USD', 2, 2, @buyer, 'ADV-902')", dal.conn);
-        payment.Parameters.AddWithValue("@firmid", Common.Userfirmid1);
-        payment.Parameters.AddWithValue("@date", DateTime.Today.AddDays(1));
-        payment.Parameters.AddWithValue("@proforma", data.Proforma);
-        payment.Parameters.AddWithValue("@buyer", CustomInvoiceFixture.Buyer);
-        dal.conn.Open();
-        payment.ExecuteNonQuery();
-        dal.conn.Close();
+        CustomInvoiceFixture.AddAdvance(data.Proforma, "ADV-902", 500, 2, DateTime.Today.AddDays(1));
         using (var form = new FormDriver(new Custom_Invoice()))
         {
             PickAdvance(form, data, "100", "ADV-902");
