@@ -263,6 +263,19 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     }
 
     [Fact]
+    public void Bottal_seal_of_a_later_container_is_refused_when_the_excise_seal_is_blank()
+    {
+        using (var form = new FormDriver(new Custom_Invoice()))
+        {
+            OpenInvoice(form, data.Proforma, data.Invoice);
+            AddContainer(form, "SEGU5000005", "BS5005", "CE5005");
+            AddContainer(form, "SEGU6000006", "BS5005", "");
+            Assert.Equal("Same Bottal Seal No", form.Messages.Last());
+            Assert.DoesNotContain("SEGU6000006", Column(form.Control<DataGridView>("ddcontainernumbersbycustominvoice"), "containerno"));
+        }
+    }
+
+    [Fact]
     public void Container_update_keeps_its_own_seals_and_refuses_another_containers()
     {
         using (var form = new FormDriver(new Custom_Invoice()))
@@ -378,9 +391,11 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
     public void Submitted_total_is_posted_to_Tally_and_its_voucher_id_kept()
     {
         // The Tally stand-in that build-and-test.sh starts answers at the App.config TallyUrl.
+        string firm = Common.Userfirmname1;
         try
         {
             Common.Ispushtotally = true;
+            Common.Userfirmname1 = firm + " & Co";
             using (var form = new FormDriver(new Custom_Invoice()))
             {
                 SubmitTotal(form, data);
@@ -391,6 +406,7 @@ public class CustomInvoiceTests : IClassFixture<CustomInvoiceFixture>
         finally
         {
             Common.Ispushtotally = false;
+            Common.Userfirmname1 = firm;
         }
     }
 

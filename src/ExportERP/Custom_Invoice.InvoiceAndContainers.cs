@@ -100,12 +100,13 @@ namespace ExportERP
         /// <summary>
         /// Returns true when the invoice must not be deleted, meaning a later document or payment
         /// refers to it. Each check sets Validated to true before throwing, so the catch shows the
-        /// message and the true value is returned. Only the first reference found is reported, in
-        /// the order written.
+        /// message and the true value is returned. A lookup that fails also returns true, so an
+        /// unchecked invoice is not deleted. Only the first reference found is reported, in the
+        /// order written.
         /// </summary>
         private Boolean Validate_At_Delete(string costominvoiceno)
         {
-            Boolean Validated = false;
+            Boolean Validated = true;
             DataTable dt = new DataTable();
             try
             {
@@ -364,8 +365,8 @@ namespace ExportERP
                         if (dtbottalcheck.Rows[i]["containerid"].ToString() == obocustuminvoice.Containerid.ToString())
                             continue;
                         // An empty bottal seal field ends the whole scan with no duplicate. An
-                        // empty central excise seal field ends it once the current row's bottal
-                        // seal has been compared.
+                        // empty central excise seal field skips only the excise comparison, so the
+                        // bottal seal is still compared with every other container.
                         if (txtbottalsealno.Text == "")
                         {
                             return false;
@@ -377,7 +378,7 @@ namespace ExportERP
                         }
                         if (txtcentralexcisesealno.Text == "")
                         {
-                            return false;
+                            continue;
                         }
                         if (dtbottalcheck.Rows[i]["centralexcisesealno"].ToString() == txtcentralexcisesealno.Text)
                         {
@@ -441,7 +442,7 @@ namespace ExportERP
                     }
                     if (txtcentralexcisesealno.Text == "")
                     {
-                        return false;
+                        continue;
                     }
                     if (dtbottalcheck.Rows[i]["centralexcisesealno"].ToString() == txtcentralexcisesealno.Text)
                     {

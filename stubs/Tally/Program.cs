@@ -5,9 +5,10 @@
 //   Listens on http://127.0.0.1:N/ (default 9000) and prints "listening" when ready. A POST takes a Tally XML
 //   import envelope (ENVELOPE/BODY/IMPORTDATA/REQUESTDATA/TALLYMESSAGE/VOUCHER); each voucher is kept in memory
 //   under its company and VOUCHERNUMBER and gets the next voucher id; a voucher number seen before is replaced
-//   (ALTERED), a new one is added (CREATED). The VOUCHER's ACTION attribute is kept with it, not acted on. The
-//   reply is a RESPONSE with CREATED, ALTERED, ERRORS and LASTVCHID (the last id given). A request that is not
-//   such an envelope gets ERRORS 1 and a LINEERROR. A GET answers that the server is running.
+//   (ALTERED), a new one is added (CREATED). A VOUCHER whose ACTION is Delete removes the kept voucher (DELETED),
+//   or is an error when there is none. The reply is a RESPONSE with CREATED, ALTERED, DELETED, ERRORS and
+//   LASTVCHID (the last id given). A request that is not such an envelope gets ERRORS 1 and a LINEERROR. A GET
+//   answers that the server is running.
 using System.Net;
 using System.Text;
 using System.Xml;
@@ -48,7 +49,7 @@ while (true)
 
 string Import(string body)
 {
-    int created = 0, altered = 0;
+    int created = 0, altered = 0, deleted = 0;
     try
     {
         var doc = new XmlDocument();
@@ -57,29 +58,35 @@ string Import(string body)
         XmlNodeList list = doc.SelectNodes("/ENVELOPE/BODY/IMPORTDATA/REQUESTDATA/TALLYMESSAGE/VOUCHER");
         if (doc.SelectSingleNode("/ENVELOPE/HEADER/TALLYREQUEST")?.InnerText.Trim() != "Import Data" || list.Count == 0)
         {
-            return Response(0, 0, 1, "No voucher to import in the request.");
+            return Response(0, 0, 0, 1, "No voucher to import in the request.");
         }
         lock (vouchers)
         {
             foreach (XmlElement voucher in list)
             {
                 string key = company + "|" + (voucher.SelectSingleNode("VOUCHERNUMBER")?.InnerText.Trim() ?? "");
+                if (voucher.GetAttribute("ACTION") == "Delete")
+                {
+                    if (!vouchers.Remove(key)) return Response(created, altered, deleted, 1, "Voucher " + key + " does not exist.");
+                    deleted++;
+                    continue;
+                }
                 if (vouchers.ContainsKey(key)) altered++; else created++;
                 vouchers[key] = (++lastId, voucher.GetAttribute("ACTION"), voucher.OuterXml);
                 Console.WriteLine("voucher " + lastId + ": " + key);
             }
         }
-        return Response(created, altered, 0, null);
+        return Response(created, altered, deleted, 0, null);
     }
     catch (XmlException ex)
     {
-        return Response(0, 0, 1, ex.Message);
+        return Response(0, 0, 0, 1, ex.Message);
     }
 }
 
-string Response(int created, int altered, int errors, string error)
+string Response(int created, int altered, int deleted, int errors, string error)
 {
-    return "<RESPONSE><CREATED>" + created + "</CREATED><ALTERED>" + altered + "</ALTERED><DELETED>0</DELETED>"
+    return "<RESPONSE><CREATED>" + created + "</CREATED><ALTERED>" + altered + "</ALTERED><DELETED>" + deleted + "</DELETED>"
         + "<LASTVCHID>" + (errors == 0 ? lastId : 0) + "</LASTVCHID><LASTMID>0</LASTMID><COMBINED>0</COMBINED><IGNORED>0</IGNORED>"
         + "<ERRORS>" + errors + "</ERRORS><CANCELLED>0</CANCELLED>"
         + (error == null ? "" : "<LINEERROR>" + System.Security.SecurityElement.Escape(error) + "</LINEERROR>") + "</RESPONSE>";
