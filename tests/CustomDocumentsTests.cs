@@ -374,6 +374,40 @@ public class CustomDocumentsTests
     }
 
     [Fact]
+    public void Bill_of_exchange_is_saved_for_the_pending_invoice_and_a_saved_bill_opened_alone_keeps_its_letter()
+    {
+        const string other = "OTHER/EX/BOE/001";
+        Proc("SPmanagecustominvoice", "insert_boe_detail_by_custominvoiceno", "@custominvoiceno", other, "@boe_date", DateTime.Today, "@boe_place", "NASHIK",
+            "@boe_lcno", "0", "@boe_lcdate", DateTime.Today, "@boe_exchangefor_amount", 100m, "@boe_exchangefoe_admount_Desc", "", "@boe_letter_desc", "OTHER BILL");
+        try
+        {
+            using (var form = new FormDriver(new Export_BillOfExchangeashishfinal()))
+            {
+                ClickCell(form, "gv_commercialinvoce_detail_pending", "custominvoiceno", "custominvoiceno", invoice);
+                ClickCell(form, "gv_commercialinvoce_detail", "Print", "custominvoiceno", other);
+                form.Click("btn_save_boe_bycustominvoiceno");
+                Assert.Contains("Saved Successfully", form.Messages);
+            }
+            Assert.Equal(1, Proc("SPmanagecustominvoice", "select_boe_detail_by_custominvoiceno", "@custominvoiceno", invoice).Rows.Count);
+            Assert.Equal("OTHER BILL", Proc("SPmanagecustominvoice", "select_boe_detail_by_custominvoiceno", "@custominvoiceno", other).Rows[0]["boe_letter_desc"]);
+
+            using (var form = new FormDriver(new Export_BillOfExchangeashishfinal()))
+            {
+                ClickCell(form, "gv_commercialinvoce_detail", "custominvoiceno", "custominvoiceno", invoice);
+                form.Raise("txt_boe_lcno", "LostFocus", EventArgs.Empty);
+                string letter = form.Control<TextBox>("txtDescription").Text;
+                Assert.Contains("PAY TO STATE BANK OF INDIA, NASHIK ROAD OR ORDER, THE SUM OF  USD  7500.00", letter);
+                Assert.Contains("AGAINST OUR INVOICE NO. " + invoice.ToUpper() + " DATE: " + DateTime.Today.ToString("dd/MM/yyyy"), letter);
+            }
+        }
+        finally
+        {
+            Proc("SPmanagecustominvoice", "delete_boe_detail_by_custominvoiceno", "@custominvoiceno", invoice);
+            Proc("SPmanagecustominvoice", "delete_boe_detail_by_custominvoiceno", "@custominvoiceno", other);
+        }
+    }
+
+    [Fact]
     public void Advance_used_against_the_invoice_is_taken_off_the_bill_of_exchange_amount()
     {
         Execute("insert into payment_receive (loginfirmid, paymentdate, againstinvoiceno, paymentreceiptamount, paymentinunit, exchangerate, diffexchangerate, buyername, bankreferenceno) values (@p0, @p1, @p2, 3000, 'USD', 82.5, 82.5, @p3, 'ADV-1')",

@@ -21,8 +21,8 @@ namespace ExportERP
         RS_N2W1 oborstoword = new RS_N2W1();
         string modehere = "";
         /// <summary>
-        /// The letter handlers read these fields. Only a click on a pending invoice fills them, so
-        /// before that click the letter gets empty bank, invoice and date parts.
+        /// The letter handlers read these fields. A click on a pending invoice or on a saved bill
+        /// fills them, so before either click the letter gets empty bank, invoice and date parts.
         /// </summary>
         string lcstring = "", custominvoiceno = "", custominvoicedate = "", atsite = "", exporterbankdetail = "";
         decimal boe_exchangefor_amount = 0;
@@ -112,7 +112,9 @@ namespace ExportERP
                 obocustominvoice.Boe_exchangefoe_admount_Desc = txt_add_info_for_exch_amount.Text;
                 // The letter is always stored in capitals. Opening a bill uppercases it again.
                 obocustominvoice.Boe_letter_desc = txtDescription.Text.ToUpper();
-                // Saves under the invoice number set by the last pending-grid click.
+                // Saves under the pending invoice shown in the header label, whatever row was
+                // clicked for printing since.
+                obocustominvoice.Custominvoiceno = lblcustominvoiceno.Text;
                 obalcustominvoice.managecontainernumberbycustominvoice("insert_boe_detail_by_custominvoiceno", obocustominvoice);
 
                 // Both grids are refreshed after the save, so the lists show the stored state
@@ -231,8 +233,9 @@ namespace ExportERP
             }
         }
         /// <summary>
-        /// Used when an existing bill is opened. It refreshes only the payment grid and leaves the
-        /// stored amount and notes as they are, so a saved bill is not recalculated.
+        /// Used when an existing bill is opened. It refreshes the payment grid and the invoice's
+        /// number, date, bank and unit that the letter handlers read, and leaves the stored amount and
+        /// notes as they are, so a saved bill is not recalculated.
         /// </summary>
         void bind_custominvoice_bill_amount_unit_view_clicked()
         {
@@ -245,6 +248,15 @@ namespace ExportERP
                     oboaccount.Custominvoiceno = obocustominvoice.Custominvoiceno;
                     oboaccount.Againstinvoiceno = obocustominvoice.Custominvoiceno;
                     decimal grandtotalamount_inunit = Convert.ToDecimal(dt.Rows[0]["grandtotalamount_inunit"].ToString());
+                    custominvoiceno = obocustominvoice.Custominvoiceno;
+                    custominvoicedate = dt.Rows[0]["custominvoicedateinf"].ToString();
+                    atsite = "At Sight";
+                    exporterbankdetail = dt.Rows[0]["cm_exporterbankname"].ToString() + ", " + dt.Rows[0]["cm_exporterbankaddress"].ToString().Replace(System.Environment.NewLine, "");
+                    DataTable dtinvoiceamtunit = obalcustominvoice.getcontainernumberbycustominvoice("select_rate_unit_for_BOE", obocustominvoice);
+                    if (dtinvoiceamtunit.Rows.Count > 0)
+                    {
+                        lbl_grandtotal_amount_unit.Text = dtinvoiceamtunit.Rows[0]["cm_item_rate_measuredin"].ToString();
+                    }
                     DataSet dspaymentadjacentatcustominvoice = new DataSet();
                     dspaymentadjacentatcustominvoice = obalaccount.selectaccountdetail("select_payment_adjacent_at_custominvoice_detail", oboaccount);
                     DataSet dspayment = new DataSet();
