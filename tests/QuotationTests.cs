@@ -56,11 +56,14 @@ public class QuotationTests
         return new BAL_Quotation().selectquotationdetail(mode, new BO_Quotation { Invoiceno = invoiceno });
     }
 
-    /// <summary>"New", the buyer part filled in as a user would, "Save"; returns the number.</summary>
-    private static string SaveNew(FormDriver form, string buyer, string deliveryterms)
+    /// <summary>"New", the buyer part filled in as a user would (with the date picked after New,
+    /// where one is given), "Save"; returns the number.</summary>
+    private static string SaveNew(FormDriver form, string buyer, string deliveryterms, DateTime? date = null)
     {
         form.Click("btncreatenewquotationinvoice");
         string number = form.Control<TextBox>("txtquotationinvoiceprefixno").Text + form.Control<TextBox>("txtquotationinvoicesuffixno").Text;
+        if (date != null)
+            form.Control<DateTimePicker>("dtpquotationinvoicedate").Value = date.Value;
         form.Control<TextBox>("ddlBuyerName").Text = buyer;
         form.Control<ComboBox>("ddlCountryofOrigin").Text = "INDIA";
         form.Control<ComboBox>("ddlPortofLoading").Text = "Nhava Sheva";
@@ -148,6 +151,11 @@ public class QuotationTests
             form.Click("btnbuyerdetailsave");
             Assert.Contains("Invoice No. already exist!", form.Messages);
             Assert.Equal("GULF FOODS LLC", Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0]["buyername"]);
+
+            // A number of this financial year, for a date picked in the year before.
+            string stale = SaveNew(form, "Gulf Foods LLC", "CIF", DateTime.Today.AddYears(-1));
+            Assert.Equal("Invoice No. is not in correct format!", form.Messages.Last());
+            Assert.Equal(0, Select("checkifexist_quotationinvoiceno_byfirmid", stale).Rows.Count);
             form.Control<TextBox>("ddlBuyerName").Text = "";
             Delete(form, number);
         }
@@ -197,7 +205,9 @@ public class QuotationTests
         using (var form = new FormDriver(new quotation()))
         {
             string number = SaveNew(form, "Gulf Foods LLC", "CIF");
+            form.Control<DateTimePicker>("dtpquotationinvoicedate").Value = DateTime.Today.AddDays(-3);
             Open(form, number);
+            Assert.Equal(DateTime.Today, form.Control<DateTimePicker>("dtpquotationinvoicedate").Value.Date);
             Assert.Equal(number, form.Control<Label>("lblquotation_invoice_no_editthis").Text);
             Assert.Equal("GULF FOODS LLC", form.Control<TextBox>("ddlBuyerName").Text);
             form.Control<ComboBox>("ddlDeliveryTerms").Text = "FOB";
@@ -205,6 +215,7 @@ public class QuotationTests
             form.Click("btnbuyerdetailupdate");
             Assert.Contains("Record Updated Successfully", form.Messages);
             Assert.Equal("FOB", Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0]["DeliveryTerms"]);
+            Assert.Equal(DateTime.Today, Convert.ToDateTime(Select("selectbuyerdetail_byquotationinvoiceno", number).Rows[0]["InvoiceDate"]).Date);
             Delete(form, number);
         }
     }
@@ -246,6 +257,10 @@ public class QuotationTests
         {
             string number = SaveNew(form, "Gulf Foods LLC", "CIF");
             Open(form, number);
+            string total = form.Control<TextBox>("txtGTotalCIF").Text;
+            form.Control<TextBox>("txtTotalCIF").Text = "";
+            form.Raise("txtTotalCIF", "LostFocus", EventArgs.Empty);
+            Assert.Equal(total, form.Control<TextBox>("txtGTotalCIF").Text);
             AddItem(form, "Red Onion", "10", "250.55");
             form.Raise("txtTotalCIF", "LostFocus", EventArgs.Empty);
             Assert.Equal("2506.00", form.Control<TextBox>("txtGTotalCIF").Text);

@@ -407,7 +407,7 @@ namespace ExportERP
 
                             if (sPref.Trim() != sYear.Trim())
                             {
-                                ret = false;
+                                return false;
                             }                         
 
                             sPost = invno[3].ToString();
@@ -492,9 +492,10 @@ namespace ExportERP
         {
             // Rounds the total to a whole number and appends ".00", so 1234.56 becomes "1235.00".
             // Decimal Math.Round rounds halves to even, so 12.5 gives "12.00" and 13.5 gives
-            // "14.00". Convert.ToDecimal throws on empty or non-numeric text, and this handler has
-            // no try block.
-            txtGTotalCIF.Text = Math.Round(Convert.ToDecimal(txtTotalCIF.Text)).ToString()+".00";
+            // "14.00". An empty box or a lone point leaves the grand total as it is.
+            decimal totalcif;
+            if (decimal.TryParse(txtTotalCIF.Text, out totalcif))
+                txtGTotalCIF.Text = Math.Round(totalcif).ToString()+".00";
         }
 
         private void btnbuyerdetailsave_Click(object sender, EventArgs e)
@@ -757,6 +758,7 @@ namespace ExportERP
                 // handler has no try block.
                 lblquotation_invoice_no_editthis.Text = dt.Rows[0]["invoiceno"].ToString();
                 ddlBuyerName.Text = dt.Rows[0]["buyername"].ToString();
+                dtpquotationinvoicedate.Value = Convert.ToDateTime(dt.Rows[0]["invoicedate"]);
                 ddlPaymentTerms.Text = dt.Rows[0]["paymentterms"].ToString();
                 ddlDeliveryTerms.Text = dt.Rows[0]["deliveryterms"].ToString();
                 // Origin is always shown as INDIA rather than read from the stored row.
