@@ -290,6 +290,15 @@ public class SampleInvoiceTests : IDisposable
             form.Click("btnbuyerdetailsave");
             Assert.Contains("Invoice No. already exist!", form.Messages);
             Assert.Single(ListedInvoices(form), invoiceno);
+
+            // A number of this financial year, for a date picked in the year before.
+            form.Click("btncreatenewSampleinvoice");
+            string stale = form.Control<TextBox>("txtSampleinvoiceprefixno").Text + form.Control<TextBox>("txtSampleinvoicesuffixno").Text;
+            form.Control<DateTimePicker>("dtpSampleinvoicedate").Value = DateTime.Today.AddYears(-1);
+            form.Control<TextBox>("ddlBuyerName").Text = Buyer;
+            form.Click("btnbuyerdetailsave");
+            Assert.Equal("Invoice No. is not in correct format!", form.Messages.Last());
+            Assert.DoesNotContain(stale, ListedInvoices(form));
         }
     }
 

@@ -254,7 +254,7 @@ namespace ExportERP
                             p3 = Common.CurrentFinancialYear(dtpSampleinvoicedate.Value);
                             if (p2.Trim() != p3.Trim())
                             {
-                                retval = false;
+                                return false;
                             }
                             p2 = FSplit[3].ToString();
                             if (Common.isDigit(p2) == false)
