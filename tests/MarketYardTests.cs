@@ -205,6 +205,10 @@ public class MarketYardTests : IDisposable
     {
         using (var form = Open(false, new DateTime(2025, 1, 20)))
         {
+            // Bags are counted whole: a point typed into the box is not let in.
+            KeyPressEventArgs point = new KeyPressEventArgs('.');
+            form.Raise("txtBagsTotal", "KeyPress", point);
+            Assert.True(point.Handled);
             Save(form, "Shinde Vegetables", "10", "510", "300", "20 Kg");
             Assert.Empty(form.Messages);
             DataGridView grid = Grid(form);

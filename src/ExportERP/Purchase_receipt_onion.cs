@@ -1119,7 +1119,8 @@ namespace ExportERP
         }
         private void txtBagsTotal_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if ((!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.')))
+            // Bags are counted whole, so no point is let through.
+            if ((!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar)))
             {
                 e.Handled = true;
             }

@@ -851,9 +851,9 @@ namespace ExportERP
 
         private void txtBagsTotal_KeyPress(object sender, KeyPressEventArgs e)
         {
+            // Bags are counted whole, so no point is let through.
             if (!Char.IsControl(e.KeyChar)
-              && !Char.IsDigit(e.KeyChar)
-              && e.KeyChar != '.')
+              && !Char.IsDigit(e.KeyChar))
             {
                 e.Handled = true;
             }
