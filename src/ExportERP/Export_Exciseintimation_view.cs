@@ -170,7 +170,7 @@ namespace ExportERP
             {
 
 
-                wherestring2 = (whereand + " (SELECT CONVERT(VARCHAR(10), invoicedate, 103))>='" + dtpInvDateFrom.Text + "' and (SELECT CONVERT(VARCHAR(10), invoicedate, 103)) <= '" + dtpInvDateTo.Text + "'");
+                wherestring2 = (whereand + " invoicedate between '" + dtpInvDateFrom.Value.ToString("yyyy'/'MM'/'dd") + "' and '" + dtpInvDateTo.Value.ToString("yyyy'/'MM'/'dd") + "'");
 
                 wherestring1 += wherestring2;
             }
@@ -228,7 +228,7 @@ namespace ExportERP
                 wherestring1 += wherestring6;  
             }
 
-            query = query + wherestring1 + wherestring;
+            query = query + wherestring1;
             DataTable dt = new DataTable();
             dt = odalcommon.selecttablebyquery(query);
             gvList.DataSource = dt;
@@ -346,7 +346,7 @@ namespace ExportERP
                 string wherestring = "";
                 string wherestring1 = "";
 
-                string frmDate = dtpInvDateFrom.Text;
+                string frmDate = dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] formatfrmDate = frmDate.Split('/');
                 string dd = formatfrmDate[0].ToString();
                 string mm = formatfrmDate[1].ToString();
@@ -354,7 +354,7 @@ namespace ExportERP
                 frmDate = yyyy + '/' + mm + '/' + dd;
                
                 
-                string toDate = dtpInvDateTo.Text;
+                string toDate = dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] formattoDate = toDate.Split('/');
                 string dd1 = formattoDate[0].ToString();
                 string mm1 = formattoDate[1].ToString();
