@@ -356,17 +356,16 @@ namespace ExportERP
                 string whereSecond = "";
                 string wheresearch = "";
 
-                // This assumes the picker text is in its custom dd/MM/yyyy form and swaps it to
-                // yyyy/MM/dd for the SQL literal. If the picker format changes, the split indexes
-                // must change with it.
-                string str = this.dtpInvDateFrom.Text;
+                // The picker's date is written as dd/MM/yyyy, with a slash whatever the machine's
+                // date separator, and swapped to yyyy/MM/dd for the SQL literal.
+                string str = this.dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] a = str.Split('/');
                 string d = a[0].ToString();
                 string m = a[1].ToString();
                 string y = a[2].ToString();
                 str = y + "/" + m + "/" + d;
 
-                string strto = this.dtpInvDateTo.Text;
+                string strto = this.dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] ato = strto.Split('/');
                 string dto = ato[0].ToString();
                 string mto = ato[1].ToString();

@@ -171,7 +171,7 @@ namespace ExportERP
                 string HAVINGPerformaquery = "";
 
 
-                string datefrom = dtpInvDateFrom.Text;
+                string datefrom = dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] dttemp = datefrom.Split('/');
                 string dd = dttemp[0].ToString();
                 string mm = dttemp[1].ToString();
@@ -180,7 +180,7 @@ namespace ExportERP
 
 
 
-                string dateto = dtpInvDateTo.Text;
+                string dateto = dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] dttemp1 = dateto.Split('/');
                 string dd1 = dttemp1[0].ToString();
                 string mm1 = dttemp1[1].ToString();

@@ -146,7 +146,7 @@ namespace ExportERP
                 string Datequery;
                 Datequery = "";
                 string invDatefrom;
-                invDatefrom = dtpInvDateFrom.Text;
+                invDatefrom = dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] invDate;
                 invDate = invDatefrom.Split('/');
                 string invday;
@@ -157,7 +157,7 @@ namespace ExportERP
                 invyear = invDate[2].ToString();
                 invDatefrom = invyear + "/" + invmonth + "/" + invday;
                 string invDateto;
-                invDateto = dtpInvDateTo.Text;
+                invDateto = dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] invdate1;
                 invdate1 = invDateto.Split('/');
                 string invday1;

@@ -142,13 +142,13 @@ namespace ExportERP
                 string SQry1 = "";
                 string query = "";
                 string strcondition = "";
-                string fromdate = this.dtpInvDateFrom.Text;
+                string fromdate = this.dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] strfdate = fromdate.Split(new char[] { '/' });
                 string strdd = strfdate[0].ToString();
                 string strmm = strfdate[1].ToString();
                 string stryy = strfdate[2].ToString();
                 fromdate = stryy + "/" + strmm + "/" + strdd;
-                string todate = this.dtpInvDateTo.Text;
+                string todate = this.dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] strtdate = todate.Split(new char[] { '/' });
                 string strdd1 = strtdate[0].ToString();
                 string strmm1 = strtdate[1].ToString();

@@ -571,7 +571,7 @@ namespace ExportERP
                 string finalwhere = "";
                 string clause="";
                
-                string timestrfrom = dtpInvDateFrom.Text;
+                string timestrfrom = dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string strfrom = timestrfrom;
                 string[] Datefromsplit = strfrom.Split('/');
 
@@ -582,7 +582,7 @@ namespace ExportERP
 
                 timestrfrom = datefrom + "/" + monthfrom + "/" + yearfrom;
 
-                string timestrto = dtpInvDateTo.Text;
+                string timestrto = dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string strto = timestrto;
                 string[] DatetoSplit = strto.Split('/');
 

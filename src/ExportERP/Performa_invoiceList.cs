@@ -173,13 +173,13 @@ namespace ExportERP
                 string strwhereclouse = "";
                 string strwhereclauseinvoicdate = "";
 
-                string strdate1 = this.dtpInvDateFrom.Text;
+                string strdate1 = this.dtpInvDateFrom.Value.ToString("dd'/'MM'/'yyyy");
                 string[] arrdate1 = strdate1.Split('/');
                 string strdate1day = arrdate1[0].ToString();
                 string strdate1mnth = arrdate1[1].ToString();
                 string strdate1year = arrdate1[2].ToString();
                 strdate1 = strdate1year + "/" + strdate1mnth + "/" + strdate1day;
-                string strdate2 = this.dtpInvDateTo.Text;
+                string strdate2 = this.dtpInvDateTo.Value.ToString("dd'/'MM'/'yyyy");
                 string[] arrdate2 = strdate2.Split('/');
                 string strdate2day = arrdate2[0].ToString();
                 string strdate2mnth = arrdate2[1].ToString();
