@@ -109,9 +109,12 @@ public class MarketYardTests : IDisposable
     {
         using (var form = Open(true, new DateTime(2025, 1, 11)))
         {
+            form.Control<ComboBox>("dd_isstockaffected").Text = "No";
             Save(form, "Patil Traders", "10", "510", "300", "20 Kg");
+            form.Control<ComboBox>("dd_isstockaffected").Text = "Yes";
             ClickCell(form, "Edit", 0);
             Assert.Equal("Patil Traders", form.Control<TextBox>("txtaliasname").Text);
+            Assert.Equal("No", form.Control<ComboBox>("dd_isstockaffected").Text);
             Assert.Equal(new DateTime(2025, 1, 11), form.Control<DateTimePicker>("dtp_purchase_receipt_date").Value);
             form.Control<TextBox>("txtRate").Text = "320";
             form.Click("btnupdate");
@@ -226,9 +229,16 @@ public class MarketYardTests : IDisposable
     {
         using (var form = Open(false, new DateTime(2025, 1, 21)))
         {
+            form.Control<ComboBox>("dd_isstockaffected").Text = "No";
             Save(form, "Shinde Vegetables", "10", "510", "300", "20 Kg");
+            form.Control<ComboBox>("dd_isstockaffected").Text = "Yes";
+            // The summary rows below the receipts hold no receipt to edit or delete.
+            ClickCell(form, "Edit", 3);
+            ClickCell(form, "Delete", 3);
+            Assert.Equal("Yes", form.Control<ComboBox>("dd_isstockaffected").Text);
             ClickCell(form, "Edit", 0);
             Assert.Equal("Shinde Vegetables", form.Control<TextBox>("txtaliasname").Text);
+            Assert.Equal("No", form.Control<ComboBox>("dd_isstockaffected").Text);
             form.Control<TextBox>("txtBagsTotal").Text = "20";
             form.Control<ComboBox>("ddlRate").Text = "Bag";
             form.Click("btnupdate");

@@ -711,6 +711,7 @@ namespace ExportERP
                     txtActualWeight.Text = dtvalue.Rows[0]["pr_quantity"].ToString();
                     txtRate.Text = dtvalue.Rows[0]["pr_rate"].ToString();
                     ddlRate.Text = dtvalue.Rows[0]["pr_rate_measuredin"].ToString();
+                    dd_isstockaffected.Text = Convert.ToBoolean(dtvalue.Rows[0]["pr_isstockaffected"]) ? "Yes" : "No";
 
                     btnsave.Visible = false;
                     btnviewpr_detail.Visible = false;

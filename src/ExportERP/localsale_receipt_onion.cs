@@ -721,7 +721,7 @@ namespace ExportERP
 
         private void dg_localsalereceipt_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.ColumnIndex == dg_localsalereceipt.Columns["Edit"].Index && e.RowIndex >= 0)
+            if (e.ColumnIndex == dg_localsalereceipt.Columns["Edit"].Index && e.RowIndex >= 0 && e.RowIndex < dg_localsalereceipt.Rows.Count - 3)
             {
                 System.Data.DataTable dt = new System.Data.DataTable();
                 obolocalsale.Sr_id = Convert.ToInt32(dg_localsalereceipt["sr_id", e.RowIndex].Value.ToString());
@@ -733,12 +733,13 @@ namespace ExportERP
                 txtActualWeight.Text = dt.Rows[0]["sr_quantity"].ToString();
                 txtRate.Text = dt.Rows[0]["sr_rate"].ToString();
                 ddlRate.Text = dt.Rows[0]["sr_rate_measuredin"].ToString();
+                dd_isstockaffected.Text = Convert.ToBoolean(dt.Rows[0]["sr_isstockaffected"]) ? "Yes" : "No";
                 btnsave.Visible = false;
                 btnviewpr_detail.Visible = false;
                 btnupdate.Visible = true;
             }
 
-            else if (e.ColumnIndex == dg_localsalereceipt.Columns["Delete"].Index && e.RowIndex >= 0)
+            else if (e.ColumnIndex == dg_localsalereceipt.Columns["Delete"].Index && e.RowIndex >= 0 && e.RowIndex < dg_localsalereceipt.Rows.Count - 3)
             {
 
                 if (DialogResult.Yes == MessageBox.Show("You want to delete this record?", "Delete Record?", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2))
